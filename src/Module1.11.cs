@@ -1,0 +1,740 @@
+using System.Runtime.InteropServices;
+
+using System.Security;
+
+internal partial class Module1
+{
+    /// <summary>
+    /// Copies only the element pointers, so the records they point to are shared, not duplicated.
+    /// The tag only selects this overload and is never read.
+    /// </summary>
+    internal unsafe static ns1__sdk_USCOREstatus_USCOREt** CopyStatusesTrivial(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
+    {
+        // _Count is a byte count, not an element count: it is the difference of the two addresses.
+        // With 4-byte pointers, three elements give 12 bytes.
+        var _Count = (uint)_Last - (uint)_First;
+        // memmove is used so that source and destination may overlap, as when a list shifts its
+        // own elements. An empty range gives 0 bytes, and nothing is written.
+        memmove(_Dest, _First, _Count);
+        // Returns one past the last written slot. With _Dest at 1000 and 12 bytes copied, the
+        // result is 1012. For an empty range it is _Dest itself.
+        return (ns1__sdk_USCOREstatus_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+
+    /// <summary>
+    /// The same byte copy, into destination memory that holds no elements yet. The elements are
+    /// plain pointers, so no per-element construction is needed. _Al is never read.
+    /// </summary>
+    internal unsafe static ns1__sdk_USCOREstatus_USCOREt** UninitCopyStatuses(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std.fm* _Al)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCOREstatus_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+
+    /// <summary>
+    /// Returns the argument itself, because the element is already a raw pointer.
+    /// </summary>
+    internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** ToAddressGenericOption(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Arg)
+    {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// Stores the pointer held in *value into the slot. The record itself is not copied, so both
+    /// places refer to the same record afterwards. A null _Ptr skips the write, and value is then
+    /// not read. _Al is never read.
+    /// </summary>
+    internal unsafe static void ConstructGenericOption(std.hm* _Al, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *_Ptr = *value;
+        }
+    }
+
+
+    internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** UnwrapGenericOption(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Arg)
+    {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// Does the same as ConstructGenericOption; the allocator plays no part.
+    /// </summary>
+    internal unsafe static void EmplaceGenericOption(std.hm* _Al, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *_Ptr = *value;
+        }
+    }
+
+
+    internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt** ToAddressTaskRequest(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal unsafe static void ConstructTaskRequest(std.hp* _Al, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCORErequest_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *_Ptr = *value;
+        }
+    }
+
+
+    internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt** UnwrapTaskRequest(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal unsafe static void EmplaceTaskRequest(std.hp* _Al, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCORErequest_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *_Ptr = *value;
+        }
+    }
+
+
+    internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** ToAddressTagRequest(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal unsafe static void ConstructTagRequest(std.hs* _Al, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *_Ptr = *value;
+        }
+    }
+
+
+    internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** UnwrapTagRequest(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal unsafe static void EmplaceTagRequest(std.hs* _Al, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *_Ptr = *value;
+        }
+    }
+
+
+    /// <summary>
+    /// Empty body, so target is left exactly as it was.
+    /// </summary>
+    internal unsafe static void CopyAllocator(std.ek* target, std.ek* source, std.ax tag)
+    {
+    }
+
+    /// <summary>
+    /// Empty body. The elements are plain pointers, so ending their lifetime needs no work. The
+    /// records they point to are not released here.
+    /// </summary>
+    internal unsafe static void DestroyRange(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** first, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** last, std.ek* allocator, std.ay tag)
+    {
+    }
+
+
+    internal unsafe static void CopyAllocator(std.en* target, std.en* source, std.ax tag)
+    {
+    }
+
+    internal unsafe static void DestroyRange(ns1__sdk_USCOREcontact_USCOREt** first, ns1__sdk_USCOREcontact_USCOREt** last, std.en* allocator, std.ay tag)
+    {
+    }
+
+
+    internal unsafe static void CopyAllocator(std.eq* target, std.eq* source, std.ax tag)
+    {
+    }
+
+
+    internal unsafe static void CopyAllocator(std.et* target, std.et* source, std.ax tag)
+    {
+    }
+
+
+    internal unsafe static void CopyAllocator(std.ew* target, std.ew* source, std.ax tag)
+    {
+    }
+
+
+    internal unsafe static void CopyAllocator(std.ez* target, std.ez* source, std.ax tag)
+    {
+    }
+
+    internal unsafe static void DestroyRange(ns1__sdk_USCOREuser_USCOREt** first, ns1__sdk_USCOREuser_USCOREt** last, std.ez* allocator, std.ay tag)
+    {
+    }
+
+
+    internal unsafe static void CopyAllocator(std.fg* target, std.fg* source, std.ax tag)
+    {
+    }
+
+    internal unsafe static void DestroyRange(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** first, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** last, std.fg* allocator, std.ay tag)
+    {
+    }
+
+
+    internal unsafe static void CopyAllocator(std.fj* target, std.fj* source, std.ax tag)
+    {
+    }
+
+
+    internal unsafe static std.bv* ToAddressElement(std.bv* _Src)
+    {
+        return _Src;
+    }
+
+    /// <summary>
+    /// Calls cdn once for each slot in [_First, _Last), always with the same _Val.
+    /// </summary>
+    internal unsafe static void FillRange(std.bv* _First, std.bv* _Last, std.bv* _Val)
+    {
+        var _Next = _First;
+        // The do-while body always runs at least once, so this check is what keeps an empty range
+        // from being written to.
+        if (_First != _Last)
+        {
+            do
+            {
+                cdn(_Next, _Val);
+                // Each std.bv slot is 24 bytes. The distance from _First to _Last must be a
+                // multiple of 24, or _Next steps past _Last and the loop never stops. Three
+                // elements span 72 bytes.
+                _Next = (std.bv*)((byte*)_Next + 24);
+            } while (_Next != _Last);
+        }
+    }
+
+
+    /// <summary>
+    /// _Last and _Dest each point one past the end of their range. Working from the back keeps the
+    /// move correct when the destination overlaps the source at a higher address. Returns the start
+    /// of the written range: moving two elements returns the original _Dest minus 48 bytes.
+    /// </summary>
+    internal unsafe static std.bv* MoveBackward(std.bv* _First, std.bv* _Last, std.bv* _Dest, std._General_ptr_iterator_tag tag)
+    {
+        if (_First != _Last)
+        {
+            do
+            {
+                // Both pointers step back one 24-byte slot before each call, so the slot at the
+                // original _Last is never touched.
+                _Last = (std.bv*)((byte*)_Last - 24);
+                _Dest = (std.bv*)((byte*)_Dest - 24);
+                // eug receives the destination slot first and the source slot second.
+                eug(_Dest, _Last);
+            } while (_Last != _First);
+        }
+        return _Dest;
+    }
+
+
+    internal unsafe static void CopyAllocator(std.fm* target, std.fm* source, std.ax tag)
+    {
+    }
+
+    /// <summary>
+    /// Copies the pointers only, and overlapping ranges are allowed. _Al is never read. The result
+    /// is _Dest advanced by the copied byte count.
+    /// </summary>
+    internal unsafe static ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** CopyRestorePoints(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std.ek* _Al)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+    internal unsafe static ns1__sdk_USCOREcontact_USCOREt** CopyContacts(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std.en* _Al)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCOREcontact_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+    internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** CopyTaskResults(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std.eq* _Al)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+    internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** CopyConfigurationSetResults(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std.et* _Al)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+    internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** CopyConfigurations(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std.ew* _Al)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCOREconfiguration_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+    internal unsafe static ns1__sdk_USCOREuser_USCOREt** CopyUsers(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std.ez* _Al)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCOREuser_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+    internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** CopySetRequests(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest, std.fc* _Al)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+    internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** CopyIncomingMessages(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std.fg* _Al)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCOREmessages_USCOREincomming_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+    /// <summary>
+    /// Has the same body as UninitCopyStatuses. Callers may use either one; the results match.
+    /// </summary>
+    internal unsafe static ns1__sdk_USCOREstatus_USCOREt** CopyStatuses(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std.fm* _Al)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCOREstatus_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+    internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** CopyGenericOptions(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest, std.fp* _Al)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+    internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt** CopyTaskRequests(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest, std.fs* _Al)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+    internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** CopyTagRequests(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest, std.fv* _Al)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+
+    /// <summary>
+    /// Always returns true, so memory from one instance is treated as freeable through any other.
+    /// U1 marshals the bool as a single byte.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool AllocatorsEqual(std.gh* left, std.gh* right)
+    {
+        return true;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool AllocatorsEqual(std.gk* left, std.gk* right)
+    {
+        return true;
+    }
+
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool AllocatorsEqual(std.gn* left, std.gn* right)
+    {
+        return true;
+    }
+
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool AllocatorsEqual(std.gr* left, std.gr* right)
+    {
+        return true;
+    }
+
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool AllocatorsEqual(std.gu* left, std.gu* right)
+    {
+        return true;
+    }
+
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool AllocatorsEqual(std.gx* left, std.gx* right)
+    {
+        return true;
+    }
+
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool AllocatorsEqual(std.hd* left, std.hd* right)
+    {
+        return true;
+    }
+
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool AllocatorsEqual(std.hg* left, std.hg* right)
+    {
+        return true;
+    }
+
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool AllocatorsEqual(std.hj* left, std.hj* right)
+    {
+        return true;
+    }
+
+    /// <summary>
+    /// Returns the same pointer it was given.
+    /// </summary>
+    internal unsafe static std.bv* UnwrapElement(std.bv* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    /// <summary>
+    /// Copies the pointer only and skips the write when _Ptr is null. The allocator is never read.
+    /// </summary>
+    internal unsafe static void ConstructRestorePoint(std.gh* allocator, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Ptr, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *_Ptr = *value;
+        }
+    }
+
+
+    internal unsafe static void EmplaceRestorePoint(std.gh* allocator, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Ptr, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *_Ptr = *value;
+        }
+    }
+
+
+    /// <summary>
+    /// The same byte-count copy as CopyStatusesTrivial, but with no allocator or tag. The result is
+    /// one past the last written slot.
+    /// </summary>
+    internal unsafe static ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** CopyRestorePointsN(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+    internal unsafe static ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** UnwrapRestorePoint(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Src)
+    {
+        return _Src;
+    }
+
+    /// <summary>
+    /// The destination holds no elements yet. A plain pointer needs no construction, so the byte
+    /// copy is enough.
+    /// </summary>
+    internal unsafe static ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** UninitCopyRestorePoints(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std.ek* _Al)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+
+    /// <summary>
+    /// Writes _Src into the slot and returns the slot unchanged. Callers that fill a sequence must
+    /// advance _Dest themselves.
+    /// </summary>
+    internal unsafe static ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt*** StoreRestorePointAddress(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt*** _Dest, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Src)
+    {
+        *_Dest = _Src;
+        return _Dest;
+    }
+
+    /// <summary>
+    /// Both Construct and Emplace for contacts perform the same shallow pointer store.
+    /// </summary>
+    internal unsafe static void ConstructContact(std.gk* allocator, ns1__sdk_USCOREcontact_USCOREt** _Ptr, ns1__sdk_USCOREcontact_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *_Ptr = *value;
+        }
+    }
+
+
+    internal unsafe static void EmplaceContact(std.gk* allocator, ns1__sdk_USCOREcontact_USCOREt** _Ptr, ns1__sdk_USCOREcontact_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *_Ptr = *value;
+        }
+    }
+
+
+    internal unsafe static ns1__sdk_USCOREcontact_USCOREt** CopyContactsN(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCOREcontact_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+    internal unsafe static ns1__sdk_USCOREcontact_USCOREt** UnwrapContact(ns1__sdk_USCOREcontact_USCOREt** _Src)
+    {
+        return _Src;
+    }
+
+    internal unsafe static ns1__sdk_USCOREcontact_USCOREt** UninitCopyContacts(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std.en* _Al)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCOREcontact_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+
+    /// <summary>
+    /// Returns _Dest unchanged, not advanced past the stored slot.
+    /// </summary>
+    internal unsafe static ns1__sdk_USCOREcontact_USCOREt*** StoreContactAddress(ns1__sdk_USCOREcontact_USCOREt*** _Dest, ns1__sdk_USCOREcontact_USCOREt** _Src)
+    {
+        *_Dest = _Src;
+        return _Dest;
+    }
+
+    internal unsafe static void ConstructTaskResult(std.gn* allocator, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *_Ptr = *value;
+        }
+    }
+
+
+    internal unsafe static void EmplaceTaskResult(std.gn* allocator, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *_Ptr = *value;
+        }
+    }
+
+
+    internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** CopyTaskResultsN(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+    internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** UninitCopyTaskResults(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std.eq* _Al)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+
+    internal unsafe static void ConstructConfigurationSetResult(std.gr* allocator, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *_Ptr = *value;
+        }
+    }
+
+
+    internal unsafe static void EmplaceConfigurationSetResult(std.gr* allocator, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *_Ptr = *value;
+        }
+    }
+
+
+    internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** CopyConfigurationSetResultsN(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+    internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** UninitCopyConfigurationSetResults(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std.et* _Al)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+
+    internal unsafe static void ConstructConfiguration(std.gu* allocator, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *_Ptr = *value;
+        }
+    }
+
+
+    internal unsafe static void EmplaceConfiguration(std.gu* allocator, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *_Ptr = *value;
+        }
+    }
+
+
+    internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** CopyConfigurationsN(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCOREconfiguration_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+    internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** UninitCopyConfigurations(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std.ew* _Al)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCOREconfiguration_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+
+    internal unsafe static void ConstructUser(std.gx* allocator, ns1__sdk_USCOREuser_USCOREt** _Ptr, ns1__sdk_USCOREuser_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *_Ptr = *value;
+        }
+    }
+
+
+    internal unsafe static void EmplaceUser(std.gx* allocator, ns1__sdk_USCOREuser_USCOREt** _Ptr, ns1__sdk_USCOREuser_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *_Ptr = *value;
+        }
+    }
+
+
+    internal unsafe static ns1__sdk_USCOREuser_USCOREt** CopyUsersN(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCOREuser_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+    internal unsafe static ns1__sdk_USCOREuser_USCOREt** UnwrapUser(ns1__sdk_USCOREuser_USCOREt** _Src)
+    {
+        return _Src;
+    }
+
+    internal unsafe static ns1__sdk_USCOREuser_USCOREt** UninitCopyUsers(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std.ez* _Al)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCOREuser_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+
+    /// <summary>
+    /// Returns _Dest unchanged, not advanced past the stored slot.
+    /// </summary>
+    internal unsafe static ns1__sdk_USCOREuser_USCOREt*** StoreUserAddress(ns1__sdk_USCOREuser_USCOREt*** _Dest, ns1__sdk_USCOREuser_USCOREt** _Src)
+    {
+        *_Dest = _Src;
+        return _Dest;
+    }
+
+    internal unsafe static void ConstructSetRequest(std.ha* allocator, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *_Ptr = *value;
+        }
+    }
+
+
+    internal unsafe static void EmplaceSetRequest(std.ha* allocator, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *_Ptr = *value;
+        }
+    }
+
+
+    internal unsafe static void ConstructIncomingMessage(std.hd* allocator, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Ptr, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *_Ptr = *value;
+        }
+    }
+
+
+    internal unsafe static void EmplaceIncomingMessage(std.hd* allocator, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Ptr, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *_Ptr = *value;
+        }
+    }
+
+
+    internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** CopyIncomingMessagesN(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCOREmessages_USCOREincomming_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+    internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** UnwrapIncomingMessage(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Src)
+    {
+        return _Src;
+    }
+
+    internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** UninitCopyIncomingMessages(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std.fg* _Al)
+    {
+        var _Count = (uint)_Last - (uint)_First;
+        memmove(_Dest, _First, _Count);
+        return (ns1__sdk_USCOREmessages_USCOREincomming_USCOREt**)(_Count + (uint)_Dest);
+    }
+
+
+    internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt*** StoreIncomingMessageAddress(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt*** _Dest, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Src)
+    {
+        *_Dest = _Src;
+        return _Dest;
+    }
+
+    /// <summary>
+    /// Does the same as StoreRestorePointAddress, for std.bv pointers.
+    /// </summary>
+    internal unsafe static std.bv** StoreElementAddress(std.bv** _Dest, std.bv* _Src)
+    {
+        *_Dest = _Src;
+        return _Dest;
+    }
+
+}

@@ -1,0 +1,595 @@
+#pragma warning disable CS0105
+using System;
+
+internal partial class Module1
+{
+    internal static unsafe void ejv(std.hj* allocator, ns1__sdk_USCOREstatus_USCOREt** _Ptr, ns1__sdk_USCOREstatus_USCOREt** value)
+    {
+        // A null slot is skipped without writing. Only the low 32 bits of the pointer are copied,
+        // so this relies on 4-byte pointers.
+        if (_Ptr != null)
+        {
+            *(int*)_Ptr = *(int*)value;
+        }
+    }
+
+    internal static unsafe void ejw(std.hj* allocator, ns1__sdk_USCOREstatus_USCOREt** _Ptr, ns1__sdk_USCOREstatus_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *(int*)_Ptr = *(int*)value;
+        }
+    }
+
+    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** ejx(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest)
+    {
+        // The count is a byte distance, not an element count. With 32-bit pointers, a range of 3
+        // entries gives 12, and the result is _Dest plus 12, one past the last copied slot.
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        // memmove is used instead of memcpy so the copy stays correct when the source and
+        // destination ranges overlap, as they do when entries shift inside one buffer.
+        memmove((void*)_Dest, (void*)_First, _Count);
+        // The return value is the first free slot after the copied entries. An empty range (_First
+        // == _Last) copies nothing and returns _Dest unchanged.
+        return (ns1__sdk_USCOREstatus_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** ejy(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std.fm* _Al)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        // Same bytewise copy as ejx. The allocator is ignored because moving raw pointers needs no
+        // construction.
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREstatus_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe void ejz(std.hm* allocator, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *(int*)_Ptr = *(int*)value;
+        }
+    }
+
+    internal static unsafe void eka(std.hm* allocator, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *(int*)_Ptr = *(int*)value;
+        }
+    }
+
+    internal static unsafe void ekb(std.hp* allocator, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCORErequest_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *(int*)_Ptr = *(int*)value;
+        }
+    }
+
+    internal static unsafe void ekc(std.hp* allocator, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCORErequest_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *(int*)_Ptr = *(int*)value;
+        }
+    }
+
+    internal static unsafe void ekd(std.hs* allocator, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *(int*)_Ptr = *(int*)value;
+        }
+    }
+
+    internal static unsafe void eke(std.hs* allocator, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** value)
+    {
+        if (_Ptr != null)
+        {
+            *(int*)_Ptr = *(int*)value;
+        }
+    }
+
+    /// <summary>
+    /// Fills every element of [_First, _Last) by calling cdn with _Val. Elements are 24 bytes
+    /// apart, so the byte distance between the bounds must be a multiple of 24. Otherwise _First
+    /// steps past _Last and the loop never stops.
+    /// </summary>
+    internal static unsafe void ekg(std.bv* _First, std.bv* _Last, std.bv* _Val, std.ax tag)
+    {
+        // An empty range is left untouched and cdn is never called.
+        if (_First != _Last)
+        {
+            do
+            {
+                cdn(_First, _Val);
+                // The element stride is 24 bytes. For example, four elements span 96 bytes.
+                _First = (std.bv*)((nint)_First + 24);
+            }
+            while (_First != _Last);
+        }
+    }
+
+    /// <summary>
+    /// Bytewise copy of a restore-point pointer range. It returns the slot after the last copied
+    /// entry.
+    /// </summary>
+    internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** eki(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std.ek* _Al)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    /// <summary>
+    /// Bytewise copy of a contact pointer range. It returns the slot after the last copied entry.
+    /// </summary>
+    internal static unsafe ns1__sdk_USCOREcontact_USCOREt** ekj(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std.en* _Al)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREcontact_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** ekk(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std.eq* _Al)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** ekl(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std.et* _Al)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** ekm(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std.ew* _Al)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREconfiguration_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe ns1__sdk_USCOREuser_USCOREt** ekn(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std.ez* _Al)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREuser_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** eko(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest, std.fc* _Al)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    /// <summary>
+    /// Bytewise copy of an incoming-message pointer range. It returns the slot after the last
+    /// copied entry.
+    /// </summary>
+    internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** ekp(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std.fg* _Al)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREmessages_USCOREincomming_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    /// <summary>
+    /// Forwards to emk with the allocator reinterpreted as std.hg*. This only holds while the two
+    /// allocator types share one layout.
+    /// </summary>
+    internal static unsafe void ekq(std.fj* allocator, std.bv* _Ptr, std.bv* value)
+    {
+        emk((std.hg*)allocator, _Ptr, value);
+    }
+
+    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** ekr(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std.fm* _Al)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREstatus_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** eks(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest, std.fp* _Al)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** ekt(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest, std.fs* _Al)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** eku(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest, std.fv* _Al)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    /// <summary>
+    /// Relocation form chosen by the trivial-pointer tag. The iterator and move categories only
+    /// select this overload and are not used in the body.
+    /// </summary>
+    internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** ekv(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std.ek* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    /// <summary>
+    /// Tag dispatch only. The tag is returned as given, and source is never read.
+    /// </summary>
+    internal static unsafe std._Any_tag* ekw(std._Any_tag* tag, std.ay* source)
+    {
+        return tag;
+    }
+
+    internal static unsafe ns1__sdk_USCOREcontact_USCOREt** ekx(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std.en* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREcontact_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** eky(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std.eq* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** ekz(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std.et* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** ela(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std.ew* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREconfiguration_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe ns1__sdk_USCOREuser_USCOREt** elb(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std.ez* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREuser_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** elc(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std.fg* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREmessages_USCOREincomming_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** ele(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std.fm* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREstatus_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    /// <summary>
+    /// Tag dispatch only. The bounds are not inspected, because any range of raw pointers qualifies
+    /// for the bytewise copy.
+    /// </summary>
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* elh(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt*** first, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt*** last)
+    {
+        return tag;
+    }
+
+    internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** eli(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std.ek* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* elj(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREcontact_USCOREt*** first, ns1__sdk_USCOREcontact_USCOREt*** last)
+    {
+        return tag;
+    }
+
+    internal static unsafe ns1__sdk_USCOREcontact_USCOREt** elk(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std.en* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREcontact_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* ell(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt*** first, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt*** last)
+    {
+        return tag;
+    }
+
+    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** elm(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std.eq* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* eln(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*** first, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*** last)
+    {
+        return tag;
+    }
+
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** elo(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std.et* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* elp(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREconfiguration_USCOREt*** first, ns1__sdk_USCOREconfiguration_USCOREt*** last)
+    {
+        return tag;
+    }
+
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** elq(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std.ew* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREconfiguration_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* elr(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREuser_USCOREt*** first, ns1__sdk_USCOREuser_USCOREt*** last)
+    {
+        return tag;
+    }
+
+    internal static unsafe ns1__sdk_USCOREuser_USCOREt** els(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std.ez* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREuser_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* elt(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** first, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** last)
+    {
+        return tag;
+    }
+
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** elu(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest, std.fc* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* elv(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt*** first, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt*** last)
+    {
+        return tag;
+    }
+
+    internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** elw(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std.fg* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREmessages_USCOREincomming_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    /// <summary>
+    /// Returns its argument unchanged, so callers can pass the same object on by reference.
+    /// </summary>
+    internal static unsafe std.bv* elx(std.bv* _Arg)
+    {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// Allocator-aware construct step. The work is done by emk.
+    /// </summary>
+    internal static unsafe void ely(std.hg* _Al, std.bv* _Ptr, std.bv* value)
+    {
+        emk(_Al, _Ptr, value);
+    }
+
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* elz(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREstatus_USCOREt*** first, ns1__sdk_USCOREstatus_USCOREt*** last)
+    {
+        return tag;
+    }
+
+    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** ema(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std.fm* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREstatus_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* emb(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** first, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** last)
+    {
+        return tag;
+    }
+
+    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** emc(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest, std.fp* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* emd(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREtask_USCORErequest_USCOREt*** first, ns1__sdk_USCOREtask_USCORErequest_USCOREt*** last)
+    {
+        return tag;
+    }
+
+    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** eme(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest, std.fs* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* emf(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** first, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** last)
+    {
+        return tag;
+    }
+
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** emg(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest, std.fv* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    {
+        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        memmove((void*)_Dest, (void*)_First, _Count);
+        return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)((int)_Count + (nint)_Dest);
+    }
+
+    /// <summary>
+    /// Same forwarding as ekq, but to emo, with the allocator reinterpreted as std.hg*.
+    /// </summary>
+    internal static unsafe void emh(std.fj* allocator, std.bv* _Ptr, std.bv* value)
+    {
+        emo((std.hg*)allocator, _Ptr, value);
+    }
+
+    /// <summary>
+    /// Returns its argument unchanged, like elx.
+    /// </summary>
+    internal static unsafe std.bv* eml(std.bv* _Arg)
+    {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// Allocator-aware construct step. The work is done by emo.
+    /// </summary>
+    internal static unsafe void emm(std.hg* _Al, std.bv* _Ptr, std.bv* value)
+    {
+        emo(_Al, _Ptr, value);
+    }
+
+    /// <summary>
+    /// Releases everything the proxy's gSOAP context allocated for the last call. Any pointer taken
+    /// from a previous response, such as a list built by the copy routines above, is invalid
+    /// afterwards.
+    /// </summary>
+    internal static unsafe void ems(sdkSOAPProxy* proxy)
+    {
+        // soap_delete runs before soap_end. gSOAP's usual cleanup order frees the deserialized
+        // class instances first, then the temporary and string data they may point into.
+        soap_delete((soap*)proxy, 0);
+        soap_end((soap*)proxy);
+    }
+
+    /// <summary>
+    /// Writes zero to the same field that emv reads, so emv returns null afterwards. Only the
+    /// stored pointer is cleared here, and the header it pointed to is not freed.
+    /// </summary>
+    internal static unsafe void emu(sdkSOAPProxy* proxy)
+    {
+        *(int*)((nint)proxy + 24500) = 0;
+    }
+
+    internal static unsafe SOAP_ENV__Header* emv(sdkSOAPProxy* proxy)
+    {
+        // The header pointer is stored as a 32-bit value at offset 24500 of the proxy. This read
+        // and the write in emu must use the same offset.
+        return (SOAP_ENV__Header*)*(int*)((nint)proxy + 24500);
+    }
+
+    internal static unsafe SOAP_ENV__Fault* emw(sdkSOAPProxy* proxy)
+    {
+        // The fault pointer sits 4 bytes after the header pointer, at offset 24504. It can be null
+        // when the last call returned no fault.
+        return (SOAP_ENV__Fault*)*(int*)((nint)proxy + 24504);
+    }
+
+    internal static unsafe sbyte* emx(sdkSOAPProxy* proxy)
+    {
+        // soap_faultstring returns the address of the slot that holds the fault string. The slot
+        // is read here, so a null slot gives a null result rather than an empty string.
+        return (sbyte*)*(int*)soap_faultstring((soap*)proxy);
+    }
+
+    internal static unsafe sbyte* emy(sdkSOAPProxy* proxy)
+    {
+        // The fault detail is read through its slot in the same way as the fault string. It is
+        // null when the fault has no detail element.
+        return (sbyte*)*(int*)soap_faultdetail((soap*)proxy);
+    }
+
+    internal static unsafe int emz(sdkSOAPProxy* proxy)
+    {
+        // Closes the socket only when gSOAP's keep-alive state allows it, and returns gSOAP's
+        // status code.
+        return soap_closesock((soap*)proxy);
+    }
+
+    internal static unsafe int ena(sdkSOAPProxy* proxy)
+    {
+        // Closes the socket whether or not keep-alive is active, and returns gSOAP's status code.
+        return soap_force_closesock((soap*)proxy);
+    }
+
+    internal static unsafe void enb(sdkSOAPProxy* proxy, _iobuf* file)
+    {
+        // Writes the current fault to file. If the last call succeeded, gSOAP prints nothing.
+        soap_print_fault((soap*)proxy, file);
+    }
+
+    internal static unsafe void enc(sdkSOAPProxy* proxy, std.dq* stream)
+    {
+        // Writes the current fault to the given C++ stream instead of a C file.
+        soap_stream_fault((soap*)proxy, stream);
+    }
+
+    /// <summary>
+    /// Formats the current fault into buf, which holds len bytes, and returns buf. The caller owns
+    /// buf, and it must stay valid for as long as the returned pointer is used.
+    /// </summary>
+    internal static unsafe sbyte* ene(sdkSOAPProxy* proxy, sbyte* buf, uint len)
+    {
+        return soap_sprint_fault((soap*)proxy, buf, len);
+    }
+
+    /// <summary>
+    /// Forwards to exx with the same arguments.
+    /// </summary>
+    internal static unsafe sbyte* strchr(sbyte* _String, int _Ch)
+    {
+        return exx(_String, _Ch);
+    }
+
+    /// <summary>
+    /// Forwards to exy with the same arguments.
+    /// </summary>
+    internal static unsafe sbyte* strrchr(sbyte* _String, int _Ch)
+    {
+        return exy(_String, _Ch);
+    }
+
+    /// <summary>
+    /// Forwards to exz with the same arguments.
+    /// </summary>
+    internal static unsafe sbyte* strstr(sbyte* _String, sbyte* _SubString)
+    {
+        return exz(_String, _SubString);
+    }
+
+    internal static unsafe tm* enf(long* _Time)
+    {
+        // Converts the time to UTC fields. The returned tm is shared static storage, so the next
+        // call overwrites it.
+        return _gmtime64(_Time);
+    }
+
+    internal static unsafe long eng(tm* _Tm)
+    {
+        // The fields are read as local time, not UTC. A tm filled by enf and passed back here is
+        // shifted by the local offset from UTC.
+        return _mktime64(_Tm);
+    }
+}

@@ -1,0 +1,1153 @@
+using System.Runtime.InteropServices;
+
+internal partial class Module1
+{
+	internal unsafe static std.et* ceu(std.ev* a)
+	{
+		return (std.et*)a;
+	}
+
+	internal unsafe static std.et* euo(std.ev* a)
+	{
+		return (std.et*)a;
+	}
+
+	internal unsafe static void cev(std.ev* a)
+	{
+	}
+
+	/// <summary>
+	/// Frees a pointer list laid out as first (+0), last (+4) and end of storage (+8). If first is
+	/// null nothing was allocated, so a list that was only zeroed is left alone. The three words
+	/// are zeroed afterwards, so calling this twice frees once.
+	/// </summary>
+	internal unsafe static void cew(std.cn* a)
+	{
+		uint first = (uint)(*(int*)a);
+		if (first != 0U)
+		{
+			// The count comes from end of storage, not from last, so the whole allocated block
+			// goes back even when the list is partly filled. For example, first 0x1000 and end
+			// 0x1010 give 16 bytes >> 2 = 4 slots of 4 bytes.
+			bsq((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
+			*(int*)a = 0;
+			*(int*)((byte*)a + 4) = 0;
+			*(int*)((byte*)a + 8) = 0;
+		}
+	}
+
+	/// <summary>
+	/// Does nothing. The records the stored pointers refer to are not released by this call.
+	/// </summary>
+	internal unsafe static void cex(std.cn* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last)
+	{
+	}
+
+	/// <summary>
+	/// Copies the last pointer out as an end iterator. It stops being valid once the list is
+	/// released or reallocated.
+	/// </summary>
+	internal unsafe static std.ny* cez(std.cn* a, std.ny* b)
+	{
+		*(int*)b = *(int*)((byte*)a + 4);
+		return b;
+	}
+
+	/// <summary>
+	/// Copies the first pointer out as a begin iterator. It is zero for a list with no storage.
+	/// </summary>
+	internal unsafe static std.ny* cfa(std.cn* a, std.ny* b)
+	{
+		*(int*)b = *(int*)a;
+		return b;
+	}
+
+	internal unsafe static void cfb(std.ew* a, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, uint _Count)
+	{
+		bsq(_Ptr, _Count, 4U);
+	}
+
+	internal unsafe static std.ew* cfc(std.ew* a, std.ew* b, std._Nil A_0)
+	{
+		return b;
+	}
+
+	/// <summary>
+	/// The end-of-storage slot is at +8, last is at +4 and first is at +0. Accessors with different
+	/// names return the same slot and can be used interchangeably.
+	/// </summary>
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** cfd(std.ey* a)
+	{
+		return (ns1__sdk_USCOREconfiguration_USCOREt***)((byte*)a + 8);
+	}
+
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** cfe(std.ey* a)
+	{
+		return (ns1__sdk_USCOREconfiguration_USCOREt***)((byte*)a + 4);
+	}
+
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** euq(std.ey* a)
+	{
+		return (ns1__sdk_USCOREconfiguration_USCOREt***)((byte*)a + 4);
+	}
+
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** cff(std.ey* a)
+	{
+		return (ns1__sdk_USCOREconfiguration_USCOREt***)a;
+	}
+
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** eur(std.ey* a)
+	{
+		return (ns1__sdk_USCOREconfiguration_USCOREt***)a;
+	}
+
+	internal unsafe static std.ew* cfg(std.ey* a)
+	{
+		return (std.ew*)a;
+	}
+
+	internal unsafe static std.ew* eus(std.ey* a)
+	{
+		return (std.ew*)a;
+	}
+
+	internal unsafe static void cfh(std.ey* a)
+	{
+	}
+
+	internal unsafe static void cfi(std.co* a)
+	{
+		uint first = (uint)(*(int*)a);
+		if (first != 0U)
+		{
+			bsq((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
+			*(int*)a = 0;
+			*(int*)((byte*)a + 4) = 0;
+			*(int*)((byte*)a + 8) = 0;
+		}
+	}
+
+	internal unsafe static void cfj(std.co* a, ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last)
+	{
+	}
+
+	internal unsafe static std.nz* cfl(std.co* a, std.nz* b)
+	{
+		*(int*)b = *(int*)((byte*)a + 4);
+		return b;
+	}
+
+	internal unsafe static std.nz* cfm(std.co* a, std.nz* b)
+	{
+		*(int*)b = *(int*)a;
+		return b;
+	}
+
+	internal unsafe static void cfn(std.fc* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, uint _Count)
+	{
+		bsq(_Ptr, _Count, 4U);
+	}
+
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** cfo(std.ff* a)
+	{
+		return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt***)((byte*)a + 8);
+	}
+
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** cfp(std.ff* a)
+	{
+		return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt***)((byte*)a + 4);
+	}
+
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** euu(std.ff* a)
+	{
+		return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt***)((byte*)a + 4);
+	}
+
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** cfq(std.ff* a)
+	{
+		return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt***)a;
+	}
+
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** euv(std.ff* a)
+	{
+		return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt***)a;
+	}
+
+	internal unsafe static std.fc* cfr(std.ff* a)
+	{
+		return (std.fc*)a;
+	}
+
+	internal unsafe static std.fc* euw(std.ff* a)
+	{
+		return (std.fc*)a;
+	}
+
+	internal unsafe static void cfs(std.ff* a)
+	{
+	}
+
+	internal unsafe static void cft(std.ff* a, std.fc* _Al)
+	{
+	}
+
+	/// <summary>
+	/// Three zero words are the empty state. The empty test then reports true, and the release
+	/// routine skips it.
+	/// </summary>
+	internal unsafe static std.ff* cfu(std.ff* a)
+	{
+		*(int*)a = 0;
+		*(int*)((byte*)a + 4) = 0;
+		*(int*)((byte*)a + 8) = 0;
+		return a;
+	}
+
+	internal unsafe static void cfv(std.cq* a)
+	{
+		uint first = (uint)(*(int*)a);
+		if (first != 0U)
+		{
+			bsq((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
+			*(int*)a = 0;
+			*(int*)((byte*)a + 4) = 0;
+			*(int*)((byte*)a + 8) = 0;
+		}
+	}
+
+	internal unsafe static void cfw(std.cq* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last)
+	{
+	}
+
+	/// <summary>
+	/// Empties the list by moving last back to first. Storage and capacity stay, so a later release
+	/// still frees the full block.
+	/// </summary>
+	internal unsafe static void cfy(std.cq* a)
+	{
+		*(int*)((byte*)a + 4) = *(int*)a;
+	}
+
+	/// <summary>
+	/// The list is empty exactly when first equals last. This also holds for a zeroed list that has
+	/// no storage.
+	/// </summary>
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool cfz(std.cq* a)
+	{
+		return unchecked((byte)(*(int*)a == *(int*)((byte*)a + 4) ? 1 : 0) != 0);
+	}
+
+	/// <summary>
+	/// The element count is (last - first) &gt;&gt; 2. For example, first 0x2000 and last 0x2008
+	/// give 2 pointers.
+	/// </summary>
+	internal unsafe static uint cga(std.cq* a)
+	{
+		return (uint)(*(int*)((byte*)a + 4) - *(int*)a >> 2);
+	}
+
+	/// <summary>
+	/// Capacity uses end of storage, so it is never below the element count while the three words
+	/// stay ordered.
+	/// </summary>
+	internal unsafe static uint cgb(std.cq* a)
+	{
+		return (uint)(*(int*)((byte*)a + 8) - *(int*)a >> 2);
+	}
+
+	internal unsafe static void cgc(std.fm* a, ns1__sdk_USCOREstatus_USCOREt** _Ptr, uint _Count)
+	{
+		bsq(_Ptr, _Count, 4U);
+	}
+
+	internal unsafe static std.fm* cgd(std.fm* a, std.fm* b, std._Nil A_0)
+	{
+		return b;
+	}
+
+	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** cge(std.fo* a)
+	{
+		return (ns1__sdk_USCOREstatus_USCOREt***)((byte*)a + 8);
+	}
+
+	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** cgf(std.fo* a)
+	{
+		return (ns1__sdk_USCOREstatus_USCOREt***)((byte*)a + 4);
+	}
+
+	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** euy(std.fo* a)
+	{
+		return (ns1__sdk_USCOREstatus_USCOREt***)((byte*)a + 4);
+	}
+
+	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** cgg(std.fo* a)
+	{
+		return (ns1__sdk_USCOREstatus_USCOREt***)a;
+	}
+
+	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** euz(std.fo* a)
+	{
+		return (ns1__sdk_USCOREstatus_USCOREt***)a;
+	}
+
+	internal unsafe static std.fm* cgh(std.fo* a)
+	{
+		return (std.fm*)a;
+	}
+
+	internal unsafe static std.fm* eva(std.fo* a)
+	{
+		return (std.fm*)a;
+	}
+
+	internal unsafe static void cgi(std.fo* a)
+	{
+	}
+
+	internal unsafe static void cgj(std.ct* a)
+	{
+		uint first = (uint)(*(int*)a);
+		if (first != 0U)
+		{
+			bsq((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
+			*(int*)a = 0;
+			*(int*)((byte*)a + 4) = 0;
+			*(int*)((byte*)a + 8) = 0;
+		}
+	}
+
+	internal unsafe static void cgk(std.ct* a, ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last)
+	{
+	}
+
+	internal unsafe static std.oa* cgm(std.ct* a, std.oa* b)
+	{
+		*(int*)b = *(int*)((byte*)a + 4);
+		return b;
+	}
+
+	internal unsafe static std.oa* cgn(std.ct* a, std.oa* b)
+	{
+		*(int*)b = *(int*)a;
+		return b;
+	}
+
+	internal unsafe static void cgo(std.fp* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, uint _Count)
+	{
+		bsq(_Ptr, _Count, 4U);
+	}
+
+	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** cgp(std.fr* a)
+	{
+		return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt***)((byte*)a + 8);
+	}
+
+	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** cgq(std.fr* a)
+	{
+		return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt***)((byte*)a + 4);
+	}
+
+	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** evc(std.fr* a)
+	{
+		return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt***)((byte*)a + 4);
+	}
+
+	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** cgr(std.fr* a)
+	{
+		return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt***)a;
+	}
+
+	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** evd(std.fr* a)
+	{
+		return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt***)a;
+	}
+
+	internal unsafe static std.fp* cgs(std.fr* a)
+	{
+		return (std.fp*)a;
+	}
+
+	internal unsafe static std.fp* eve(std.fr* a)
+	{
+		return (std.fp*)a;
+	}
+
+	internal unsafe static void cgt(std.fr* a)
+	{
+	}
+
+	internal unsafe static void cgu(std.fr* a, std.fp* _Al)
+	{
+	}
+
+	internal unsafe static std.fr* cgv(std.fr* a)
+	{
+		*(int*)a = 0;
+		*(int*)((byte*)a + 4) = 0;
+		*(int*)((byte*)a + 8) = 0;
+		return a;
+	}
+
+	internal unsafe static void cgw(std.cu* a)
+	{
+		uint first = (uint)(*(int*)a);
+		if (first != 0U)
+		{
+			bsq((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
+			*(int*)a = 0;
+			*(int*)((byte*)a + 4) = 0;
+			*(int*)((byte*)a + 8) = 0;
+		}
+	}
+
+	internal unsafe static void cgx(std.cu* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last)
+	{
+	}
+
+	internal unsafe static void cgz(std.cu* a)
+	{
+		*(int*)((byte*)a + 4) = *(int*)a;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool cha(std.cu* a)
+	{
+		return unchecked((byte)(*(int*)a == *(int*)((byte*)a + 4) ? 1 : 0) != 0);
+	}
+
+	internal unsafe static uint chb(std.cu* a)
+	{
+		return (uint)(*(int*)((byte*)a + 4) - *(int*)a >> 2);
+	}
+
+	internal unsafe static uint chc(std.cu* a)
+	{
+		return (uint)(*(int*)((byte*)a + 8) - *(int*)a >> 2);
+	}
+
+	internal unsafe static void chd(std.fs* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, uint _Count)
+	{
+		bsq(_Ptr, _Count, 4U);
+	}
+
+	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** che(std.fu* a)
+	{
+		return (ns1__sdk_USCOREtask_USCORErequest_USCOREt***)((byte*)a + 8);
+	}
+
+	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** chf(std.fu* a)
+	{
+		return (ns1__sdk_USCOREtask_USCORErequest_USCOREt***)((byte*)a + 4);
+	}
+
+	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** evg(std.fu* a)
+	{
+		return (ns1__sdk_USCOREtask_USCORErequest_USCOREt***)((byte*)a + 4);
+	}
+
+	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** chg(std.fu* a)
+	{
+		return (ns1__sdk_USCOREtask_USCORErequest_USCOREt***)a;
+	}
+
+	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** evh(std.fu* a)
+	{
+		return (ns1__sdk_USCOREtask_USCORErequest_USCOREt***)a;
+	}
+
+	internal unsafe static std.fs* chh(std.fu* a)
+	{
+		return (std.fs*)a;
+	}
+
+	internal unsafe static std.fs* evi(std.fu* a)
+	{
+		return (std.fs*)a;
+	}
+
+	internal unsafe static void chi(std.fu* a)
+	{
+	}
+
+	internal unsafe static void chj(std.fu* a, std.fs* _Al)
+	{
+	}
+
+	internal unsafe static std.fu* chk(std.fu* a)
+	{
+		*(int*)a = 0;
+		*(int*)((byte*)a + 4) = 0;
+		*(int*)((byte*)a + 8) = 0;
+		return a;
+	}
+
+	internal unsafe static void chl(std.cv* a)
+	{
+		uint first = (uint)(*(int*)a);
+		if (first != 0U)
+		{
+			bsq((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
+			*(int*)a = 0;
+			*(int*)((byte*)a + 4) = 0;
+			*(int*)((byte*)a + 8) = 0;
+		}
+	}
+
+	internal unsafe static void chm(std.cv* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last)
+	{
+	}
+
+	internal unsafe static void cho(std.cv* a)
+	{
+		*(int*)((byte*)a + 4) = *(int*)a;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool chp(std.cv* a)
+	{
+		return unchecked((byte)(*(int*)a == *(int*)((byte*)a + 4) ? 1 : 0) != 0);
+	}
+
+	internal unsafe static uint chq(std.cv* a)
+	{
+		return (uint)(*(int*)((byte*)a + 4) - *(int*)a >> 2);
+	}
+
+	internal unsafe static uint chr(std.cv* a)
+	{
+		return (uint)(*(int*)((byte*)a + 8) - *(int*)a >> 2);
+	}
+
+	internal unsafe static void chs(std.fv* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, uint _Count)
+	{
+		bsq(_Ptr, _Count, 4U);
+	}
+
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** cht(std.fx* a)
+	{
+		return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt***)((byte*)a + 8);
+	}
+
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** chu(std.fx* a)
+	{
+		return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt***)((byte*)a + 4);
+	}
+
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** evk(std.fx* a)
+	{
+		return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt***)((byte*)a + 4);
+	}
+
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** chv(std.fx* a)
+	{
+		return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt***)a;
+	}
+
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** evl(std.fx* a)
+	{
+		return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt***)a;
+	}
+
+	internal unsafe static std.fv* chw(std.fx* a)
+	{
+		return (std.fv*)a;
+	}
+
+	internal unsafe static std.fv* evm(std.fx* a)
+	{
+		return (std.fv*)a;
+	}
+
+	internal unsafe static void chx(std.fx* a)
+	{
+	}
+
+	internal unsafe static void chy(std.fx* a, std.fv* _Al)
+	{
+	}
+
+	internal unsafe static std.fx* chz(std.fx* a)
+	{
+		*(int*)a = 0;
+		*(int*)((byte*)a + 4) = 0;
+		*(int*)((byte*)a + 8) = 0;
+		return a;
+	}
+
+	internal unsafe static void cia(std.cw* a)
+	{
+		uint first = (uint)(*(int*)a);
+		if (first != 0U)
+		{
+			bsq((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
+			*(int*)a = 0;
+			*(int*)((byte*)a + 4) = 0;
+			*(int*)((byte*)a + 8) = 0;
+		}
+	}
+
+	internal unsafe static void cib(std.cw* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last)
+	{
+	}
+
+	internal unsafe static void cid(std.cw* a)
+	{
+		*(int*)((byte*)a + 4) = *(int*)a;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool cie(std.cw* a)
+	{
+		return unchecked((byte)(*(int*)a == *(int*)((byte*)a + 4) ? 1 : 0) != 0);
+	}
+
+	internal unsafe static uint cif(std.cw* a)
+	{
+		return (uint)(*(int*)((byte*)a + 4) - *(int*)a >> 2);
+	}
+
+	internal unsafe static uint cig(std.cw* a)
+	{
+		return (uint)(*(int*)((byte*)a + 8) - *(int*)a >> 2);
+	}
+
+	/// <summary>
+	/// Any nonzero byte at +4 counts as true.
+	/// </summary>
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool cih(std.dq.sentry* a)
+	{
+		return *((byte*)a + 4) != 0;
+	}
+
+	internal unsafe static void cik(std.eb* a, std.ga* _Al)
+	{
+	}
+
+	internal unsafe static void cil(std.eb* a, std.ga* _Al)
+	{
+	}
+
+	/// <summary>
+	/// The capacity word sits at +20 and decides where the characters live.
+	/// </summary>
+	internal unsafe static uint cim(std.bv* a)
+	{
+		return (uint)(*(int*)((byte*)a + 20));
+	}
+
+	/// <summary>
+	/// The length word sits at +16 and counts characters, not bytes of storage.
+	/// </summary>
+	internal unsafe static uint cin(std.bv* a)
+	{
+		return (uint)(*(int*)((byte*)a + 16));
+	}
+
+	/// <summary>
+	/// Builds the end iterator from the data start plus the size at +16.
+	/// </summary>
+	internal unsafe static std.ob* cio(std.bv* a, std.ob* b)
+	{
+		sbyte* data;
+		// A capacity (+20) of 16 or more means the characters sit in a separate block whose
+		// address is in the first word. Below 16 they sit in the object's own first 16 bytes. For
+		// example, capacity 15 reads inline and capacity 31 reads through the pointer.
+		if ((uint)(*(int*)((byte*)a + 20)) >= 16U)
+		{
+			data = (sbyte*)(*(int*)a);
+		}
+		else
+		{
+			data = (sbyte*)a;
+		}
+		*(int*)b = (int)(data + *(int*)((byte*)a + 16));
+		return b;
+	}
+
+	/// <summary>
+	/// Builds the begin iterator with the same inline-or-pointer choice as the end iterator. The
+	/// two must agree, or the range spans unrelated memory.
+	/// </summary>
+	internal unsafe static std.ob* cip(std.bv* a, std.ob* b)
+	{
+		sbyte* data;
+		if ((uint)(*(int*)((byte*)a + 20)) >= 16U)
+		{
+			data = (sbyte*)(*(int*)a);
+		}
+		else
+		{
+			data = (sbyte*)a;
+		}
+		*(int*)b = (int)data;
+		return b;
+	}
+
+	/// <summary>
+	/// Offset 0 and a count of uint.MaxValue together take the whole of _Right.
+	/// </summary>
+	internal unsafe static std.bv* buu(std.bv* a, std.bv* _Right)
+	{
+		return buu(a, _Right, 0U, uint.MaxValue);
+	}
+
+	/// <summary>
+	/// Releases the character buffer only when bit 0 of the word at +60 marks it as owned by this
+	/// object. After that it resets the pointers, the word at +56 and the ownership bit. Clearing
+	/// the bit means a second call frees nothing.
+	/// </summary>
+	internal unsafe static void ciq(std.of* a)
+	{
+		if ((*(int*)((byte*)a + 60) & 1) != 0)
+		{
+			sbyte* end;
+			// The end of the owned block depends on which pointer is non-null. If the wrong one is
+			// picked, the size passed to bsq is wrong.
+			if (esi((std.ds*)a) != null)
+			{
+				end = ese((std.ds*)a);
+			}
+			else
+			{
+				end = esh((std.ds*)a);
+			}
+			// The byte count runs from the block start to the chosen end. It is released with
+			// element size 1, because the block holds single bytes.
+			uint size = (uint)(int)((long)end - (long)esl((std.ds*)a));
+			bsq((void*)esl((std.ds*)a), size, 1U);
+		}
+		// The pointers are reset only after the size is taken from them. Swapping the order would
+		// release with a size of zero.
+		esf((std.ds*)a, 0, 0, 0);
+		esc((std.ds*)a, 0, 0);
+		*(int*)((byte*)a + 56) = 0;
+		*(int*)((byte*)a + 60) = *(int*)((byte*)a + 60) & -2;
+	}
+
+	/// <summary>
+	/// Adds the two 64-bit fields at +8 and +0 to give one combined position.
+	/// </summary>
+	internal unsafe static long cit(std.ge* a)
+	{
+		return *(long*)((byte*)a + 8) + *(long*)a;
+	}
+
+	internal unsafe static std.eq* civ(std.gl* a)
+	{
+		return (std.eq*)a;
+	}
+
+	internal unsafe static std.eq* evn(std.gl* a)
+	{
+		return (std.eq*)a;
+	}
+
+	/// <summary>
+	/// The iterator holds only the raw element pointer. The container argument is ignored, so no
+	/// ownership or bounds check goes with it.
+	/// </summary>
+	internal unsafe static std.nx* ciw(std.nx* a, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Parg, std._Container_base0* _Pvector)
+	{
+		*(int*)a = (int)_Parg;
+		return a;
+	}
+
+	internal unsafe static std.gn* cix(std.gn* a, std.gn* _Al)
+	{
+		return a;
+	}
+
+	/// <summary>
+	/// Requests _Count slots of 4 bytes each. The block must later be returned through bsq with its
+	/// capacity count and the same size of 4.
+	/// </summary>
+	internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** ciy(std.eq* a, uint _Count)
+	{
+		return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)bsp(_Count, 4U, true);
+	}
+
+	internal unsafe static std.gm* ciz(std.es* a)
+	{
+		return (std.gm*)a;
+	}
+
+	internal unsafe static std.gm* evo(std.es* a)
+	{
+		return (std.gm*)a;
+	}
+
+	/// <summary>
+	/// This is the upper limit on the element count. 1073741823 is 0xFFFFFFFF / 4 rounded down, so
+	/// count * 4 bytes still fits in 32 bits: 1073741823 * 4 = 4294967292.
+	/// </summary>
+	internal unsafe static uint cjb(std.cm* a)
+	{
+		return 1073741823U;
+	}
+
+	internal unsafe static void cjc(std.gn* a, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr, uint _Count)
+	{
+		bsq(_Ptr, _Count, 4U);
+	}
+
+	internal unsafe static std.et* cjd(std.gp* a)
+	{
+		return (std.et*)a;
+	}
+
+	internal unsafe static std.et* evp(std.gp* a)
+	{
+		return (std.et*)a;
+	}
+
+	internal unsafe static std.ny* cje(std.ny* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Parg, std._Container_base0* _Pvector)
+	{
+		*(int*)a = (int)_Parg;
+		return a;
+	}
+
+	internal unsafe static std.gr* cjf(std.gr* a, std.gr* _Al)
+	{
+		return a;
+	}
+
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** cjg(std.et* a, uint _Count)
+	{
+		return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)bsp(_Count, 4U, true);
+	}
+
+	internal unsafe static std.gq* cjh(std.ev* a)
+	{
+		return (std.gq*)a;
+	}
+
+	internal unsafe static std.gq* evq(std.ev* a)
+	{
+		return (std.gq*)a;
+	}
+
+	internal unsafe static uint cjj(std.cn* a)
+	{
+		return 1073741823U;
+	}
+
+	internal unsafe static void cjk(std.gr* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr, uint _Count)
+	{
+		bsq(_Ptr, _Count, 4U);
+	}
+
+	internal unsafe static std.ew* cjl(std.gs* a)
+	{
+		return (std.ew*)a;
+	}
+
+	internal unsafe static std.ew* evr(std.gs* a)
+	{
+		return (std.ew*)a;
+	}
+
+	internal unsafe static std.nz* cjm(std.nz* a, ns1__sdk_USCOREconfiguration_USCOREt** _Parg, std._Container_base0* _Pvector)
+	{
+		*(int*)a = (int)_Parg;
+		return a;
+	}
+
+	internal unsafe static std.gu* cjn(std.gu* a, std.gu* _Al)
+	{
+		return a;
+	}
+
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** cjo(std.ew* a, uint _Count)
+	{
+		return (ns1__sdk_USCOREconfiguration_USCOREt**)bsp(_Count, 4U, true);
+	}
+
+	internal unsafe static std.gt* cjp(std.ey* a)
+	{
+		return (std.gt*)a;
+	}
+
+	internal unsafe static std.gt* evs(std.ey* a)
+	{
+		return (std.gt*)a;
+	}
+
+	internal unsafe static uint cjr(std.co* a)
+	{
+		return 1073741823U;
+	}
+
+	internal unsafe static void cjs(std.gu* a, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, uint _Count)
+	{
+		bsq(_Ptr, _Count, 4U);
+	}
+
+	internal unsafe static std.fc* cjt(std.gy* a)
+	{
+		return (std.fc*)a;
+	}
+
+	internal unsafe static std.fc* evt(std.gy* a)
+	{
+		return (std.fc*)a;
+	}
+
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** cju(std.fc* a, uint _Count)
+	{
+		return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)bsp(_Count, 4U, true);
+	}
+
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** eut(std.ff* a)
+	{
+		return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt***)((byte*)a + 8);
+	}
+
+	internal unsafe static std.gz* cjv(std.ff* a)
+	{
+		return (std.gz*)a;
+	}
+
+	internal unsafe static std.gz* evu(std.ff* a)
+	{
+		return (std.gz*)a;
+	}
+
+	internal unsafe static uint cjx(std.cq* a)
+	{
+		return 1073741823U;
+	}
+
+	internal unsafe static void cjy(std.ha* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, uint _Count)
+	{
+		bsq(_Ptr, _Count, 4U);
+	}
+
+	internal unsafe static std.fm* cjz(std.hh* a)
+	{
+		return (std.fm*)a;
+	}
+
+	internal unsafe static std.fm* evv(std.hh* a)
+	{
+		return (std.fm*)a;
+	}
+
+	internal unsafe static std.oa* cka(std.oa* a, ns1__sdk_USCOREstatus_USCOREt** _Parg, std._Container_base0* _Pvector)
+	{
+		*(int*)a = (int)_Parg;
+		return a;
+	}
+
+	internal unsafe static std.hj* ckb(std.hj* a, std.hj* _Al)
+	{
+		return a;
+	}
+
+	internal unsafe static ns1__sdk_USCOREstatus_USCOREt** ckc(std.fm* a, uint _Count)
+	{
+		return (ns1__sdk_USCOREstatus_USCOREt**)bsp(_Count, 4U, true);
+	}
+
+	internal unsafe static std.hi* ckd(std.fo* a)
+	{
+		return (std.hi*)a;
+	}
+
+	internal unsafe static std.hi* evw(std.fo* a)
+	{
+		return (std.hi*)a;
+	}
+
+	internal unsafe static uint ckf(std.ct* a)
+	{
+		return 1073741823U;
+	}
+
+	internal unsafe static void ckg(std.hj* a, ns1__sdk_USCOREstatus_USCOREt** _Ptr, uint _Count)
+	{
+		bsq(_Ptr, _Count, 4U);
+	}
+
+	internal unsafe static std.fp* ckh(std.hk* a)
+	{
+		return (std.fp*)a;
+	}
+
+	internal unsafe static std.fp* evx(std.hk* a)
+	{
+		return (std.fp*)a;
+	}
+
+	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** cki(std.fp* a, uint _Count)
+	{
+		return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)bsp(_Count, 4U, true);
+	}
+
+	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** evb(std.fr* a)
+	{
+		return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt***)((byte*)a + 8);
+	}
+
+	internal unsafe static std.hl* ckj(std.fr* a)
+	{
+		return (std.hl*)a;
+	}
+
+	internal unsafe static std.hl* evy(std.fr* a)
+	{
+		return (std.hl*)a;
+	}
+
+	internal unsafe static uint ckl(std.cu* a)
+	{
+		return 1073741823U;
+	}
+
+	internal unsafe static void ckm(std.hm* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, uint _Count)
+	{
+		bsq(_Ptr, _Count, 4U);
+	}
+
+	internal unsafe static std.fs* ckn(std.hn* a)
+	{
+		return (std.fs*)a;
+	}
+
+	internal unsafe static std.fs* evz(std.hn* a)
+	{
+		return (std.fs*)a;
+	}
+
+	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt** cko(std.fs* a, uint _Count)
+	{
+		return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)bsp(_Count, 4U, true);
+	}
+
+	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** evf(std.fu* a)
+	{
+		return (ns1__sdk_USCOREtask_USCORErequest_USCOREt***)((byte*)a + 8);
+	}
+
+	internal unsafe static std.ho* ckp(std.fu* a)
+	{
+		return (std.ho*)a;
+	}
+
+	internal unsafe static std.ho* ewa(std.fu* a)
+	{
+		return (std.ho*)a;
+	}
+
+	internal unsafe static uint ckr(std.cv* a)
+	{
+		return 1073741823U;
+	}
+
+	internal unsafe static void cks(std.hp* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, uint _Count)
+	{
+		bsq(_Ptr, _Count, 4U);
+	}
+
+	internal unsafe static std.fv* ckt(std.hq* a)
+	{
+		return (std.fv*)a;
+	}
+
+	internal unsafe static std.fv* ewb(std.hq* a)
+	{
+		return (std.fv*)a;
+	}
+
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** cku(std.fv* a, uint _Count)
+	{
+		return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)bsp(_Count, 4U, true);
+	}
+
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** evj(std.fx* a)
+	{
+		return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt***)((byte*)a + 8);
+	}
+
+	internal unsafe static std.hr* ckv(std.fx* a)
+	{
+		return (std.hr*)a;
+	}
+
+	internal unsafe static std.hr* ewc(std.fx* a)
+	{
+		return (std.hr*)a;
+	}
+
+	internal unsafe static uint ckx(std.cw* a)
+	{
+		return 1073741823U;
+	}
+
+	internal unsafe static void cky(std.hs* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, uint _Count)
+	{
+		bsq(_Ptr, _Count, 4U);
+	}
+
+	internal unsafe static std.ob* clb(std.ob* a, sbyte* _Parg, std._Container_base0* _Pstring)
+	{
+		*(int*)a = (int)_Parg;
+		return a;
+	}
+
+	internal unsafe static sbyte* clc(std.ga* a, sbyte* _Val)
+	{
+		return _Val;
+	}
+
+	internal unsafe static uint* eud(std.eb* a)
+	{
+		return (uint*)((byte*)a + 20);
+	}
+
+	/// <summary>
+	/// Turns an open-mode mask into internal state bits. Several bits work inverted: leaving mode
+	/// bit 1 clear adds 4, and leaving bit 2 clear adds 2. Mode bit 8 adds 8, and mode bit 4 adds
+	/// 16. For example, mode 3 gives 0, mode 0 gives 6, and mode 12 gives 4 | 2 | 8 | 16 = 30.
+	/// </summary>
+	internal unsafe static int cld(std.of* a, int _Mode)
+	{
+		checked
+		{
+			int flags = 0;
+			int initial;
+			// With bit 1 set the result starts at 0, and without it the result starts at 4. Either
+			// way, the later steps only OR bits in.
+			if ((_Mode & 1) != 0)
+			{
+				initial = flags;
+			}
+			else
+			{
+				initial = 4;
+			}
+			flags = initial;
+			// A clear bit here sets a flag. Testing for a set bit instead would flip the result
+			// for every caller.
+			if ((_Mode & 2) == 0)
+			{
+				flags |= 2;
+			}
+			if ((_Mode & 8) != 0)
+			{
+				flags |= 8;
+			}
+			if ((_Mode & 4) != 0)
+			{
+				flags |= 16;
+			}
+			return flags;
+		}
+	}
+
+	internal unsafe static sbyte* clf(sbyte* _Val)
+	{
+		return _Val;
+	}
+}
