@@ -5,25 +5,6 @@ using System.Security;
 internal partial class Module1
 {
     /// <summary>
-    /// Native sized delete. Frees memory at pointer, and size must match the size of the original
-    /// allocation.
-    /// </summary>
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* pointer, uint size);
-
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* pointer);
-
-    /// <summary>
-    /// Nothrow form, paired with a nothrow new when that allocation's construction fails.
-    /// </summary>
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* pointer, std.nothrow_t* nothrow);
-
-    /// <summary>
     /// Empty on purpose. Destroying a raw pointer does nothing, so the records in [first, last) are
     /// not freed here, and whoever owns them must delete them separately.
     /// </summary>

@@ -1,7 +1,5 @@
 using System.Runtime.InteropServices;
 
-namespace EvvaRex
-{
     internal partial class Module1
     {
         /// <summary>
@@ -1002,4 +1000,3 @@ namespace EvvaRex
         }
 
     }
-}

@@ -1,6 +1,4 @@
-namespace EvvaRex
-{
-    using std;
+using std;
 
     internal unsafe partial class Module1
     {
@@ -933,4 +931,3 @@ namespace EvvaRex
         }
 
     }
-}

@@ -1,0 +1,232 @@
+internal partial class Module1
+{
+    /// <summary>
+    /// Allocates _Count elements of _Sz bytes through new. No elements give no block (null), as
+    /// the matching bsq frees nothing for them.
+    /// </summary>
+    internal unsafe static void* bsp(uint _Count, uint _Sz, bool _Try_aligned_allocation)
+    {
+        if (_Count == 0U)
+        {
+            return null;
+        }
+        return @new(_Count * _Sz);
+    }
+
+    /// <summary>
+    /// Returns a block that bsp allocated for _Count elements of _Sz bytes.
+    /// </summary>
+    internal unsafe static void bsq(void* _Ptr, uint _Count, uint _Sz)
+    {
+        if (_Ptr != null)
+        {
+            delete(_Ptr, _Count * _Sz);
+        }
+    }
+
+    // The stream buffer's pointers: _IGfirst +12, _IPfirst +16, _IGnext +28, _IPnext +32,
+    // _IGcount +44 and _IPcount +48 each point at the slot that holds the value.
+
+    /// <summary>eback: the start of the read area.</summary>
+    internal unsafe static sbyte* esl(std.ds* a)
+    {
+        return **(sbyte***)((byte*)a + 12);
+    }
+
+    /// <summary>egptr: the end of the read area, its next pointer plus its count.</summary>
+    internal unsafe static sbyte* esh(std.ds* a)
+    {
+        return **(sbyte***)((byte*)a + 28) + **(int**)((byte*)a + 44);
+    }
+
+    /// <summary>pptr: the next write position.</summary>
+    internal unsafe static sbyte* esi(std.ds* a)
+    {
+        return **(sbyte***)((byte*)a + 32);
+    }
+
+    /// <summary>epptr: the end of the write area, its next pointer plus its count.</summary>
+    internal unsafe static sbyte* ese(std.ds* a)
+    {
+        return **(sbyte***)((byte*)a + 32) + **(int**)((byte*)a + 48);
+    }
+
+    /// <summary>setg: sets the read area's start, next position and end.</summary>
+    internal unsafe static void esf(std.ds* a, int _First, int _Next, int _Last)
+    {
+        **(int**)((byte*)a + 12) = _First;
+        **(int**)((byte*)a + 28) = _Next;
+        **(int**)((byte*)a + 44) = _Last - _Next;
+    }
+
+    /// <summary>setp: sets the write area's start and end, with the next position at the start.</summary>
+    internal unsafe static void esc(std.ds* a, int _First, int _Last)
+    {
+        **(int**)((byte*)a + 16) = _First;
+        **(int**)((byte*)a + 32) = _First;
+        **(int**)((byte*)a + 48) = _Last - _First;
+    }
+
+    /// <summary>
+    /// The string's characters: inline below capacity 16, else through the pointer at +0.
+    /// </summary>
+    private unsafe static sbyte* StringData(std.bv* a)
+    {
+        std.ob data;
+        return *(sbyte**)cip(a, &data);
+    }
+
+    /// <summary>
+    /// Makes room for _Newsize characters, keeping the first _Keep of them. A larger block is
+    /// taken at one and a half times the old capacity at least, and the old one released.
+    /// </summary>
+    private unsafe static sbyte* StringReserve(std.bv* a, uint _Newsize, uint _Keep)
+    {
+        uint capacity = cim(a);
+        if (_Newsize <= capacity)
+        {
+            return StringData(a);
+        }
+        uint grown = capacity + capacity / 2U;
+        uint newCapacity = (_Newsize | 15U) > grown ? _Newsize | 15U : grown;
+        sbyte* block = (sbyte*)bsp(newCapacity + 1U, 1U, true);
+        memmove(block, StringData(a), _Keep);
+        if (capacity >= 16U)
+        {
+            bsq((void*)*(int*)a, capacity + 1U, 1U);
+        }
+        *(int*)a = (int)block;
+        *(int*)((byte*)a + 20) = (int)newCapacity;
+        return block;
+    }
+
+    /// <summary>Sets the length at +16 and terminates the characters there.</summary>
+    private unsafe static void StringSetSize(std.bv* a, uint _Newsize)
+    {
+        *(int*)((byte*)a + 16) = (int)_Newsize;
+        StringData(a)[_Newsize] = 0;
+    }
+
+    /// <summary>
+    /// assign(_Ptr, _Count): the string becomes those characters. _Ptr may point into the string
+    /// itself.
+    /// </summary>
+    internal unsafe static std.bv* bvl(std.bv* a, sbyte* _Ptr, uint _Count)
+    {
+        if (_Count <= cim(a))
+        {
+            memmove(StringData(a), _Ptr, _Count);
+        }
+        else
+        {
+            sbyte* copy = (sbyte*)bsp(_Count, 1U, true);
+            memmove(copy, _Ptr, _Count);
+            memmove(StringReserve(a, _Count, 0U), copy, _Count);
+            bsq(copy, _Count, 1U);
+        }
+        StringSetSize(a, _Count);
+        return a;
+    }
+
+    /// <summary>
+    /// assign(_Right, _Roff, _Count): at most _Count characters of _Right from _Roff on.
+    /// </summary>
+    internal unsafe static std.bv* buu(std.bv* a, std.bv* _Right, uint _Roff, uint _Count)
+    {
+        uint available = cin(_Right) - _Roff;
+        return bvl(a, StringData(_Right) + _Roff, _Count < available ? _Count : available);
+    }
+
+    /// <summary>
+    /// operator=: the string takes a copy of _Right's characters; assigning a string to itself
+    /// leaves it as it is.
+    /// </summary>
+    internal unsafe static std.bv* cdn(std.bv* a, std.bv* _Right)
+    {
+        if (a != _Right)
+        {
+            buu(a, _Right, 0U, uint.MaxValue);
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// erase(_Off): drops the characters from _Off to the end and keeps the storage.
+    /// </summary>
+    internal unsafe static std.bv* bvk(std.bv* a, uint _Off)
+    {
+        if (_Off < cin(a))
+        {
+            StringSetSize(a, _Off);
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// insert(_Off, _Ptr, _Count): puts the characters before position _Off. _Ptr may point into
+    /// the string itself.
+    /// </summary>
+    internal unsafe static std.bv* cpr(std.bv* a, uint _Off, sbyte* _Ptr, uint _Count)
+    {
+        uint size = cin(a);
+        sbyte* copy = (sbyte*)bsp(_Count, 1U, true);
+        memmove(copy, _Ptr, _Count);
+        sbyte* data = StringReserve(a, size + _Count, size);
+        memmove(data + _Off + _Count, data + _Off, size - _Off);
+        memmove(data + _Off, copy, _Count);
+        bsq(copy, _Count, 1U);
+        StringSetSize(a, size + _Count);
+        return a;
+    }
+
+    /// <summary>
+    /// insert(_Off, _Right, _Roff, _Count): at most _Count characters of _Right from _Roff on.
+    /// </summary>
+    internal unsafe static std.bv* cpr(std.bv* a, uint _Off, std.bv* _Right, uint _Roff, uint _Count)
+    {
+        uint available = cin(_Right) - _Roff;
+        return cpr(a, _Off, StringData(_Right) + _Roff, _Count < available ? _Count : available);
+    }
+
+    /// <summary>
+    /// Move assignment: _Dest takes _Src's characters (its block, when they live in one) and
+    /// _Src is left empty with inline storage.
+    /// </summary>
+    internal unsafe static void eug(std.bv* _Dest, std.bv* _Src)
+    {
+        if (_Dest == _Src)
+        {
+            return;
+        }
+        if (cim(_Dest) >= 16U)
+        {
+            bsq((void*)*(int*)_Dest, cim(_Dest) + 1U, 1U);
+        }
+        memmove(_Dest, _Src, 24U);
+        *(int*)((byte*)_Src + 16) = 0;
+        *(int*)((byte*)_Src + 20) = 15;
+        *(sbyte*)_Src = 0;
+    }
+
+    /// <summary>
+    /// Builds a string at _Ptr, whose memory holds none yet, as a copy of value.
+    /// </summary>
+    internal unsafe static void emk(std.hg* _Al, std.bv* _Ptr, std.bv* value)
+    {
+        *(int*)((byte*)_Ptr + 16) = 0;
+        *(int*)((byte*)_Ptr + 20) = 15;
+        *(sbyte*)_Ptr = 0;
+        buu(_Ptr, value, 0U, uint.MaxValue);
+    }
+
+    /// <summary>
+    /// Builds _Count copies of *_Pval in the raw slots from _First on.
+    /// </summary>
+    internal unsafe static void ehr(std.bv* _First, uint _Count, std.bv* _Pval, std.fj* _Al, std.ax tag)
+    {
+        for (uint i = 0U; i < _Count; i++)
+        {
+            emk((std.hg*)_Al, (std.bv*)((byte*)_First + i * 24U), _Pval);
+        }
+    }
+}

@@ -1,0 +1,125 @@
+using Xunit;
+
+/// <summary>The standard-library pieces: strings, lists of record pointers, the stringbuf.</summary>
+public unsafe class StdTests
+{
+    [Fact]
+    public void StringAssignInsertAndMeasure()
+    {
+        using (var n = new Native())
+        {
+            std.bv* s = n.String("bcd");
+            Module1.cpr(s, 0u, n.Text("a"));
+            Module1.cpr(s, 4u, n.Text(" and a text that no longer fits inline"));
+            Assert.Equal("abcd and a text that no longer fits inline", Native.Read(s));
+            Assert.Equal(42u, Module1.cin(s));
+            Assert.True(Module1.cim(s) >= 42u);
+
+            std.bv* copy = n.String("short");
+            Module1.cdn(copy, s);
+            Module1.cpr(s, 1u, s, 0u, 2u);
+            Assert.Equal("aabbcd and a text that no longer fits inline", Native.Read(s));
+            Assert.Equal("abcd and a text that no longer fits inline", Native.Read(copy));
+
+            Module1.cdm(copy, n.Text("xy"));
+            Assert.Equal("xy", Native.Read(copy));
+            Assert.Equal(2u, Module1.cin(copy));
+        }
+    }
+
+    [Fact]
+    public void StringsAreFilledAndMovedBackward()
+    {
+        using (var n = new Native())
+        {
+            std.bv* value = n.String("a value longer than sixteen");
+            std.bv* slots = (std.bv*)n.Zeroed(3 * 24);
+            Module1.ecz(slots, 3u, value, null);
+            for (int i = 0; i < 3; i++)
+                Assert.Equal("a value longer than sixteen", Native.Read((std.bv*)((byte*)slots + i * 24)));
+
+            std.bv* target = (std.bv*)n.Zeroed(2 * 24);
+            Module1.ecz(target, 2u, n.String("old"), null);
+            Module1.cdm(slots, n.Text("first"));
+            Module1.MoveBackward(slots, (std.bv*)((byte*)slots + 48), (std.bv*)((byte*)target + 48), default(std._General_ptr_iterator_tag));
+            Assert.Equal("first", Native.Read(target));
+            Assert.Equal("a value longer than sixteen", Native.Read((std.bv*)((byte*)target + 24)));
+            Assert.Equal(0u, Module1.cin(slots));
+        }
+    }
+
+    [Fact]
+    public void PointerListsCopyReleaseAndMeasure()
+    {
+        using (var n = new Native())
+        {
+            var list = (std.cq*)n.Zeroed(12);
+            Assert.True(Module1.cfz(list));
+            var first = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)Module1.clu(null, 4u);
+            var records = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)n.Zeroed(12);
+            for (int i = 0; i < 3; i++) records[i] = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*)(0x1000 + i);
+            var last = Module1.ecx(list, records, records + 3, first);
+            *(int*)list = (int)first;
+            *(int*)((byte*)list + 4) = (int)last;
+            *(int*)((byte*)list + 8) = (int)(first + 4);
+            Assert.Equal(3u, Module1.cga(list));
+            Assert.Equal(4u, Module1.cgb(list));
+            Assert.Equal((int)records[2], (int)first[2]);
+
+            Module1.cfy(list);
+            Assert.True(Module1.cfz(list));
+            Assert.Equal(4u, Module1.cgb(list));
+
+            Module1.cfv(list);
+            Assert.Equal(0, *(int*)list);
+            Assert.Equal(0, *(int*)((byte*)list + 8));
+            Module1.cfv(list);
+        }
+    }
+
+    [Fact]
+    public void StringbufModeAndRelease()
+    {
+        Assert.Equal(0, Module1.cld(null, 3));
+        Assert.Equal(6, Module1.cld(null, 0));
+        Assert.Equal(30, Module1.cld(null, 12));
+
+        using (var n = new Native())
+        {
+            var buf = (std.of*)n.Zeroed(64);
+            byte* b = (byte*)buf;
+            foreach (int slot in new[] { 12, 16, 28, 32, 44, 48 }) *(int*)(b + slot) = (int)(b + slot - 8);
+            var block = (sbyte*)Module1.bsp(32u, 1u, true);
+            Module1.esf((std.ds*)buf, (int)block, (int)block, (int)(block + 8));
+            Module1.esc((std.ds*)buf, (int)(block + 8), (int)(block + 32));
+            Assert.Equal((int)(block + 32), (int)Module1.ese((std.ds*)buf));
+            *(int*)(b + 56) = 7;
+            *(int*)(b + 60) = 1 | 4;
+
+            Module1.ciq(buf);
+            Assert.Equal(0, *(int*)(b + 4));
+            Assert.Equal(0, *(int*)(b + 8));
+            Assert.Equal(0, *(int*)(b + 56));
+            Assert.Equal(4, *(int*)(b + 60));
+        }
+    }
+
+    [Fact]
+    public void BoundedFormatting()
+    {
+        using (var n = new Native())
+        {
+            sbyte* format = n.Text("%s-%u-%s");
+            sbyte* buffer = (sbyte*)n.Zeroed(16);
+            Assert.Equal(8, Module1.cne(buffer, 16u, format, n.Text("ab"), 42u, n.Text("cd")));
+            Assert.Equal("ab-42-cd", Native.Read(buffer));
+
+            Assert.Equal(13, Module1.cne(buffer, 8u, format, n.Text("abcde"), 123u, n.Text("xyz")));
+            Assert.Equal("abcde-1", Native.Read(buffer));
+
+            Assert.Equal(8, Module1.cnf(null, 0u, n.Text("%d:%s"), -12, n.Text("abcd")));
+            Assert.Equal(5, Module1.cnf(buffer, 16u, n.Text("%d:%s"), 7, n.Text("abc")));
+            Assert.Equal("7:abc", Native.Read(buffer));
+        }
+    }
+}
