@@ -448,11 +448,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same forwarding as ekq, but to emo, with the allocator reinterpreted as std.hg*.
+    /// Same forwarding as ekq, with the allocator reinterpreted as std.hg*.
     /// </summary>
     internal static unsafe void emh(std.fj* allocator, std.bv* _Ptr, std.bv* value)
     {
-        emo((std.hg*)allocator, _Ptr, value);
+        emk((std.hg*)allocator, _Ptr, value);
     }
 
     /// <summary>
@@ -464,11 +464,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Allocator-aware construct step. The work is done by emo.
+    /// Allocator-aware construct step. The work is done by emk.
     /// </summary>
     internal static unsafe void emm(std.hg* _Al, std.bv* _Ptr, std.bv* value)
     {
-        emo(_Al, _Ptr, value);
+        emk(_Al, _Ptr, value);
     }
 
     /// <summary>

@@ -198,14 +198,9 @@ internal partial class Module1
         {
             return;
         }
-        if (cim(_Dest) >= 16U)
-        {
-            bsq((void*)*(int*)_Dest, cim(_Dest) + 1U, 1U);
-        }
+        StringDestroy(_Dest);
         memmove(_Dest, _Src, 24U);
-        *(int*)((byte*)_Src + 16) = 0;
-        *(int*)((byte*)_Src + 20) = 15;
-        *(sbyte*)_Src = 0;
+        StringInit(_Src);
     }
 
     /// <summary>
@@ -213,9 +208,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void emk(std.hg* _Al, std.bv* _Ptr, std.bv* value)
     {
-        *(int*)((byte*)_Ptr + 16) = 0;
-        *(int*)((byte*)_Ptr + 20) = 15;
-        *(sbyte*)_Ptr = 0;
+        StringInit(_Ptr);
         buu(_Ptr, value, 0U, uint.MaxValue);
     }
 
@@ -228,5 +221,137 @@ internal partial class Module1
         {
             emk((std.hg*)_Al, (std.bv*)((byte*)_First + i * 24U), _Pval);
         }
+    }
+
+    /// <summary>
+    /// Destroys a string: returns its block when the characters live in one, and leaves it empty
+    /// with inline storage.
+    /// </summary>
+    private unsafe static void StringDestroy(std.bv* a)
+    {
+        if (cim(a) >= 16U)
+        {
+            bsq((void*)*(int*)a, cim(a) + 1U, 1U);
+        }
+        StringInit(a);
+    }
+
+    /// <summary>Makes raw memory an empty string: length 0, capacity 15, inline.</summary>
+    private unsafe static void StringInit(std.bv* a)
+    {
+        *(int*)((byte*)a + 16) = 0;
+        *(int*)((byte*)a + 20) = 15;
+        *(sbyte*)a = 0;
+    }
+
+    // Releasing a list of record pointers is the same for every record type: cew's work.
+    internal unsafe static void dpm(std.ck* a) { cew((std.cn*)a); }
+    internal unsafe static void dqf(std.cl* a) { cew((std.cn*)a); }
+    internal unsafe static void cek(std.cm* a) { cew((std.cn*)a); }
+    internal unsafe static void drw(std.cp* a) { cew((std.cn*)a); }
+    internal unsafe static void dsu(std.cr* a) { cew((std.cn*)a); }
+
+    /// <summary>
+    /// Releases a list of strings: each string is destroyed, then the storage (24-byte slots) is
+    /// returned and the list left empty.
+    /// </summary>
+    internal unsafe static void dto(std.cs* a)
+    {
+        int first = *(int*)a;
+        if (first != 0)
+        {
+            dnt(a);
+            bsq((void*)first, (uint)(*(int*)((byte*)a + 8) - first) / 24U, 24U);
+            *(int*)a = 0;
+            *(int*)((byte*)a + 4) = 0;
+            *(int*)((byte*)a + 8) = 0;
+        }
+    }
+
+    /// <summary>Empties a list of strings: each is destroyed and last goes back to first.</summary>
+    internal unsafe static void dnt(std.cs* a)
+    {
+        for (int s = *(int*)a; s != *(int*)((byte*)a + 4); s += 24)
+        {
+            StringDestroy((std.bv*)s);
+        }
+        *(int*)((byte*)a + 4) = *(int*)a;
+    }
+
+    /// <summary>The destructor of ns1__addNewContact: its two strings.</summary>
+    internal unsafe static void dah(ns1__addNewContact* a)
+    {
+        StringDestroy(&a->savedDevice);
+        StringDestroy(&a->newContact);
+    }
+
+    /// <summary>
+    /// Assigns one list of record pointers to another. The storage is reused when the new count
+    /// fits, else replaced by a block of exactly that count; a list assigned to itself is left
+    /// as it is. The records are shared, not copied.
+    /// </summary>
+    private unsafe static void PointerListAssign(int* a, int* _Right)
+    {
+        if (a == _Right)
+        {
+            return;
+        }
+        uint count = (uint)(_Right[1] - _Right[0]) >> 2;
+        if (count > (uint)(a[2] - a[0]) >> 2)
+        {
+            cew((std.cn*)a);
+            a[0] = (int)bsp(count, 4U, true);
+            a[2] = a[0] + (int)(count * 4U);
+        }
+        memmove((void*)a[0], (void*)_Right[0], count * 4U);
+        a[1] = a[0] + (int)(count * 4U);
+    }
+
+    internal unsafe static std.ck* dle(std.ck* a, std.ck* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
+    internal unsafe static std.cl* dlq(std.cl* a, std.cl* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
+    internal unsafe static std.cm* dly(std.cm* a, std.cm* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
+    internal unsafe static std.cn* dme(std.cn* a, std.cn* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
+    internal unsafe static std.co* dmk(std.co* a, std.co* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
+    internal unsafe static std.cp* dmu(std.cp* a, std.cp* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
+    internal unsafe static std.cq* ccr(std.cq* a, std.cq* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
+    internal unsafe static std.cr* dnm(std.cr* a, std.cr* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
+    internal unsafe static std.ct* doh(std.ct* a, std.ct* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
+    internal unsafe static std.cu* ccz(std.cu* a, std.cu* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
+    internal unsafe static std.cv* cdd(std.cv* a, std.cv* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
+    internal unsafe static std.cw* cdh(std.cw* a, std.cw* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
+
+    /// <summary>
+    /// Assigns one list of strings to another, by value. Strings that both lists hold are
+    /// assigned, new ones built, extra ones destroyed; a count past the capacity takes a new
+    /// block. A list assigned to itself is left as it is.
+    /// </summary>
+    internal unsafe static std.cs* dnz(std.cs* a, std.cs* _Right)
+    {
+        int* l = (int*)a, r = (int*)_Right;
+        if (l == r)
+        {
+            return a;
+        }
+        uint count = (uint)(r[1] - r[0]) / 24U;
+        if (count > (uint)(l[2] - l[0]) / 24U)
+        {
+            dto(a);
+            l[0] = (int)bsp(count, 24U, true);
+            l[1] = l[0];
+            l[2] = l[0] + (int)(count * 24U);
+        }
+        uint size = (uint)(l[1] - l[0]) / 24U;
+        for (uint i = 0U; i < count; i++)
+        {
+            var target = (std.bv*)(l[0] + i * 24U);
+            var source = (std.bv*)(r[0] + i * 24U);
+            if (i < size) cdn(target, source); else emk(null, target, source);
+        }
+        for (uint i = count; i < size; i++)
+        {
+            StringDestroy((std.bv*)(l[0] + i * 24U));
+        }
+        l[1] = l[0] + (int)(count * 24U);
+        return a;
     }
 }

@@ -122,4 +122,72 @@ public unsafe class StdTests
             Assert.Equal("7:abc", Native.Read(buffer));
         }
     }
+
+    private static unsafe int* PointerList(Native n, params int[] values)
+    {
+        int* list = (int*)n.Zeroed(12);
+        var other = (int*)n.Zeroed(12);
+        var source = (int*)n.Zeroed(4 * values.Length + 4);
+        for (int i = 0; i < values.Length; i++) source[i] = values[i];
+        other[0] = (int)source; other[1] = other[2] = (int)(source + values.Length);
+        Module1.dle((std.ck*)list, (std.ck*)other);
+        return list;
+    }
+
+    [Fact]
+    public void PointerListAssignment()
+    {
+        using (var n = new Native())
+        {
+            int* list = PointerList(n, 1, 2, 3);
+            Assert.Equal(new[] { 1, 2, 3 }, new[] { ((int*)list[0])[0], ((int*)list[0])[1], ((int*)list[0])[2] });
+            int storage = list[0];
+
+            Module1.dmu((std.cp*)list, (std.cp*)PointerList(n, 7));
+            Assert.Equal(storage, list[0]);
+            Assert.Equal(1u, Module1.cga((std.cq*)list));
+            Assert.Equal(3u, Module1.cgb((std.cq*)list));
+
+            Module1.cdh((std.cw*)list, (std.cw*)PointerList(n, 4, 5, 6, 8));
+            Assert.Equal(4u, Module1.cga((std.cq*)list));
+            Assert.Equal(8, ((int*)list[0])[3]);
+
+            Module1.ccz((std.cu*)list, (std.cu*)list);
+            Assert.Equal(4u, Module1.cga((std.cq*)list));
+            Module1.drw((std.cp*)list);
+            Assert.Equal(0, list[0] | list[1] | list[2]);
+        }
+    }
+
+    [Fact]
+    public void StringListAssignmentCopiesByValue()
+    {
+        using (var n = new Native())
+        {
+            var source = (std.cs*)n.Zeroed(12);
+            var target = (std.cs*)n.Zeroed(12);
+            int* s = (int*)source;
+            s[0] = (int)n.Zeroed(72);
+            s[1] = s[2] = s[0] + 72;
+            Module1.ecz((std.bv*)s[0], 3u, n.String("a string that lives in a block"), null);
+
+            Module1.dnz(target, source);
+            Module1.cdm((std.bv*)s[0], n.Text("changed"));
+            int* t = (int*)target;
+            Assert.Equal(3, (t[1] - t[0]) / 24);
+            Assert.Equal("a string that lives in a block", Native.Read((std.bv*)t[0]));
+
+            s[1] = s[0] + 24;
+            Module1.dnz(target, source);
+            Assert.Equal(1, (t[1] - t[0]) / 24);
+            Assert.Equal("changed", Native.Read((std.bv*)t[0]));
+            Module1.dnz(target, target);
+            Assert.Equal(1, (t[1] - t[0]) / 24);
+
+            Module1.dto(target);
+            Assert.Equal(0, t[0] | t[1] | t[2]);
+            Module1.bvk((std.bv*)s[0], 2u);
+            Assert.Equal("ch", Native.Read((std.bv*)s[0]));
+        }
+    }
 }

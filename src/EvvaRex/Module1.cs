@@ -4,13 +4,13 @@ using std;
     {
         /// <summary>
         /// Copies one credentials record into another and returns the target so calls can be
-        /// chained. Strings go through AssignString, so the target holds its own string values,
+        /// chained. Strings go through cdn, so the target holds its own string values,
         /// while type is copied by value.
         /// </summary>
         internal static ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* AssignCredentials(ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* a, ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* A_0)
         {
-            AssignString(&a->username, &A_0->username);
-            AssignString(&a->password, &A_0->password);
+            cdn(&a->username, &A_0->username);
+            cdn(&a->password, &A_0->password);
             a->type = A_0->type;
             return a;
         }
@@ -217,7 +217,7 @@ using std;
             a->loginInfo = null;
             // The string is truncated in place to empty rather than replaced, so the string object
             // itself stays valid for reuse.
-            EraseString(&a->savedDevice, 0u);
+            bvk(&a->savedDevice, 0u);
         }
 
         internal static ns1__restoreFromRestorePoint* soap_get_ns1__restoreFromRestorePoint(soap* soap, ns1__restoreFromRestorePoint* p, sbyte* tag, sbyte* type)
@@ -239,7 +239,7 @@ using std;
             // loginInfo is a pointer and is copied as is, so both objects then refer to the same
             // credentials. Only the string member is assigned by value.
             a_p->loginInfo = a_q->loginInfo;
-            AssignString(&a_p->savedDevice, &a_q->savedDevice);
+            cdn(&a_p->savedDevice, &a_q->savedDevice);
         }
 
         /// <summary>
@@ -249,7 +249,7 @@ using std;
         internal static ns1__restoreFromRestorePoint* AssignRestoreFromRestorePoint(ns1__restoreFromRestorePoint* a, ns1__restoreFromRestorePoint* A_0)
         {
             a->loginInfo = A_0->loginInfo;
-            AssignString(&a->savedDevice, &A_0->savedDevice);
+            cdn(&a->savedDevice, &A_0->savedDevice);
             return a;
         }
 
@@ -295,7 +295,7 @@ using std;
         internal static void soap_default_ns1__removeRestorePoint(soap* soap, ns1__removeRestorePoint* a)
         {
             a->loginInfo = null;
-            EraseString(&a->serial, 0u);
+            bvk(&a->serial, 0u);
         }
 
         internal static ns1__removeRestorePoint* soap_get_ns1__removeRestorePoint(soap* soap, ns1__removeRestorePoint* p, sbyte* tag, sbyte* type)
@@ -317,13 +317,13 @@ using std;
             // The login pointer is shared between the two objects, not duplicated. The serial
             // string is assigned as a value.
             a_p->loginInfo = a_q->loginInfo;
-            AssignString(&a_p->serial, &a_q->serial);
+            cdn(&a_p->serial, &a_q->serial);
         }
 
         internal static ns1__removeRestorePoint* AssignRemoveRestorePoint(ns1__removeRestorePoint* a, ns1__removeRestorePoint* A_0)
         {
             a->loginInfo = A_0->loginInfo;
-            AssignString(&a->serial, &A_0->serial);
+            cdn(&a->serial, &A_0->serial);
             return a;
         }
 
@@ -343,7 +343,7 @@ using std;
         internal static void soap_default_ns1__createRestorePoint(soap* soap, ns1__createRestorePoint* a)
         {
             a->loginInfo = null;
-            EraseString(&a->newRestorePoint, 0u);
+            bvk(&a->newRestorePoint, 0u);
         }
 
         internal static ns1__createRestorePoint* soap_get_ns1__createRestorePoint(soap* soap, ns1__createRestorePoint* p, sbyte* tag, sbyte* type)
@@ -363,13 +363,13 @@ using std;
             ns1__createRestorePoint* a_p = (ns1__createRestorePoint*)p;
             ns1__createRestorePoint* a_q = (ns1__createRestorePoint*)q;
             a_p->loginInfo = a_q->loginInfo;
-            AssignString(&a_p->newRestorePoint, &a_q->newRestorePoint);
+            cdn(&a_p->newRestorePoint, &a_q->newRestorePoint);
         }
 
         internal static ns1__createRestorePoint* AssignCreateRestorePoint(ns1__createRestorePoint* a, ns1__createRestorePoint* A_0)
         {
             a->loginInfo = A_0->loginInfo;
-            AssignString(&a->newRestorePoint, &A_0->newRestorePoint);
+            cdn(&a->newRestorePoint, &A_0->newRestorePoint);
             return a;
         }
 
@@ -443,8 +443,8 @@ using std;
         internal static void soap_default_ns1__addNewContact(soap* soap, ns1__addNewContact* a)
         {
             a->loginInfo = null;
-            EraseString(&a->newContact, 0u);
-            EraseString(&a->savedDevice, 0u);
+            bvk(&a->newContact, 0u);
+            bvk(&a->savedDevice, 0u);
             // The overwrite flag defaults to false, so a request read without this element does
             // not replace an existing contact.
             a->overWriteExisting = false;
@@ -472,8 +472,8 @@ using std;
             // The login pointer is shared. Both strings are assigned by value, and the overwrite
             // flag is copied unchanged.
             a->loginInfo = A_0->loginInfo;
-            AssignString(&a->newContact, &A_0->newContact);
-            AssignString(&a->savedDevice, &A_0->savedDevice);
+            cdn(&a->newContact, &A_0->newContact);
+            cdn(&a->savedDevice, &A_0->savedDevice);
             a->overWriteExisting = A_0->overWriteExisting;
             return a;
         }
@@ -546,7 +546,7 @@ using std;
         internal static void soap_default_ns1__removeUser(soap* soap, ns1__removeUser* a)
         {
             a->loginInfo = null;
-            EraseString(&a->serial, 0u);
+            bvk(&a->serial, 0u);
         }
 
         internal static ns1__removeUser* soap_get_ns1__removeUser(soap* soap, ns1__removeUser* p, sbyte* tag, sbyte* type)
@@ -565,13 +565,13 @@ using std;
             ns1__removeUser* a_p = (ns1__removeUser*)p;
             ns1__removeUser* a_q = (ns1__removeUser*)q;
             a_p->loginInfo = a_q->loginInfo;
-            AssignString(&a_p->serial, &a_q->serial);
+            cdn(&a_p->serial, &a_q->serial);
         }
 
         internal static ns1__removeUser* AssignRemoveUser(ns1__removeUser* a, ns1__removeUser* A_0)
         {
             a->loginInfo = A_0->loginInfo;
-            AssignString(&a->serial, &A_0->serial);
+            cdn(&a->serial, &A_0->serial);
             return a;
         }
 
