@@ -556,27 +556,27 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Forwards to exx with the same arguments.
+    /// Forwards to the C library's strchr (FindChar) with the same arguments.
     /// </summary>
     internal static unsafe sbyte* strchr(sbyte* _String, int _Ch)
     {
-        return exx(_String, _Ch);
+        return FindChar(_String, _Ch);
     }
 
     /// <summary>
-    /// Forwards to exy with the same arguments.
+    /// Forwards to the C library's strrchr (FindLastChar) with the same arguments.
     /// </summary>
     internal static unsafe sbyte* strrchr(sbyte* _String, int _Ch)
     {
-        return exy(_String, _Ch);
+        return FindLastChar(_String, _Ch);
     }
 
     /// <summary>
-    /// Forwards to exz with the same arguments.
+    /// Forwards to the C library's strstr (FindSubstring) with the same arguments.
     /// </summary>
     internal static unsafe sbyte* strstr(sbyte* _String, sbyte* _SubString)
     {
-        return exz(_String, _SubString);
+        return FindSubstring(_String, _SubString);
     }
 
     internal static unsafe tm* enf(long* _Time)

@@ -89,6 +89,12 @@ internal partial class Module1
         }
         uint grown = capacity + capacity / 2U;
         uint newCapacity = (_Newsize | 15U) > grown ? _Newsize | 15U : grown;
+        if (newCapacity < 16U)
+        {
+            // Zeroed memory is an empty string of capacity 0: its characters stay inline.
+            *(int*)((byte*)a + 20) = 15;
+            return (sbyte*)a;
+        }
         sbyte* block = (sbyte*)bsp(newCapacity + 1U, 1U, true);
         memmove(block, StringData(a), _Keep);
         if (capacity >= 16U)
@@ -227,7 +233,7 @@ internal partial class Module1
     /// Destroys a string: returns its block when the characters live in one, and leaves it empty
     /// with inline storage.
     /// </summary>
-    private unsafe static void StringDestroy(std.bv* a)
+    internal unsafe static void StringDestroy(std.bv* a)
     {
         if (cim(a) >= 16U)
         {
@@ -237,7 +243,7 @@ internal partial class Module1
     }
 
     /// <summary>Makes raw memory an empty string: length 0, capacity 15, inline.</summary>
-    private unsafe static void StringInit(std.bv* a)
+    internal unsafe static void StringInit(std.bv* a)
     {
         *(int*)((byte*)a + 16) = 0;
         *(int*)((byte*)a + 20) = 15;

@@ -360,14 +360,6 @@ internal partial class Module1
       std.ds* p1,
       int p2);
 
-    [DllImport("msvcp140.dll", EntryPoint = "??0?$basic_ostream@DU?$char_traits@D@std@@@std@@QAE@PAV?$basic_streambuf@DU?$char_traits@D@std@@@1@_N@Z", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe std.dq* ConstructOutputStream(
-      std.dq* p0,
-      std.ds* p1,
-      [MarshalAs(UnmanagedType.U1)] bool p2,
-      int p3);
 
     [DllImport("msvcp140.dll", EntryPoint = "?eback@?$basic_streambuf@DU?$char_traits@D@std@@@std@@IBEPADXZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -489,11 +481,6 @@ internal partial class Module1
     internal static extern unsafe void FinishOutput(
       std.dq* p0);
 
-    [DllImport("msvcp140.dll", EntryPoint = "??0?$basic_streambuf@DU?$char_traits@D@std@@@std@@IAE@XZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe std.ds* ConstructStreamBuffer(
-      std.ds* p0);
 
     [DllImport("msvcp140.dll", EntryPoint = "?tie@?$basic_ios@DU?$char_traits@D@std@@@std@@QBEPAV?$basic_ostream@DU?$char_traits@D@std@@@2@XZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -522,13 +509,6 @@ internal partial class Module1
       std.dq* p0,
       sbyte p1);
 
-    [DllImport("msvcp140.dll", EntryPoint = "?sputn@?$basic_streambuf@DU?$char_traits@D@std@@@std@@QAE_JPBD_J@Z", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe long PutChars(
-      std.ds* p0,
-      sbyte* p1,
-      long p2);
 
     /// <summary>
     /// Returns 0 when no digits are found, which cannot be told apart from a real zero.
@@ -586,13 +566,6 @@ internal partial class Module1
       void* p0,
       std.nothrow_t* p1);
 
-    [DllImport("msvcp140.dll", EntryPoint = "?write@?$basic_ostream@DU?$char_traits@D@std@@@std@@QAEAAV12@PBD_J@Z", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe std.dq* WriteChars(
-      std.dq* p0,
-      sbyte* p1,
-      long p2);
 
     [DllImport("msvcp140.dll", EntryPoint = "??B?$fpos@U_Mbstatet@@@std@@QBE_JXZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
