@@ -239,7 +239,8 @@ internal partial class Module1
 
     /// <summary>
     /// Starts a pointer's element. Null writes a nil element; an object written before writes an
-    /// href to it; both return -1. Else the id to write the object with (0 for none).
+    /// href to it; both return -1. Else the id to write the object with: the one given when
+    /// positive, p's own when it was reached more than once, else 0.
     /// </summary>
     internal static unsafe int soap_element_id(soap* soap, sbyte* tag, int id, void* p, void* a, int n, sbyte* type, int t)
     {
@@ -249,7 +250,8 @@ internal partial class Module1
             return -1;
         }
         SoapState state = State(soap);
-        if (id <= 0 && state.Marks.TryGetValue((IntPtr)p, out int[] mark) && mark[0] > 1)
+        if (id > 0) return id;
+        if (state.Marks.TryGetValue((IntPtr)p, out int[] mark) && mark[0] > 1)
         {
             if (mark[1] == 0) mark[1] = ++state.LastId;
             if (mark[2] != 0)
@@ -260,7 +262,7 @@ internal partial class Module1
             mark[2] = 1;
             return mark[1];
         }
-        return id;
+        return 0;
     }
 
     // ---- XML out ----
