@@ -443,4 +443,89 @@ internal partial class Module1
         soap_serialize_string(soap, &a->SOAP_ENV__Role);
         soap_serialize_PointerToSOAP_ENV__Detail(soap, &a->SOAP_ENV__Detail);
     }
+
+    /// <summary>
+    /// Reads a record or message: its elements in any order, each through fields (which reads one
+    /// still unread element of it and says whether it did), unknown ones skipped. An href copies
+    /// the object entered under that id, with fcopy, when the document is resolved.
+    /// </summary>
+    internal static unsafe void* soap_in_class(soap* soap, sbyte* tag, void* a, sbyte* type, int t, uint size,
+        delegate*<soap*, int, int, void*, uint, void*, uint, void> fcopy, delegate*<soap*, void*, bool*, bool> fields)
+    {
+        if (soap_element_begin_in(soap, tag, 0, null) != 0)
+        {
+            return null;
+        }
+        a = soap_id_enter(soap, soap->id, a, t, size, 0u, type, null, &soap_instantiate);
+        if (a == null)
+        {
+            return null;
+        }
+        if (soap->body != 0 && soap->href[0] == 0)
+        {
+            // One flag for each field of the record, the largest having nine.
+            bool* flags = stackalloc bool[16];
+            for (int i = 0; i < 16; i++)
+            {
+                flags[i] = true;
+            }
+            while (true)
+            {
+                soap->error = SOAP_TAG_MISMATCH;
+                if (fields != null && fields(soap, a, flags))
+                {
+                    continue;
+                }
+                if (soap->error == SOAP_TAG_MISMATCH)
+                {
+                    soap->error = soap_ignore_element(soap);
+                }
+                if (soap->error == SOAP_NO_TAG)
+                {
+                    break;
+                }
+                if (soap->error != 0)
+                {
+                    return null;
+                }
+            }
+            return soap_element_end_in(soap, tag) == 0 ? a : null;
+        }
+        a = soap_id_forward(soap, soap->href, a, 0u, t, 0, size, 0u, fcopy);
+        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
+        {
+            return null;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Reads a pointer to a record: nil leaves the slot null, an element is read through fin, an
+    /// href points the slot at the record entered under that id, now or when it comes. The slot
+    /// is made in the context when a is null.
+    /// </summary>
+    internal static unsafe void** soap_in_pointer(soap* soap, sbyte* tag, void** a, sbyte* type, int t, uint size,
+        delegate*<soap*, sbyte*, void*, sbyte*, void*> fin)
+    {
+        if (soap_element_begin_in(soap, tag, 1, null) != 0)
+        {
+            return null;
+        }
+        if (a == null && (a = (void**)soap_malloc(soap, 4u)) == null)
+        {
+            return null;
+        }
+        *a = null;
+        if (soap->isNull == 0 && soap->href[0] != '#')
+        {
+            soap_revert(soap);
+            return (*a = fin(soap, tag, *a, type)) == null ? null : a;
+        }
+        a = soap_id_lookup(soap, soap->href, a, t, size, 0u);
+        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
+        {
+            return null;
+        }
+        return a;
+    }
 }

@@ -7,52 +7,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* soap_in_ns1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREuser_USCOREcredentials_USCOREt*)soap_id_enter(soap, soap->id, a, 8, 56u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("username"), &a->username, Tag("xsd:string")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("password"), &a->password, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREuser_USCOREcredentials_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 8, 0, 56u, 0u, &soap_copy_ns1__sdk_USCOREuser_USCOREcredentials_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREuser_USCOREcredentials_USCOREt*)soap_in_class(soap, tag, a, type, 8, 56u, &soap_copy_ns1__sdk_USCOREuser_USCOREcredentials_USCOREt, &soap_in_fields_ns1__sdk_USCOREuser_USCOREcredentials_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREuser_USCOREcredentials_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("username"), &a->username, Tag("xsd:string")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("password"), &a->password, Tag("xsd:string")) != null && !(flags[1] = false));
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* a, sbyte* type)
@@ -86,26 +49,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREuser_USCOREcredentials_USCOREt** soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREuser_USCOREcredentials_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREuser_USCOREcredentials_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREuser_USCOREcredentials_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 8, 56u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREuser_USCOREcredentials_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 8, 56u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREuser_USCOREcredentials_USCOREt*, sbyte*, ns1__sdk_USCOREuser_USCOREcredentials_USCOREt*>)&soap_in_ns1__sdk_USCOREuser_USCOREcredentials_USCOREt);
     }
 
     /// <summary>
@@ -113,72 +58,19 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt* soap_in_ns1__sdk_USCOREconfiguration_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREconfiguration_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREconfiguration_USCOREt*)soap_id_enter(soap, soap->id, a, 9, 152u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true, true, true, true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("tag"), &a->tag, Tag("xsd:string")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("value"), &a->value, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("type"), &a->type, Tag("xsd:string")) != null)
-                {
-                    flags[2] = false;
-                    continue;
-                }
-                if (flags[3] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("description"), &a->description, Tag("xsd:string")) != null)
-                {
-                    flags[3] = false;
-                    continue;
-                }
-                if (flags[4] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("minimum"), &a->minimum, Tag("xsd:string")) != null)
-                {
-                    flags[4] = false;
-                    continue;
-                }
-                if (flags[5] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("maximum"), &a->maximum, Tag("xsd:string")) != null)
-                {
-                    flags[5] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREconfiguration_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 9, 0, 152u, 0u, &soap_copy_ns1__sdk_USCOREconfiguration_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREconfiguration_USCOREt*)soap_in_class(soap, tag, a, type, 9, 152u, &soap_copy_ns1__sdk_USCOREconfiguration_USCOREt, &soap_in_fields_ns1__sdk_USCOREconfiguration_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREconfiguration_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREconfiguration_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("tag"), &a->tag, Tag("xsd:string")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("value"), &a->value, Tag("xsd:string")) != null && !(flags[1] = false))
+            || (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("type"), &a->type, Tag("xsd:string")) != null && !(flags[2] = false))
+            || (flags[3] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("description"), &a->description, Tag("xsd:string")) != null && !(flags[3] = false))
+            || (flags[4] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("minimum"), &a->minimum, Tag("xsd:string")) != null && !(flags[4] = false))
+            || (flags[5] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("maximum"), &a->maximum, Tag("xsd:string")) != null && !(flags[5] = false));
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREconfiguration_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREconfiguration_USCOREt* a, sbyte* type)
@@ -220,26 +112,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** soap_in_PointerTons1__sdk_USCOREconfiguration_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREconfiguration_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREconfiguration_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREconfiguration_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREconfiguration_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 9, 152u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREconfiguration_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 9, 152u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREconfiguration_USCOREt*, sbyte*, ns1__sdk_USCOREconfiguration_USCOREt*>)&soap_in_ns1__sdk_USCOREconfiguration_USCOREt);
     }
 
     /// <summary>
@@ -247,47 +121,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* soap_in_ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*)soap_id_enter(soap, soap->id, a, 10, 32u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("tag"), &a->tag, Tag("xsd:string")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 10, 0, 32u, 0u, &soap_copy_ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*)soap_in_class(soap, tag, a, type, 10, 32u, &soap_copy_ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt, &soap_in_fields_ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("tag"), &a->tag, Tag("xsd:string")) != null && !(flags[0] = false));
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* a, sbyte* type)
@@ -319,26 +160,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** soap_in_PointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 10, 32u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 10, 32u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*, sbyte*, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*>)&soap_in_ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt);
     }
 
     /// <summary>
@@ -346,57 +169,16 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* soap_in_ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*)soap_id_enter(soap, soap->id, a, 11, 60u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("tag"), &a->tag, Tag("xsd:string")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("result"), &a->result, Tag("xsd:int")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("message"), &a->message, Tag("xsd:string")) != null)
-                {
-                    flags[2] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 11, 0, 60u, 0u, &soap_copy_ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*)soap_in_class(soap, tag, a, type, 11, 60u, &soap_copy_ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt, &soap_in_fields_ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("tag"), &a->tag, Tag("xsd:string")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("result"), &a->result, Tag("xsd:int")) != null && !(flags[1] = false))
+            || (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("message"), &a->message, Tag("xsd:string")) != null && !(flags[2] = false));
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* a, sbyte* type)
@@ -431,26 +213,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** soap_in_PointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 11, 60u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 11, 60u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*, sbyte*, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*>)&soap_in_ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt);
     }
 
     /// <summary>
@@ -458,46 +222,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* soap_in_ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt*)soap_id_enter(soap, soap->id, a, 12, 20u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap, Tag("tags"), &a->tags, Tag("ns1:sdk_configuration_tagRequest_t")) != null)
-                {
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 12, 0, 20u, 0u, &soap_copy_ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt*)soap_in_class(soap, tag, a, type, 12, 20u, &soap_copy_ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt, &soap_in_fields_ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt*)p;
+        return (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap, Tag("tags"), &a->tags, Tag("ns1:sdk_configuration_tagRequest_t")) != null);
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* a, sbyte* type)
@@ -529,26 +261,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt** soap_in_PointerTons1__sdk_USCOREconfiguration_USCORErequestList_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 12, 20u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 12, 20u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt*, sbyte*, ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt*>)&soap_in_ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt);
     }
 
     /// <summary>
@@ -556,46 +270,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREtask_USCORErequestList_USCOREt* soap_in_ns1__sdk_USCOREtask_USCORErequestList_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREtask_USCORErequestList_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREtask_USCORErequestList_USCOREt*)soap_id_enter(soap, soap->id, a, 13, 20u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap, Tag("tasks"), &a->tasks, Tag("ns1:sdk_task_request_t")) != null)
-                {
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREtask_USCORErequestList_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 13, 0, 20u, 0u, &soap_copy_ns1__sdk_USCOREtask_USCORErequestList_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREtask_USCORErequestList_USCOREt*)soap_in_class(soap, tag, a, type, 13, 20u, &soap_copy_ns1__sdk_USCOREtask_USCORErequestList_USCOREt, &soap_in_fields_ns1__sdk_USCOREtask_USCORErequestList_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREtask_USCORErequestList_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREtask_USCORErequestList_USCOREt*)p;
+        return (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap, Tag("tasks"), &a->tasks, Tag("ns1:sdk_task_request_t")) != null);
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREtask_USCORErequestList_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREtask_USCORErequestList_USCOREt* a, sbyte* type)
@@ -627,26 +309,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREtask_USCORErequestList_USCOREt** soap_in_PointerTons1__sdk_USCOREtask_USCORErequestList_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREtask_USCORErequestList_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREtask_USCORErequestList_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREtask_USCORErequestList_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREtask_USCORErequestList_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 13, 20u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREtask_USCORErequestList_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 13, 20u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREtask_USCORErequestList_USCOREt*, sbyte*, ns1__sdk_USCOREtask_USCORErequestList_USCOREt*>)&soap_in_ns1__sdk_USCOREtask_USCORErequestList_USCOREt);
     }
 
     /// <summary>
@@ -654,51 +318,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt* soap_in_ns1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREtask_USCORErequest_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREtask_USCORErequest_USCOREt*)soap_id_enter(soap, soap->id, a, 14, 24u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("task"), &a->task, Tag("xsd:int")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap, Tag("options"), &a->options, Tag("ns1:sdk_generic_option_t")) != null)
-                {
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREtask_USCORErequest_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 14, 0, 24u, 0u, &soap_copy_ns1__sdk_USCOREtask_USCORErequest_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREtask_USCORErequest_USCOREt*)soap_in_class(soap, tag, a, type, 14, 24u, &soap_copy_ns1__sdk_USCOREtask_USCORErequest_USCOREt, &soap_in_fields_ns1__sdk_USCOREtask_USCORErequest_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREtask_USCORErequest_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("task"), &a->task, Tag("xsd:int")) != null && !(flags[0] = false))
+            || (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap, Tag("options"), &a->options, Tag("ns1:sdk_generic_option_t")) != null);
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREtask_USCORErequest_USCOREt* a, sbyte* type)
@@ -731,26 +359,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** soap_in_PointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREtask_USCORErequest_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREtask_USCORErequest_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 14, 24u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 14, 24u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREtask_USCORErequest_USCOREt*, sbyte*, ns1__sdk_USCOREtask_USCORErequest_USCOREt*>)&soap_in_ns1__sdk_USCOREtask_USCORErequest_USCOREt);
     }
 
     /// <summary>
@@ -758,57 +368,16 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt* soap_in_ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt*)soap_id_enter(soap, soap->id, a, 15, 40u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("task"), &a->task, Tag("xsd:int")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("result"), &a->result, Tag("xsd:int")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("message"), &a->message, Tag("xsd:string")) != null)
-                {
-                    flags[2] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 15, 0, 40u, 0u, &soap_copy_ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt*)soap_in_class(soap, tag, a, type, 15, 40u, &soap_copy_ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt, &soap_in_fields_ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("task"), &a->task, Tag("xsd:int")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("result"), &a->result, Tag("xsd:int")) != null && !(flags[1] = false))
+            || (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("message"), &a->message, Tag("xsd:string")) != null && !(flags[2] = false));
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt* a, sbyte* type)
@@ -842,26 +411,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** soap_in_PointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 15, 40u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 15, 40u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt*, sbyte*, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt*>)&soap_in_ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt);
     }
 
     /// <summary>
@@ -869,57 +420,16 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* soap_in_ns1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*)soap_id_enter(soap, soap->id, a, 16, 80u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("name"), &a->name, Tag("xsd:string")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("value"), &a->value, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("type"), &a->type, Tag("xsd:string")) != null)
-                {
-                    flags[2] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 16, 0, 80u, 0u, &soap_copy_ns1__sdk_USCOREgeneric_USCOREoption_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*)soap_in_class(soap, tag, a, type, 16, 80u, &soap_copy_ns1__sdk_USCOREgeneric_USCOREoption_USCOREt, &soap_in_fields_ns1__sdk_USCOREgeneric_USCOREoption_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("name"), &a->name, Tag("xsd:string")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("value"), &a->value, Tag("xsd:string")) != null && !(flags[1] = false))
+            || (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("type"), &a->type, Tag("xsd:string")) != null && !(flags[2] = false));
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* a, sbyte* type)
@@ -955,26 +465,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** soap_in_PointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 16, 80u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 16, 80u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*, sbyte*, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*>)&soap_in_ns1__sdk_USCOREgeneric_USCOREoption_USCOREt);
     }
 
     /// <summary>
@@ -982,57 +474,16 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* soap_in_ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt*)soap_id_enter(soap, soap->id, a, 17, 40u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("user_type"), &a->user_type, Tag("xsd:int")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("page_url"), &a->page_url, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("admin_user"), &a->admin_user, Tag("xsd:int")) != null)
-                {
-                    flags[2] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 17, 0, 40u, 0u, &soap_copy_ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt*)soap_in_class(soap, tag, a, type, 17, 40u, &soap_copy_ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt, &soap_in_fields_ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("user_type"), &a->user_type, Tag("xsd:int")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("page_url"), &a->page_url, Tag("xsd:string")) != null && !(flags[1] = false))
+            || (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("admin_user"), &a->admin_user, Tag("xsd:int")) != null && !(flags[2] = false));
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* a, sbyte* type)
@@ -1066,26 +517,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt** soap_in_PointerTons1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 17, 40u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 17, 40u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt*, sbyte*, ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt*>)&soap_in_ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt);
     }
 
     /// <summary>
@@ -1093,46 +526,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREstatus_USCORErequest_USCOREt* soap_in_ns1__sdk_USCOREstatus_USCORErequest_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREstatus_USCORErequest_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREstatus_USCORErequest_USCOREt*)soap_id_enter(soap, soap->id, a, 18, 20u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap, Tag("options"), &a->options, Tag("ns1:sdk_generic_option_t")) != null)
-                {
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREstatus_USCORErequest_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 18, 0, 20u, 0u, &soap_copy_ns1__sdk_USCOREstatus_USCORErequest_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREstatus_USCORErequest_USCOREt*)soap_in_class(soap, tag, a, type, 18, 20u, &soap_copy_ns1__sdk_USCOREstatus_USCORErequest_USCOREt, &soap_in_fields_ns1__sdk_USCOREstatus_USCORErequest_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREstatus_USCORErequest_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREstatus_USCORErequest_USCOREt*)p;
+        return (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap, Tag("options"), &a->options, Tag("ns1:sdk_generic_option_t")) != null);
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREstatus_USCORErequest_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREstatus_USCORErequest_USCOREt* a, sbyte* type)
@@ -1164,26 +565,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREstatus_USCORErequest_USCOREt** soap_in_PointerTons1__sdk_USCOREstatus_USCORErequest_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREstatus_USCORErequest_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREstatus_USCORErequest_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREstatus_USCORErequest_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREstatus_USCORErequest_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 18, 20u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREstatus_USCORErequest_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 18, 20u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREstatus_USCORErequest_USCOREt*, sbyte*, ns1__sdk_USCOREstatus_USCORErequest_USCOREt*>)&soap_in_ns1__sdk_USCOREstatus_USCORErequest_USCOREt);
     }
 
     /// <summary>
@@ -1191,56 +574,16 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* soap_in_ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt*)soap_id_enter(soap, soap->id, a, 19, 48u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("count"), &a->count, Tag("xsd:int")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("more_data"), &a->more_data, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt(soap, Tag("status"), &a->status, Tag("ns1:sdk_status_t")) != null)
-                {
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 19, 0, 48u, 0u, &soap_copy_ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt*)soap_in_class(soap, tag, a, type, 19, 48u, &soap_copy_ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt, &soap_in_fields_ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("count"), &a->count, Tag("xsd:int")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("more_data"), &a->more_data, Tag("xsd:string")) != null && !(flags[1] = false))
+            || (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt(soap, Tag("status"), &a->status, Tag("ns1:sdk_status_t")) != null);
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* a, sbyte* type)
@@ -1275,26 +618,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt** soap_in_PointerTons1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 19, 48u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 19, 48u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt*, sbyte*, ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt*>)&soap_in_ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt);
     }
 
     /// <summary>
@@ -1302,52 +627,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREstatus_USCOREt* soap_in_ns1__sdk_USCOREstatus_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREstatus_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREstatus_USCOREt*)soap_id_enter(soap, soap->id, a, 20, 56u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("time_stmp"), &a->time_stmp, Tag("xsd:string")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("status"), &a->status, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREstatus_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 20, 0, 56u, 0u, &soap_copy_ns1__sdk_USCOREstatus_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREstatus_USCOREt*)soap_in_class(soap, tag, a, type, 20, 56u, &soap_copy_ns1__sdk_USCOREstatus_USCOREt, &soap_in_fields_ns1__sdk_USCOREstatus_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREstatus_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREstatus_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("time_stmp"), &a->time_stmp, Tag("xsd:string")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("status"), &a->status, Tag("xsd:string")) != null && !(flags[1] = false));
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREstatus_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREstatus_USCOREt* a, sbyte* type)
@@ -1381,26 +669,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREstatus_USCOREt** soap_in_PointerTons1__sdk_USCOREstatus_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREstatus_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREstatus_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREstatus_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREstatus_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 20, 56u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREstatus_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 20, 56u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREstatus_USCOREt*, sbyte*, ns1__sdk_USCOREstatus_USCOREt*>)&soap_in_ns1__sdk_USCOREstatus_USCOREt);
     }
 
     /// <summary>
@@ -1408,46 +678,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* soap_in_ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt*)soap_id_enter(soap, soap->id, a, 21, 20u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfstd__string(soap, Tag("destinations"), &a->destinations, Tag("xsd:string")) != null)
-                {
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 21, 0, 20u, 0u, &soap_copy_ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt*)soap_in_class(soap, tag, a, type, 21, 20u, &soap_copy_ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt, &soap_in_fields_ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt*)p;
+        return (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfstd__string(soap, Tag("destinations"), &a->destinations, Tag("xsd:string")) != null);
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* a, sbyte* type)
@@ -1482,57 +720,16 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* soap_in_ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt*)soap_id_enter(soap, soap->id, a, 22, 48u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("mobile_message_id"), &a->mobile_message_id, Tag("xsd:int")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("message_id"), &a->message_id, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_unsignedLONG64(soap, Tag("access_cost"), &a->access_cost, Tag("xsd:unsignedLong")) != null)
-                {
-                    flags[2] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 22, 0, 48u, 0u, &soap_copy_ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt*)soap_in_class(soap, tag, a, type, 22, 48u, &soap_copy_ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt, &soap_in_fields_ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("mobile_message_id"), &a->mobile_message_id, Tag("xsd:int")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("message_id"), &a->message_id, Tag("xsd:string")) != null && !(flags[1] = false))
+            || (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_unsignedLONG64(soap, Tag("access_cost"), &a->access_cost, Tag("xsd:unsignedLong")) != null && !(flags[2] = false));
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* a, sbyte* type)
@@ -1569,46 +766,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* soap_in_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt*)soap_id_enter(soap, soap->id, a, 23, 20u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap, Tag("generic_options"), &a->generic_options, Tag("ns1:sdk_generic_option_t")) != null)
-                {
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 23, 0, 20u, 0u, &soap_copy_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt*)soap_in_class(soap, tag, a, type, 23, 20u, &soap_copy_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt, &soap_in_fields_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt*)p;
+        return (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap, Tag("generic_options"), &a->generic_options, Tag("ns1:sdk_generic_option_t")) != null);
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* a, sbyte* type)
@@ -1643,56 +808,16 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* soap_in_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt*)soap_id_enter(soap, soap->id, a, 24, 48u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("count"), &a->count, Tag("xsd:int")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("more_data"), &a->more_data, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap, Tag("messages"), &a->messages, Tag("ns1:sdk_messages_incomming_t")) != null)
-                {
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 24, 0, 48u, 0u, &soap_copy_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt*)soap_in_class(soap, tag, a, type, 24, 48u, &soap_copy_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt, &soap_in_fields_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("count"), &a->count, Tag("xsd:int")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("more_data"), &a->more_data, Tag("xsd:string")) != null && !(flags[1] = false))
+            || (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap, Tag("messages"), &a->messages, Tag("ns1:sdk_messages_incomming_t")) != null);
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* a, sbyte* type)
@@ -1730,57 +855,16 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* soap_in_ns1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREmessages_USCOREincomming_USCOREt*)soap_id_enter(soap, soap->id, a, 25, 80u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("message_id"), &a->message_id, Tag("xsd:string")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("time_stmp"), &a->time_stmp, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("ret_address"), &a->ret_address, Tag("xsd:string")) != null)
-                {
-                    flags[2] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREmessages_USCOREincomming_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 25, 0, 80u, 0u, &soap_copy_ns1__sdk_USCOREmessages_USCOREincomming_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREmessages_USCOREincomming_USCOREt*)soap_in_class(soap, tag, a, type, 25, 80u, &soap_copy_ns1__sdk_USCOREmessages_USCOREincomming_USCOREt, &soap_in_fields_ns1__sdk_USCOREmessages_USCOREincomming_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREmessages_USCOREincomming_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("message_id"), &a->message_id, Tag("xsd:string")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("time_stmp"), &a->time_stmp, Tag("xsd:string")) != null && !(flags[1] = false))
+            || (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("ret_address"), &a->ret_address, Tag("xsd:string")) != null && !(flags[2] = false));
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* a, sbyte* type)
@@ -1816,26 +900,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** soap_in_PointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREmessages_USCOREincomming_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREmessages_USCOREincomming_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 25, 80u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREmessages_USCOREincomming_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 25, 80u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt*, sbyte*, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt*>)&soap_in_ns1__sdk_USCOREmessages_USCOREincomming_USCOREt);
     }
 
     /// <summary>
@@ -1843,46 +909,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* soap_in_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt*)soap_id_enter(soap, soap->id, a, 26, 20u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap, Tag("configurations"), &a->configurations, Tag("ns1:sdk_configuration_setRequst_t")) != null)
-                {
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 26, 0, 20u, 0u, &soap_copy_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt*)soap_in_class(soap, tag, a, type, 26, 20u, &soap_copy_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt, &soap_in_fields_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt*)p;
+        return (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap, Tag("configurations"), &a->configurations, Tag("ns1:sdk_configuration_setRequst_t")) != null);
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* a, sbyte* type)
@@ -1914,26 +948,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt** soap_in_PointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 26, 20u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 26, 20u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt*, sbyte*, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt*>)&soap_in_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt);
     }
 
     /// <summary>
@@ -1941,52 +957,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt* soap_in_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*)soap_id_enter(soap, soap->id, a, 27, 56u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("tag"), &a->tag, Tag("xsd:string")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("value"), &a->value, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 27, 0, 56u, 0u, &soap_copy_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*)soap_in_class(soap, tag, a, type, 27, 56u, &soap_copy_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt, &soap_in_fields_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("tag"), &a->tag, Tag("xsd:string")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("value"), &a->value, Tag("xsd:string")) != null && !(flags[1] = false));
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt* a, sbyte* type)
@@ -2020,26 +999,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** soap_in_PointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 27, 56u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 27, 56u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*, sbyte*, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*>)&soap_in_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt);
     }
 
     /// <summary>
@@ -2047,56 +1008,16 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt* soap_in_ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt*)soap_id_enter(soap, soap->id, a, 28, 48u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("count"), &a->count, Tag("xsd:int")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("more_data"), &a->more_data, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(soap, Tag("users"), &a->users, Tag("ns1:sdk_user_t")) != null)
-                {
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 28, 0, 48u, 0u, &soap_copy_ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt*)soap_in_class(soap, tag, a, type, 28, 48u, &soap_copy_ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt, &soap_in_fields_ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("count"), &a->count, Tag("xsd:int")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("more_data"), &a->more_data, Tag("xsd:string")) != null && !(flags[1] = false))
+            || (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(soap, Tag("users"), &a->users, Tag("ns1:sdk_user_t")) != null);
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt* a, sbyte* type)
@@ -2131,26 +1052,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt** soap_in_PointerTons1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 28, 48u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 28, 48u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt*, sbyte*, ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt*>)&soap_in_ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt);
     }
 
     /// <summary>
@@ -2158,87 +1061,22 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREuser_USCOREt* soap_in_ns1__sdk_USCOREuser_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREuser_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREuser_USCOREt*)soap_id_enter(soap, soap->id, a, 29, 72u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true, true, true, true, true, true, true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("username"), &a->username, Tag("xsd:string")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("password"), &a->password, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_bool(soap, Tag("admin_user"), &a->admin_user, Tag("xsd:boolean")) != null)
-                {
-                    flags[2] = false;
-                    continue;
-                }
-                if (flags[3] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("user_type"), &a->user_type, Tag("xsd:int")) != null)
-                {
-                    flags[3] = false;
-                    continue;
-                }
-                if (flags[4] && soap->error == SOAP_TAG_MISMATCH && soap_in_bool(soap, Tag("can_read"), &a->can_read, Tag("xsd:boolean")) != null)
-                {
-                    flags[4] = false;
-                    continue;
-                }
-                if (flags[5] && soap->error == SOAP_TAG_MISMATCH && soap_in_bool(soap, Tag("can_write"), &a->can_write, Tag("xsd:boolean")) != null)
-                {
-                    flags[5] = false;
-                    continue;
-                }
-                if (flags[6] && soap->error == SOAP_TAG_MISMATCH && soap_in_bool(soap, Tag("can_control"), &a->can_control, Tag("xsd:boolean")) != null)
-                {
-                    flags[6] = false;
-                    continue;
-                }
-                if (flags[7] && soap->error == SOAP_TAG_MISMATCH && soap_in_bool(soap, Tag("can_configure"), &a->can_configure, Tag("xsd:boolean")) != null)
-                {
-                    flags[7] = false;
-                    continue;
-                }
-                if (flags[8] && soap->error == SOAP_TAG_MISMATCH && soap_in_bool(soap, Tag("enabled"), &a->enabled, Tag("xsd:boolean")) != null)
-                {
-                    flags[8] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREuser_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 29, 0, 72u, 0u, &soap_copy_ns1__sdk_USCOREuser_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREuser_USCOREt*)soap_in_class(soap, tag, a, type, 29, 72u, &soap_copy_ns1__sdk_USCOREuser_USCOREt, &soap_in_fields_ns1__sdk_USCOREuser_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREuser_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREuser_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("username"), &a->username, Tag("xsd:string")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("password"), &a->password, Tag("xsd:string")) != null && !(flags[1] = false))
+            || (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_bool(soap, Tag("admin_user"), &a->admin_user, Tag("xsd:boolean")) != null && !(flags[2] = false))
+            || (flags[3] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("user_type"), &a->user_type, Tag("xsd:int")) != null && !(flags[3] = false))
+            || (flags[4] && soap->error == SOAP_TAG_MISMATCH && soap_in_bool(soap, Tag("can_read"), &a->can_read, Tag("xsd:boolean")) != null && !(flags[4] = false))
+            || (flags[5] && soap->error == SOAP_TAG_MISMATCH && soap_in_bool(soap, Tag("can_write"), &a->can_write, Tag("xsd:boolean")) != null && !(flags[5] = false))
+            || (flags[6] && soap->error == SOAP_TAG_MISMATCH && soap_in_bool(soap, Tag("can_control"), &a->can_control, Tag("xsd:boolean")) != null && !(flags[6] = false))
+            || (flags[7] && soap->error == SOAP_TAG_MISMATCH && soap_in_bool(soap, Tag("can_configure"), &a->can_configure, Tag("xsd:boolean")) != null && !(flags[7] = false))
+            || (flags[8] && soap->error == SOAP_TAG_MISMATCH && soap_in_bool(soap, Tag("enabled"), &a->enabled, Tag("xsd:boolean")) != null && !(flags[8] = false));
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREuser_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREuser_USCOREt* a, sbyte* type)
@@ -2279,26 +1117,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREuser_USCOREt** soap_in_PointerTons1__sdk_USCOREuser_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREuser_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREuser_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREuser_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREuser_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 29, 72u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREuser_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 29, 72u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREuser_USCOREt*, sbyte*, ns1__sdk_USCOREuser_USCOREt*>)&soap_in_ns1__sdk_USCOREuser_USCOREt);
     }
 
     /// <summary>
@@ -2306,52 +1126,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt* soap_in_ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt*)soap_id_enter(soap, soap->id, a, 30, 36u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("result"), &a->result, Tag("xsd:int")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("message"), &a->message, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 30, 0, 36u, 0u, &soap_copy_ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt*)soap_in_class(soap, tag, a, type, 30, 36u, &soap_copy_ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt, &soap_in_fields_ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("result"), &a->result, Tag("xsd:int")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("message"), &a->message, Tag("xsd:string")) != null && !(flags[1] = false));
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt* a, sbyte* type)
@@ -2384,26 +1167,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt** soap_in_PointerTons1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 30, 36u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 30, 36u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt*, sbyte*, ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt*>)&soap_in_ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt);
     }
 
     /// <summary>
@@ -2411,57 +1176,16 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt* soap_in_ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt*)soap_id_enter(soap, soap->id, a, 31, 60u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("result"), &a->result, Tag("xsd:int")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("message"), &a->message, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("log"), &a->log, Tag("xsd:string")) != null)
-                {
-                    flags[2] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 31, 0, 60u, 0u, &soap_copy_ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt*)soap_in_class(soap, tag, a, type, 31, 60u, &soap_copy_ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt, &soap_in_fields_ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("result"), &a->result, Tag("xsd:int")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("message"), &a->message, Tag("xsd:string")) != null && !(flags[1] = false))
+            || (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("log"), &a->log, Tag("xsd:string")) != null && !(flags[2] = false));
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt* a, sbyte* type)
@@ -2496,26 +1220,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt** soap_in_PointerTons1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 31, 60u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 31, 60u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt*, sbyte*, ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt*>)&soap_in_ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt);
     }
 
     /// <summary>
@@ -2523,56 +1229,16 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt* soap_in_ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt*)soap_id_enter(soap, soap->id, a, 32, 48u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("count"), &a->count, Tag("xsd:int")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("more_data"), &a->more_data, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREt(soap, Tag("configurations"), &a->configurations, Tag("ns1:sdk_configuration_t")) != null)
-                {
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 32, 0, 48u, 0u, &soap_copy_ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt*)soap_in_class(soap, tag, a, type, 32, 48u, &soap_copy_ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt, &soap_in_fields_ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("count"), &a->count, Tag("xsd:int")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("more_data"), &a->more_data, Tag("xsd:string")) != null && !(flags[1] = false))
+            || (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREt(soap, Tag("configurations"), &a->configurations, Tag("ns1:sdk_configuration_t")) != null);
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt* a, sbyte* type)
@@ -2607,26 +1273,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt** soap_in_PointerTons1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 32, 48u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 32, 48u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt*, sbyte*, ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt*>)&soap_in_ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt);
     }
 
     /// <summary>
@@ -2634,56 +1282,16 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt* soap_in_ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt*)soap_id_enter(soap, soap->id, a, 33, 48u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("count"), &a->count, Tag("xsd:int")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("more_data"), &a->more_data, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap, Tag("results"), &a->results, Tag("ns1:sdk_configuration_set_Result_t")) != null)
-                {
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 33, 0, 48u, 0u, &soap_copy_ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt*)soap_in_class(soap, tag, a, type, 33, 48u, &soap_copy_ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt, &soap_in_fields_ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("count"), &a->count, Tag("xsd:int")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("more_data"), &a->more_data, Tag("xsd:string")) != null && !(flags[1] = false))
+            || (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap, Tag("results"), &a->results, Tag("ns1:sdk_configuration_set_Result_t")) != null);
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt* a, sbyte* type)
@@ -2718,26 +1326,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt** soap_in_PointerTons1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 33, 48u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 33, 48u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt*, sbyte*, ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt*>)&soap_in_ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt);
     }
 
     /// <summary>
@@ -2745,56 +1335,16 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt* soap_in_ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt*)soap_id_enter(soap, soap->id, a, 34, 48u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("count"), &a->count, Tag("xsd:int")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("more_data"), &a->more_data, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap, Tag("results"), &a->results, Tag("ns1:sdk_task_perform_Result_t")) != null)
-                {
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 34, 0, 48u, 0u, &soap_copy_ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt*)soap_in_class(soap, tag, a, type, 34, 48u, &soap_copy_ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt, &soap_in_fields_ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("count"), &a->count, Tag("xsd:int")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("more_data"), &a->more_data, Tag("xsd:string")) != null && !(flags[1] = false))
+            || (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap, Tag("results"), &a->results, Tag("ns1:sdk_task_perform_Result_t")) != null);
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt* a, sbyte* type)
@@ -2829,26 +1379,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt** soap_in_PointerTons1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 34, 48u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 34, 48u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt*, sbyte*, ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt*>)&soap_in_ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt);
     }
 
     /// <summary>
@@ -2856,52 +1388,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREuser_USCOREbasic_USCOREinfo_USCOREupdateResponse_USCOREt* soap_in_ns1__sdk_USCOREuser_USCOREbasic_USCOREinfo_USCOREupdateResponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREuser_USCOREbasic_USCOREinfo_USCOREupdateResponse_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREuser_USCOREbasic_USCOREinfo_USCOREupdateResponse_USCOREt*)soap_id_enter(soap, soap->id, a, 35, 36u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("result"), &a->result, Tag("xsd:int")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("message"), &a->message, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREuser_USCOREbasic_USCOREinfo_USCOREupdateResponse_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 35, 0, 36u, 0u, &soap_copy_ns1__sdk_USCOREuser_USCOREbasic_USCOREinfo_USCOREupdateResponse_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREuser_USCOREbasic_USCOREinfo_USCOREupdateResponse_USCOREt*)soap_in_class(soap, tag, a, type, 35, 36u, &soap_copy_ns1__sdk_USCOREuser_USCOREbasic_USCOREinfo_USCOREupdateResponse_USCOREt, &soap_in_fields_ns1__sdk_USCOREuser_USCOREbasic_USCOREinfo_USCOREupdateResponse_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREuser_USCOREbasic_USCOREinfo_USCOREupdateResponse_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREuser_USCOREbasic_USCOREinfo_USCOREupdateResponse_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("result"), &a->result, Tag("xsd:int")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("message"), &a->message, Tag("xsd:string")) != null && !(flags[1] = false));
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREuser_USCOREbasic_USCOREinfo_USCOREupdateResponse_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREuser_USCOREbasic_USCOREinfo_USCOREupdateResponse_USCOREt* a, sbyte* type)
@@ -2937,57 +1432,16 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREmessages_USCOREstatus_USCOREresponse_USCOREt* soap_in_ns1__sdk_USCOREmessages_USCOREstatus_USCOREresponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREmessages_USCOREstatus_USCOREresponse_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREmessages_USCOREstatus_USCOREresponse_USCOREt*)soap_id_enter(soap, soap->id, a, 36, 40u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("result"), &a->result, Tag("xsd:int")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("message"), &a->message, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("status"), &a->status, Tag("xsd:int")) != null)
-                {
-                    flags[2] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREmessages_USCOREstatus_USCOREresponse_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 36, 0, 40u, 0u, &soap_copy_ns1__sdk_USCOREmessages_USCOREstatus_USCOREresponse_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREmessages_USCOREstatus_USCOREresponse_USCOREt*)soap_in_class(soap, tag, a, type, 36, 40u, &soap_copy_ns1__sdk_USCOREmessages_USCOREstatus_USCOREresponse_USCOREt, &soap_in_fields_ns1__sdk_USCOREmessages_USCOREstatus_USCOREresponse_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREmessages_USCOREstatus_USCOREresponse_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREmessages_USCOREstatus_USCOREresponse_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("result"), &a->result, Tag("xsd:int")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("message"), &a->message, Tag("xsd:string")) != null && !(flags[1] = false))
+            || (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("status"), &a->status, Tag("xsd:int")) != null && !(flags[2] = false));
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREmessages_USCOREstatus_USCOREresponse_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREmessages_USCOREstatus_USCOREresponse_USCOREt* a, sbyte* type)
@@ -3024,56 +1478,16 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt* soap_in_ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt*)soap_id_enter(soap, soap->id, a, 37, 48u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("count"), &a->count, Tag("xsd:int")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("more_data"), &a->more_data, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREcontact_USCOREt(soap, Tag("contacts"), &a->contacts, Tag("ns1:sdk_contact_t")) != null)
-                {
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 37, 0, 48u, 0u, &soap_copy_ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt*)soap_in_class(soap, tag, a, type, 37, 48u, &soap_copy_ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt, &soap_in_fields_ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("count"), &a->count, Tag("xsd:int")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("more_data"), &a->more_data, Tag("xsd:string")) != null && !(flags[1] = false))
+            || (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREcontact_USCOREt(soap, Tag("contacts"), &a->contacts, Tag("ns1:sdk_contact_t")) != null);
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt* a, sbyte* type)
@@ -3108,26 +1522,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt** soap_in_PointerTons1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 37, 48u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 37, 48u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt*, sbyte*, ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt*>)&soap_in_ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt);
     }
 
     /// <summary>
@@ -3135,62 +1531,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREcontact_USCOREt* soap_in_ns1__sdk_USCOREcontact_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREcontact_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREcontact_USCOREt*)soap_id_enter(soap, soap->id, a, 38, 64u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true, true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("id"), &a->id, Tag("xsd:int")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("name"), &a->name, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("number"), &a->number, Tag("xsd:string")) != null)
-                {
-                    flags[2] = false;
-                    continue;
-                }
-                if (flags[3] && soap->error == SOAP_TAG_MISMATCH && soap_in_bool(soap, Tag("savedDevice"), &a->savedDevice, Tag("xsd:boolean")) != null)
-                {
-                    flags[3] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREcontact_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 38, 0, 64u, 0u, &soap_copy_ns1__sdk_USCOREcontact_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREcontact_USCOREt*)soap_in_class(soap, tag, a, type, 38, 64u, &soap_copy_ns1__sdk_USCOREcontact_USCOREt, &soap_in_fields_ns1__sdk_USCOREcontact_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREcontact_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREcontact_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("id"), &a->id, Tag("xsd:int")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("name"), &a->name, Tag("xsd:string")) != null && !(flags[1] = false))
+            || (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("number"), &a->number, Tag("xsd:string")) != null && !(flags[2] = false))
+            || (flags[3] && soap->error == SOAP_TAG_MISMATCH && soap_in_bool(soap, Tag("savedDevice"), &a->savedDevice, Tag("xsd:boolean")) != null && !(flags[3] = false));
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREcontact_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREcontact_USCOREt* a, sbyte* type)
@@ -3226,26 +1577,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREcontact_USCOREt** soap_in_PointerTons1__sdk_USCOREcontact_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREcontact_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREcontact_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREcontact_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREcontact_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 38, 64u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREcontact_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 38, 64u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREcontact_USCOREt*, sbyte*, ns1__sdk_USCOREcontact_USCOREt*>)&soap_in_ns1__sdk_USCOREcontact_USCOREt);
     }
 
     /// <summary>
@@ -3253,52 +1586,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt* soap_in_ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt*)soap_id_enter(soap, soap->id, a, 39, 36u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("result"), &a->result, Tag("xsd:int")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("message"), &a->message, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 39, 0, 36u, 0u, &soap_copy_ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt*)soap_in_class(soap, tag, a, type, 39, 36u, &soap_copy_ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt, &soap_in_fields_ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("result"), &a->result, Tag("xsd:int")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("message"), &a->message, Tag("xsd:string")) != null && !(flags[1] = false));
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt* a, sbyte* type)
@@ -3331,26 +1627,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt** soap_in_PointerTons1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 39, 36u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 39, 36u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt*, sbyte*, ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt*>)&soap_in_ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt);
     }
 
     /// <summary>
@@ -3358,52 +1636,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt* soap_in_ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt*)soap_id_enter(soap, soap->id, a, 40, 36u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("result"), &a->result, Tag("xsd:int")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("message"), &a->message, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 40, 0, 36u, 0u, &soap_copy_ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt*)soap_in_class(soap, tag, a, type, 40, 36u, &soap_copy_ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt, &soap_in_fields_ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("result"), &a->result, Tag("xsd:int")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("message"), &a->message, Tag("xsd:string")) != null && !(flags[1] = false));
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt* a, sbyte* type)
@@ -3436,26 +1677,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt** soap_in_PointerTons1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 40, 36u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 40, 36u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt*, sbyte*, ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt*>)&soap_in_ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt);
     }
 
     /// <summary>
@@ -3463,56 +1686,16 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt* soap_in_ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt*)soap_id_enter(soap, soap->id, a, 41, 48u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("count"), &a->count, Tag("xsd:int")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("more_data"), &a->more_data, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap, Tag("restorePoints"), &a->restorePoints, Tag("ns1:sdk_restorePoint_data_t")) != null)
-                {
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 41, 0, 48u, 0u, &soap_copy_ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt*)soap_in_class(soap, tag, a, type, 41, 48u, &soap_copy_ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt, &soap_in_fields_ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("count"), &a->count, Tag("xsd:int")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("more_data"), &a->more_data, Tag("xsd:string")) != null && !(flags[1] = false))
+            || (soap->error == SOAP_TAG_MISMATCH && soap_in_std__vectorTemplateOfPointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap, Tag("restorePoints"), &a->restorePoints, Tag("ns1:sdk_restorePoint_data_t")) != null);
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt* a, sbyte* type)
@@ -3547,26 +1730,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt** soap_in_PointerTons1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 41, 48u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 41, 48u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt*, sbyte*, ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt*>)&soap_in_ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt);
     }
 
     /// <summary>
@@ -3574,67 +1739,18 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt* soap_in_ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt*)soap_id_enter(soap, soap->id, a, 42, 108u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true, true, true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("serial"), &a->serial, Tag("xsd:string")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("name"), &a->name, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("time_stmp"), &a->time_stmp, Tag("xsd:string")) != null)
-                {
-                    flags[2] = false;
-                    continue;
-                }
-                if (flags[3] && soap->error == SOAP_TAG_MISMATCH && soap_in_bool(soap, Tag("automatic"), &a->automatic, Tag("xsd:boolean")) != null)
-                {
-                    flags[3] = false;
-                    continue;
-                }
-                if (flags[4] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("device"), &a->device, Tag("xsd:string")) != null)
-                {
-                    flags[4] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 42, 0, 108u, 0u, &soap_copy_ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt*)soap_in_class(soap, tag, a, type, 42, 108u, &soap_copy_ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt, &soap_in_fields_ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("serial"), &a->serial, Tag("xsd:string")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("name"), &a->name, Tag("xsd:string")) != null && !(flags[1] = false))
+            || (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("time_stmp"), &a->time_stmp, Tag("xsd:string")) != null && !(flags[2] = false))
+            || (flags[3] && soap->error == SOAP_TAG_MISMATCH && soap_in_bool(soap, Tag("automatic"), &a->automatic, Tag("xsd:boolean")) != null && !(flags[3] = false))
+            || (flags[4] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("device"), &a->device, Tag("xsd:string")) != null && !(flags[4] = false));
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt* a, sbyte* type)
@@ -3673,26 +1789,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** soap_in_PointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 42, 108u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 42, 108u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt*, sbyte*, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt*>)&soap_in_ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt);
     }
 
     /// <summary>
@@ -3700,52 +1798,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREversion_USCOREt* soap_in_ns1__sdk_USCOREversion_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREversion_USCOREt* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__sdk_USCOREversion_USCOREt*)soap_id_enter(soap, soap->id, a, 43, 56u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("version"), &a->version, Tag("xsd:string")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("build"), &a->build, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__sdk_USCOREversion_USCOREt*)soap_id_forward(soap, soap->href, a, 0u, 43, 0, 56u, 0u, &soap_copy_ns1__sdk_USCOREversion_USCOREt);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREversion_USCOREt*)soap_in_class(soap, tag, a, type, 43, 56u, &soap_copy_ns1__sdk_USCOREversion_USCOREt, &soap_in_fields_ns1__sdk_USCOREversion_USCOREt);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__sdk_USCOREversion_USCOREt(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__sdk_USCOREversion_USCOREt*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("version"), &a->version, Tag("xsd:string")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("build"), &a->build, Tag("xsd:string")) != null && !(flags[1] = false));
     }
 
     internal static unsafe int soap_out_ns1__sdk_USCOREversion_USCOREt(soap* soap, sbyte* tag, int id, ns1__sdk_USCOREversion_USCOREt* a, sbyte* type)
@@ -3779,26 +1840,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREversion_USCOREt** soap_in_PointerTons1__sdk_USCOREversion_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREversion_USCOREt** a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 1, null) != 0)
-        {
-            return null;
-        }
-        if (a == null && (a = (ns1__sdk_USCOREversion_USCOREt**)soap_malloc(soap, 4u)) == null)
-        {
-            return null;
-        }
-        *a = null;
-        if (soap->isNull == 0 && soap->href[0] != '#')
-        {
-            soap_revert(soap);
-            return (*a = soap_in_ns1__sdk_USCOREversion_USCOREt(soap, tag, *a, type)) == null ? null : a;
-        }
-        a = (ns1__sdk_USCOREversion_USCOREt**)soap_id_lookup(soap, soap->href, (void**)a, 43, 56u, 0u);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__sdk_USCOREversion_USCOREt**)soap_in_pointer(soap, tag, (void**)a, type, 43, 56u,
+            (delegate*<soap*, sbyte*, void*, sbyte*, void*>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREversion_USCOREt*, sbyte*, ns1__sdk_USCOREversion_USCOREt*>)&soap_in_ns1__sdk_USCOREversion_USCOREt);
     }
 
     /// <summary>
@@ -3806,57 +1849,16 @@ internal partial class Module1
     /// </summary>
     internal static unsafe _ns1__performTaskResponse* soap_in__ns1__performTaskResponse(soap* soap, sbyte* tag, _ns1__performTaskResponse* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (_ns1__performTaskResponse*)soap_id_enter(soap, soap->id, a, 44, 40u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("result"), &a->result, Tag("xsd:int")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("message"), &a->message, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("status"), &a->status, Tag("xsd:int")) != null)
-                {
-                    flags[2] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (_ns1__performTaskResponse*)soap_id_forward(soap, soap->href, a, 0u, 44, 0, 40u, 0u, &soap_copy__ns1__performTaskResponse);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (_ns1__performTaskResponse*)soap_in_class(soap, tag, a, type, 44, 40u, &soap_copy__ns1__performTaskResponse, &soap_in_fields__ns1__performTaskResponse);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields__ns1__performTaskResponse(soap* soap, void* p, bool* flags)
+    {
+        var a = (_ns1__performTaskResponse*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("result"), &a->result, Tag("xsd:int")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("message"), &a->message, Tag("xsd:string")) != null && !(flags[1] = false))
+            || (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_int(soap, Tag("status"), &a->status, Tag("xsd:int")) != null && !(flags[2] = false));
     }
 
     internal static unsafe int soap_out__ns1__performTaskResponse(soap* soap, sbyte* tag, int id, _ns1__performTaskResponse* a, sbyte* type)
@@ -4486,47 +2488,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__getVersionResponse* soap_in_ns1__getVersionResponse(soap* soap, sbyte* tag, ns1__getVersionResponse* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__getVersionResponse*)soap_id_enter(soap, soap->id, a, 74, 4u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREversion_USCOREt(soap, Tag("getVersionResult"), &a->getVersionResult, Tag("ns1:sdk_version_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__getVersionResponse*)soap_id_forward(soap, soap->href, a, 0u, 74, 0, 4u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__getVersionResponse*)soap_in_class(soap, tag, a, type, 74, 4u, null, &soap_in_fields_ns1__getVersionResponse);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__getVersionResponse(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__getVersionResponse*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREversion_USCOREt(soap, Tag("getVersionResult"), &a->getVersionResult, Tag("ns1:sdk_version_t")) != null && !(flags[0] = false));
     }
 
     internal static unsafe ns1__getVersionResponse* soap_instantiate_ns1__getVersionResponse(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -4544,47 +2513,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__getUserDetailsResponse* soap_in_ns1__getUserDetailsResponse(soap* soap, sbyte* tag, ns1__getUserDetailsResponse* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__getUserDetailsResponse*)soap_id_enter(soap, soap->id, a, 79, 4u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt(soap, Tag("getUserDetailsResult"), &a->getUserDetailsResult, Tag("ns1:sdk_user_details_response_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__getUserDetailsResponse*)soap_id_forward(soap, soap->href, a, 0u, 79, 0, 4u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__getUserDetailsResponse*)soap_in_class(soap, tag, a, type, 79, 4u, null, &soap_in_fields_ns1__getUserDetailsResponse);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__getUserDetailsResponse(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__getUserDetailsResponse*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt(soap, Tag("getUserDetailsResult"), &a->getUserDetailsResult, Tag("ns1:sdk_user_details_response_t")) != null && !(flags[0] = false));
     }
 
     internal static unsafe ns1__getUserDetailsResponse* soap_instantiate_ns1__getUserDetailsResponse(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -4602,47 +2538,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__getUserDetails* soap_in_ns1__getUserDetails(soap* soap, sbyte* tag, ns1__getUserDetails* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__getUserDetails*)soap_id_enter(soap, soap->id, a, 84, 4u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__getUserDetails*)soap_id_forward(soap, soap->href, a, 0u, 84, 0, 4u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__getUserDetails*)soap_in_class(soap, tag, a, type, 84, 4u, null, &soap_in_fields_ns1__getUserDetails);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__getUserDetails(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__getUserDetails*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null && !(flags[0] = false));
     }
 
     internal static unsafe ns1__getUserDetails* soap_instantiate_ns1__getUserDetails(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -4660,47 +2563,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__getStatusResponse* soap_in_ns1__getStatusResponse(soap* soap, sbyte* tag, ns1__getStatusResponse* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__getStatusResponse*)soap_id_enter(soap, soap->id, a, 85, 4u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt(soap, Tag("getStatusResult"), &a->getStatusResult, Tag("ns1:sdk_status_get_response_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__getStatusResponse*)soap_id_forward(soap, soap->href, a, 0u, 85, 0, 4u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__getStatusResponse*)soap_in_class(soap, tag, a, type, 85, 4u, null, &soap_in_fields_ns1__getStatusResponse);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__getStatusResponse(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__getStatusResponse*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt(soap, Tag("getStatusResult"), &a->getStatusResult, Tag("ns1:sdk_status_get_response_t")) != null && !(flags[0] = false));
     }
 
     internal static unsafe ns1__getStatusResponse* soap_instantiate_ns1__getStatusResponse(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -4718,52 +2588,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__getStatus* soap_in_ns1__getStatus(soap* soap, sbyte* tag, ns1__getStatus* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__getStatus*)soap_id_enter(soap, soap->id, a, 90, 8u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREstatus_USCORErequest_USCOREt(soap, Tag("serial"), &a->serial, Tag("ns1:sdk_status_request_t")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__getStatus*)soap_id_forward(soap, soap->href, a, 0u, 90, 0, 8u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__getStatus*)soap_in_class(soap, tag, a, type, 90, 8u, null, &soap_in_fields_ns1__getStatus);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__getStatus(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__getStatus*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREstatus_USCORErequest_USCOREt(soap, Tag("serial"), &a->serial, Tag("ns1:sdk_status_request_t")) != null && !(flags[1] = false));
     }
 
     internal static unsafe ns1__getStatus* soap_instantiate_ns1__getStatus(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -4781,47 +2614,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__getSettingsResponse* soap_in_ns1__getSettingsResponse(soap* soap, sbyte* tag, ns1__getSettingsResponse* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__getSettingsResponse*)soap_id_enter(soap, soap->id, a, 91, 4u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt(soap, Tag("getSettingsResult"), &a->getSettingsResult, Tag("ns1:sdk_configuration_getSettings_response_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__getSettingsResponse*)soap_id_forward(soap, soap->href, a, 0u, 91, 0, 4u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__getSettingsResponse*)soap_in_class(soap, tag, a, type, 91, 4u, null, &soap_in_fields_ns1__getSettingsResponse);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__getSettingsResponse(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__getSettingsResponse*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt(soap, Tag("getSettingsResult"), &a->getSettingsResult, Tag("ns1:sdk_configuration_getSettings_response_t")) != null && !(flags[0] = false));
     }
 
     internal static unsafe ns1__getSettingsResponse* soap_instantiate_ns1__getSettingsResponse(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -4839,52 +2639,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__getSettings* soap_in_ns1__getSettings(soap* soap, sbyte* tag, ns1__getSettings* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__getSettings*)soap_id_enter(soap, soap->id, a, 96, 8u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREconfiguration_USCORErequestList_USCOREt(soap, Tag("deviceSerial"), &a->deviceSerial, Tag("ns1:sdk_configuration_requestList_t")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__getSettings*)soap_id_forward(soap, soap->href, a, 0u, 96, 0, 8u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__getSettings*)soap_in_class(soap, tag, a, type, 96, 8u, null, &soap_in_fields_ns1__getSettings);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__getSettings(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__getSettings*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREconfiguration_USCORErequestList_USCOREt(soap, Tag("deviceSerial"), &a->deviceSerial, Tag("ns1:sdk_configuration_requestList_t")) != null && !(flags[1] = false));
     }
 
     internal static unsafe ns1__getSettings* soap_instantiate_ns1__getSettings(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -4902,47 +2665,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__setSettingsResponse* soap_in_ns1__setSettingsResponse(soap* soap, sbyte* tag, ns1__setSettingsResponse* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__setSettingsResponse*)soap_id_enter(soap, soap->id, a, 97, 4u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt(soap, Tag("setSettingsResult"), &a->setSettingsResult, Tag("ns1:sdk_configuration_setSettings_response_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__setSettingsResponse*)soap_id_forward(soap, soap->href, a, 0u, 97, 0, 4u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__setSettingsResponse*)soap_in_class(soap, tag, a, type, 97, 4u, null, &soap_in_fields_ns1__setSettingsResponse);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__setSettingsResponse(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__setSettingsResponse*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt(soap, Tag("setSettingsResult"), &a->setSettingsResult, Tag("ns1:sdk_configuration_setSettings_response_t")) != null && !(flags[0] = false));
     }
 
     internal static unsafe ns1__setSettingsResponse* soap_instantiate_ns1__setSettingsResponse(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -4960,52 +2690,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__setSettings* soap_in_ns1__setSettings(soap* soap, sbyte* tag, ns1__setSettings* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__setSettings*)soap_id_enter(soap, soap->id, a, 102, 8u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt(soap, Tag("newSettings"), &a->newSettings, Tag("ns1:sdk_configuration_setRequst_list_t")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__setSettings*)soap_id_forward(soap, soap->href, a, 0u, 102, 0, 8u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__setSettings*)soap_in_class(soap, tag, a, type, 102, 8u, null, &soap_in_fields_ns1__setSettings);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__setSettings(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__setSettings*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt(soap, Tag("newSettings"), &a->newSettings, Tag("ns1:sdk_configuration_setRequst_list_t")) != null && !(flags[1] = false));
     }
 
     internal static unsafe ns1__setSettings* soap_instantiate_ns1__setSettings(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -5023,47 +2716,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__performTaskResponse* soap_in_ns1__performTaskResponse(soap* soap, sbyte* tag, ns1__performTaskResponse* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__performTaskResponse*)soap_id_enter(soap, soap->id, a, 103, 4u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt(soap, Tag("performTaskResult"), &a->performTaskResult, Tag("ns1:sdk_task_perform_response_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__performTaskResponse*)soap_id_forward(soap, soap->href, a, 0u, 103, 0, 4u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__performTaskResponse*)soap_in_class(soap, tag, a, type, 103, 4u, null, &soap_in_fields_ns1__performTaskResponse);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__performTaskResponse(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__performTaskResponse*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt(soap, Tag("performTaskResult"), &a->performTaskResult, Tag("ns1:sdk_task_perform_response_t")) != null && !(flags[0] = false));
     }
 
     internal static unsafe ns1__performTaskResponse* soap_instantiate_ns1__performTaskResponse(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -5081,52 +2741,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__performTask* soap_in_ns1__performTask(soap* soap, sbyte* tag, ns1__performTask* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__performTask*)soap_id_enter(soap, soap->id, a, 108, 8u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREtask_USCORErequestList_USCOREt(soap, Tag("givenTask"), &a->givenTask, Tag("ns1:sdk_task_requestList_t")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__performTask*)soap_id_forward(soap, soap->href, a, 0u, 108, 0, 8u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__performTask*)soap_in_class(soap, tag, a, type, 108, 8u, null, &soap_in_fields_ns1__performTask);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__performTask(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__performTask*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREtask_USCORErequestList_USCOREt(soap, Tag("givenTask"), &a->givenTask, Tag("ns1:sdk_task_requestList_t")) != null && !(flags[1] = false));
     }
 
     internal static unsafe ns1__performTask* soap_instantiate_ns1__performTask(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -5144,47 +2767,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__getUserListResponse* soap_in_ns1__getUserListResponse(soap* soap, sbyte* tag, ns1__getUserListResponse* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__getUserListResponse*)soap_id_enter(soap, soap->id, a, 109, 4u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt(soap, Tag("getUserListResult"), &a->getUserListResult, Tag("ns1:sdk_user_getList_Response_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__getUserListResponse*)soap_id_forward(soap, soap->href, a, 0u, 109, 0, 4u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__getUserListResponse*)soap_in_class(soap, tag, a, type, 109, 4u, null, &soap_in_fields_ns1__getUserListResponse);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__getUserListResponse(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__getUserListResponse*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt(soap, Tag("getUserListResult"), &a->getUserListResult, Tag("ns1:sdk_user_getList_Response_t")) != null && !(flags[0] = false));
     }
 
     internal static unsafe ns1__getUserListResponse* soap_instantiate_ns1__getUserListResponse(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -5202,47 +2792,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__getUserList* soap_in_ns1__getUserList(soap* soap, sbyte* tag, ns1__getUserList* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__getUserList*)soap_id_enter(soap, soap->id, a, 113, 4u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__getUserList*)soap_id_forward(soap, soap->href, a, 0u, 113, 0, 4u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__getUserList*)soap_in_class(soap, tag, a, type, 113, 4u, null, &soap_in_fields_ns1__getUserList);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__getUserList(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__getUserList*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null && !(flags[0] = false));
     }
 
     internal static unsafe ns1__getUserList* soap_instantiate_ns1__getUserList(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -5260,47 +2817,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__addModifyUserResponse* soap_in_ns1__addModifyUserResponse(soap* soap, sbyte* tag, ns1__addModifyUserResponse* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__addModifyUserResponse*)soap_id_enter(soap, soap->id, a, 114, 4u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt(soap, Tag("addModifyUserResult"), &a->addModifyUserResult, Tag("ns1:sdk_user_add_modify_remove_Response_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__addModifyUserResponse*)soap_id_forward(soap, soap->href, a, 0u, 114, 0, 4u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__addModifyUserResponse*)soap_in_class(soap, tag, a, type, 114, 4u, null, &soap_in_fields_ns1__addModifyUserResponse);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__addModifyUserResponse(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__addModifyUserResponse*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt(soap, Tag("addModifyUserResult"), &a->addModifyUserResult, Tag("ns1:sdk_user_add_modify_remove_Response_t")) != null && !(flags[0] = false));
     }
 
     internal static unsafe ns1__addModifyUserResponse* soap_instantiate_ns1__addModifyUserResponse(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -5318,52 +2842,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__addModifyUser* soap_in_ns1__addModifyUser(soap* soap, sbyte* tag, ns1__addModifyUser* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__addModifyUser*)soap_id_enter(soap, soap->id, a, 118, 8u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREt(soap, Tag("deviceUser"), &a->deviceUser, Tag("ns1:sdk_user_t")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__addModifyUser*)soap_id_forward(soap, soap->href, a, 0u, 118, 0, 8u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__addModifyUser*)soap_in_class(soap, tag, a, type, 118, 8u, null, &soap_in_fields_ns1__addModifyUser);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__addModifyUser(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__addModifyUser*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREt(soap, Tag("deviceUser"), &a->deviceUser, Tag("ns1:sdk_user_t")) != null && !(flags[1] = false));
     }
 
     internal static unsafe ns1__addModifyUser* soap_instantiate_ns1__addModifyUser(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -5381,47 +2868,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__removeUserResponse* soap_in_ns1__removeUserResponse(soap* soap, sbyte* tag, ns1__removeUserResponse* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__removeUserResponse*)soap_id_enter(soap, soap->id, a, 119, 4u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt(soap, Tag("removeUserResult"), &a->removeUserResult, Tag("ns1:sdk_user_add_modify_remove_Response_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__removeUserResponse*)soap_id_forward(soap, soap->href, a, 0u, 119, 0, 4u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__removeUserResponse*)soap_in_class(soap, tag, a, type, 119, 4u, null, &soap_in_fields_ns1__removeUserResponse);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__removeUserResponse(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__removeUserResponse*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt(soap, Tag("removeUserResult"), &a->removeUserResult, Tag("ns1:sdk_user_add_modify_remove_Response_t")) != null && !(flags[0] = false));
     }
 
     internal static unsafe ns1__removeUserResponse* soap_instantiate_ns1__removeUserResponse(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -5439,52 +2893,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__removeUser* soap_in_ns1__removeUser(soap* soap, sbyte* tag, ns1__removeUser* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__removeUser*)soap_id_enter(soap, soap->id, a, 122, 28u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("serial"), &a->serial, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__removeUser*)soap_id_forward(soap, soap->href, a, 0u, 122, 0, 28u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__removeUser*)soap_in_class(soap, tag, a, type, 122, 28u, null, &soap_in_fields_ns1__removeUser);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__removeUser(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__removeUser*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("serial"), &a->serial, Tag("xsd:string")) != null && !(flags[1] = false));
     }
 
     internal static unsafe void* deleting_destructor_ns1__removeUser(void* obj, uint flags)
@@ -5509,47 +2926,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__retrieveLogResponse* soap_in_ns1__retrieveLogResponse(soap* soap, sbyte* tag, ns1__retrieveLogResponse* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__retrieveLogResponse*)soap_id_enter(soap, soap->id, a, 123, 4u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt(soap, Tag("retrieveLogResult"), &a->retrieveLogResult, Tag("ns1:sdk_diagnose_log_get_Response_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__retrieveLogResponse*)soap_id_forward(soap, soap->href, a, 0u, 123, 0, 4u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__retrieveLogResponse*)soap_in_class(soap, tag, a, type, 123, 4u, null, &soap_in_fields_ns1__retrieveLogResponse);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__retrieveLogResponse(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__retrieveLogResponse*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt(soap, Tag("retrieveLogResult"), &a->retrieveLogResult, Tag("ns1:sdk_diagnose_log_get_Response_t")) != null && !(flags[0] = false));
     }
 
     internal static unsafe ns1__retrieveLogResponse* soap_instantiate_ns1__retrieveLogResponse(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -5567,47 +2951,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__retrieveLog* soap_in_ns1__retrieveLog(soap* soap, sbyte* tag, ns1__retrieveLog* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__retrieveLog*)soap_id_enter(soap, soap->id, a, 127, 4u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__retrieveLog*)soap_id_forward(soap, soap->href, a, 0u, 127, 0, 4u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__retrieveLog*)soap_in_class(soap, tag, a, type, 127, 4u, null, &soap_in_fields_ns1__retrieveLog);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__retrieveLog(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__retrieveLog*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null && !(flags[0] = false));
     }
 
     internal static unsafe ns1__retrieveLog* soap_instantiate_ns1__retrieveLog(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -5625,47 +2976,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__getContactListResponse* soap_in_ns1__getContactListResponse(soap* soap, sbyte* tag, ns1__getContactListResponse* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__getContactListResponse*)soap_id_enter(soap, soap->id, a, 128, 4u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt(soap, Tag("getContactListResult"), &a->getContactListResult, Tag("ns1:sdk_contacts_getList_Response_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__getContactListResponse*)soap_id_forward(soap, soap->href, a, 0u, 128, 0, 4u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__getContactListResponse*)soap_in_class(soap, tag, a, type, 128, 4u, null, &soap_in_fields_ns1__getContactListResponse);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__getContactListResponse(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__getContactListResponse*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt(soap, Tag("getContactListResult"), &a->getContactListResult, Tag("ns1:sdk_contacts_getList_Response_t")) != null && !(flags[0] = false));
     }
 
     internal static unsafe ns1__getContactListResponse* soap_instantiate_ns1__getContactListResponse(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -5683,47 +3001,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__getContactList* soap_in_ns1__getContactList(soap* soap, sbyte* tag, ns1__getContactList* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__getContactList*)soap_id_enter(soap, soap->id, a, 132, 4u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__getContactList*)soap_id_forward(soap, soap->href, a, 0u, 132, 0, 4u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__getContactList*)soap_in_class(soap, tag, a, type, 132, 4u, null, &soap_in_fields_ns1__getContactList);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__getContactList(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__getContactList*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null && !(flags[0] = false));
     }
 
     internal static unsafe ns1__getContactList* soap_instantiate_ns1__getContactList(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -5741,47 +3026,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__addNewContactResponse* soap_in_ns1__addNewContactResponse(soap* soap, sbyte* tag, ns1__addNewContactResponse* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__addNewContactResponse*)soap_id_enter(soap, soap->id, a, 133, 4u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt(soap, Tag("addNewContactResult"), &a->addNewContactResult, Tag("ns1:sdk_contact_add_modify_remove_Response_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__addNewContactResponse*)soap_id_forward(soap, soap->href, a, 0u, 133, 0, 4u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__addNewContactResponse*)soap_in_class(soap, tag, a, type, 133, 4u, null, &soap_in_fields_ns1__addNewContactResponse);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__addNewContactResponse(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__addNewContactResponse*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt(soap, Tag("addNewContactResult"), &a->addNewContactResult, Tag("ns1:sdk_contact_add_modify_remove_Response_t")) != null && !(flags[0] = false));
     }
 
     internal static unsafe ns1__addNewContactResponse* soap_instantiate_ns1__addNewContactResponse(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -5799,62 +3051,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__addNewContact* soap_in_ns1__addNewContact(soap* soap, sbyte* tag, ns1__addNewContact* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__addNewContact*)soap_id_enter(soap, soap->id, a, 137, 56u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true, true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("newContact"), &a->newContact, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("savedDevice"), &a->savedDevice, Tag("xsd:string")) != null)
-                {
-                    flags[2] = false;
-                    continue;
-                }
-                if (flags[3] && soap->error == SOAP_TAG_MISMATCH && soap_in_bool(soap, Tag("overWriteExisting"), &a->overWriteExisting, Tag("xsd:boolean")) != null)
-                {
-                    flags[3] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__addNewContact*)soap_id_forward(soap, soap->href, a, 0u, 137, 0, 56u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__addNewContact*)soap_in_class(soap, tag, a, type, 137, 56u, null, &soap_in_fields_ns1__addNewContact);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__addNewContact(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__addNewContact*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("newContact"), &a->newContact, Tag("xsd:string")) != null && !(flags[1] = false))
+            || (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("savedDevice"), &a->savedDevice, Tag("xsd:string")) != null && !(flags[2] = false))
+            || (flags[3] && soap->error == SOAP_TAG_MISMATCH && soap_in_bool(soap, Tag("overWriteExisting"), &a->overWriteExisting, Tag("xsd:boolean")) != null && !(flags[3] = false));
     }
 
     internal static unsafe ns1__addNewContact* soap_instantiate_ns1__addNewContact(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -5872,47 +3079,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__modifyContactResponse* soap_in_ns1__modifyContactResponse(soap* soap, sbyte* tag, ns1__modifyContactResponse* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__modifyContactResponse*)soap_id_enter(soap, soap->id, a, 138, 4u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt(soap, Tag("modifyContactResult"), &a->modifyContactResult, Tag("ns1:sdk_contact_add_modify_remove_Response_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__modifyContactResponse*)soap_id_forward(soap, soap->href, a, 0u, 138, 0, 4u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__modifyContactResponse*)soap_in_class(soap, tag, a, type, 138, 4u, null, &soap_in_fields_ns1__modifyContactResponse);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__modifyContactResponse(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__modifyContactResponse*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt(soap, Tag("modifyContactResult"), &a->modifyContactResult, Tag("ns1:sdk_contact_add_modify_remove_Response_t")) != null && !(flags[0] = false));
     }
 
     internal static unsafe ns1__modifyContactResponse* soap_instantiate_ns1__modifyContactResponse(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -5930,52 +3104,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__modifyContact* soap_in_ns1__modifyContact(soap* soap, sbyte* tag, ns1__modifyContact* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__modifyContact*)soap_id_enter(soap, soap->id, a, 141, 8u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREcontact_USCOREt(soap, Tag("modifiedContact"), &a->modifiedContact, Tag("ns1:sdk_contact_t")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__modifyContact*)soap_id_forward(soap, soap->href, a, 0u, 141, 0, 8u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__modifyContact*)soap_in_class(soap, tag, a, type, 141, 8u, null, &soap_in_fields_ns1__modifyContact);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__modifyContact(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__modifyContact*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREcontact_USCOREt(soap, Tag("modifiedContact"), &a->modifiedContact, Tag("ns1:sdk_contact_t")) != null && !(flags[1] = false));
     }
 
     internal static unsafe ns1__modifyContact* soap_instantiate_ns1__modifyContact(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -5993,47 +3130,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__removeContactResponse* soap_in_ns1__removeContactResponse(soap* soap, sbyte* tag, ns1__removeContactResponse* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__removeContactResponse*)soap_id_enter(soap, soap->id, a, 142, 4u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt(soap, Tag("removeContactResult"), &a->removeContactResult, Tag("ns1:sdk_contact_add_modify_remove_Response_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__removeContactResponse*)soap_id_forward(soap, soap->href, a, 0u, 142, 0, 4u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__removeContactResponse*)soap_in_class(soap, tag, a, type, 142, 4u, null, &soap_in_fields_ns1__removeContactResponse);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__removeContactResponse(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__removeContactResponse*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt(soap, Tag("removeContactResult"), &a->removeContactResult, Tag("ns1:sdk_contact_add_modify_remove_Response_t")) != null && !(flags[0] = false));
     }
 
     internal static unsafe ns1__removeContactResponse* soap_instantiate_ns1__removeContactResponse(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -6051,52 +3155,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__removeContact* soap_in_ns1__removeContact(soap* soap, sbyte* tag, ns1__removeContact* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__removeContact*)soap_id_enter(soap, soap->id, a, 145, 8u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREcontact_USCOREt(soap, Tag("contactId"), &a->contactId, Tag("ns1:sdk_contact_t")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__removeContact*)soap_id_forward(soap, soap->href, a, 0u, 145, 0, 8u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__removeContact*)soap_in_class(soap, tag, a, type, 145, 8u, null, &soap_in_fields_ns1__removeContact);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__removeContact(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__removeContact*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREcontact_USCOREt(soap, Tag("contactId"), &a->contactId, Tag("ns1:sdk_contact_t")) != null && !(flags[1] = false));
     }
 
     internal static unsafe ns1__removeContact* soap_instantiate_ns1__removeContact(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -6114,47 +3181,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__createRestorePointResponse* soap_in_ns1__createRestorePointResponse(soap* soap, sbyte* tag, ns1__createRestorePointResponse* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__createRestorePointResponse*)soap_id_enter(soap, soap->id, a, 146, 4u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt(soap, Tag("createRestorePointResult"), &a->createRestorePointResult, Tag("ns1:sdk_restorePoint_add_remove_restore_Response_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__createRestorePointResponse*)soap_id_forward(soap, soap->href, a, 0u, 146, 0, 4u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__createRestorePointResponse*)soap_in_class(soap, tag, a, type, 146, 4u, null, &soap_in_fields_ns1__createRestorePointResponse);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__createRestorePointResponse(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__createRestorePointResponse*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt(soap, Tag("createRestorePointResult"), &a->createRestorePointResult, Tag("ns1:sdk_restorePoint_add_remove_restore_Response_t")) != null && !(flags[0] = false));
     }
 
     internal static unsafe ns1__createRestorePointResponse* soap_instantiate_ns1__createRestorePointResponse(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -6172,52 +3206,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__createRestorePoint* soap_in_ns1__createRestorePoint(soap* soap, sbyte* tag, ns1__createRestorePoint* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__createRestorePoint*)soap_id_enter(soap, soap->id, a, 150, 28u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("newRestorePoint"), &a->newRestorePoint, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__createRestorePoint*)soap_id_forward(soap, soap->href, a, 0u, 150, 0, 28u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__createRestorePoint*)soap_in_class(soap, tag, a, type, 150, 28u, null, &soap_in_fields_ns1__createRestorePoint);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__createRestorePoint(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__createRestorePoint*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("newRestorePoint"), &a->newRestorePoint, Tag("xsd:string")) != null && !(flags[1] = false));
     }
 
     internal static unsafe void* deleting_destructor_ns1__createRestorePoint(void* obj, uint flags)
@@ -6242,47 +3239,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__removeRestorePointResponse* soap_in_ns1__removeRestorePointResponse(soap* soap, sbyte* tag, ns1__removeRestorePointResponse* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__removeRestorePointResponse*)soap_id_enter(soap, soap->id, a, 151, 4u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt(soap, Tag("removeRestorePointResult"), &a->removeRestorePointResult, Tag("ns1:sdk_restorePoint_add_remove_restore_Response_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__removeRestorePointResponse*)soap_id_forward(soap, soap->href, a, 0u, 151, 0, 4u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__removeRestorePointResponse*)soap_in_class(soap, tag, a, type, 151, 4u, null, &soap_in_fields_ns1__removeRestorePointResponse);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__removeRestorePointResponse(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__removeRestorePointResponse*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt(soap, Tag("removeRestorePointResult"), &a->removeRestorePointResult, Tag("ns1:sdk_restorePoint_add_remove_restore_Response_t")) != null && !(flags[0] = false));
     }
 
     internal static unsafe ns1__removeRestorePointResponse* soap_instantiate_ns1__removeRestorePointResponse(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -6300,52 +3264,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__removeRestorePoint* soap_in_ns1__removeRestorePoint(soap* soap, sbyte* tag, ns1__removeRestorePoint* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__removeRestorePoint*)soap_id_enter(soap, soap->id, a, 154, 28u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("serial"), &a->serial, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__removeRestorePoint*)soap_id_forward(soap, soap->href, a, 0u, 154, 0, 28u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__removeRestorePoint*)soap_in_class(soap, tag, a, type, 154, 28u, null, &soap_in_fields_ns1__removeRestorePoint);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__removeRestorePoint(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__removeRestorePoint*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("serial"), &a->serial, Tag("xsd:string")) != null && !(flags[1] = false));
     }
 
     internal static unsafe void* deleting_destructor_ns1__removeRestorePoint(void* obj, uint flags)
@@ -6370,47 +3297,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__listRestorePointsResponse* soap_in_ns1__listRestorePointsResponse(soap* soap, sbyte* tag, ns1__listRestorePointsResponse* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__listRestorePointsResponse*)soap_id_enter(soap, soap->id, a, 155, 4u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt(soap, Tag("listRestorePointsResult"), &a->listRestorePointsResult, Tag("ns1:sdk_restorePoint_list_Response_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__listRestorePointsResponse*)soap_id_forward(soap, soap->href, a, 0u, 155, 0, 4u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__listRestorePointsResponse*)soap_in_class(soap, tag, a, type, 155, 4u, null, &soap_in_fields_ns1__listRestorePointsResponse);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__listRestorePointsResponse(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__listRestorePointsResponse*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt(soap, Tag("listRestorePointsResult"), &a->listRestorePointsResult, Tag("ns1:sdk_restorePoint_list_Response_t")) != null && !(flags[0] = false));
     }
 
     internal static unsafe ns1__listRestorePointsResponse* soap_instantiate_ns1__listRestorePointsResponse(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -6428,47 +3322,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__listRestorePoints* soap_in_ns1__listRestorePoints(soap* soap, sbyte* tag, ns1__listRestorePoints* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__listRestorePoints*)soap_id_enter(soap, soap->id, a, 159, 4u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__listRestorePoints*)soap_id_forward(soap, soap->href, a, 0u, 159, 0, 4u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__listRestorePoints*)soap_in_class(soap, tag, a, type, 159, 4u, null, &soap_in_fields_ns1__listRestorePoints);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__listRestorePoints(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__listRestorePoints*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null && !(flags[0] = false));
     }
 
     internal static unsafe ns1__listRestorePoints* soap_instantiate_ns1__listRestorePoints(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -6486,47 +3347,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__restoreFromRestorePointResponse* soap_in_ns1__restoreFromRestorePointResponse(soap* soap, sbyte* tag, ns1__restoreFromRestorePointResponse* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__restoreFromRestorePointResponse*)soap_id_enter(soap, soap->id, a, 160, 4u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt(soap, Tag("result"), &a->result, Tag("ns1:sdk_restorePoint_add_remove_restore_Response_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__restoreFromRestorePointResponse*)soap_id_forward(soap, soap->href, a, 0u, 160, 0, 4u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__restoreFromRestorePointResponse*)soap_in_class(soap, tag, a, type, 160, 4u, null, &soap_in_fields_ns1__restoreFromRestorePointResponse);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__restoreFromRestorePointResponse(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__restoreFromRestorePointResponse*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt(soap, Tag("result"), &a->result, Tag("ns1:sdk_restorePoint_add_remove_restore_Response_t")) != null && !(flags[0] = false));
     }
 
     internal static unsafe ns1__restoreFromRestorePointResponse* soap_instantiate_ns1__restoreFromRestorePointResponse(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
@@ -6544,52 +3372,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__restoreFromRestorePoint* soap_in_ns1__restoreFromRestorePoint(soap* soap, sbyte* tag, ns1__restoreFromRestorePoint* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (ns1__restoreFromRestorePoint*)soap_id_enter(soap, soap->id, a, 163, 28u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("savedDevice"), &a->savedDevice, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (ns1__restoreFromRestorePoint*)soap_id_forward(soap, soap->href, a, 0u, 163, 0, 28u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (ns1__restoreFromRestorePoint*)soap_in_class(soap, tag, a, type, 163, 28u, null, &soap_in_fields_ns1__restoreFromRestorePoint);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_ns1__restoreFromRestorePoint(soap* soap, void* p, bool* flags)
+    {
+        var a = (ns1__restoreFromRestorePoint*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerTons1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, Tag("loginInfo"), &a->loginInfo, Tag("ns1:sdk_user_credentials_t")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_std__string(soap, Tag("savedDevice"), &a->savedDevice, Tag("xsd:string")) != null && !(flags[1] = false));
     }
 
     internal static unsafe void* deleting_destructor_ns1__restoreFromRestorePoint(void* obj, uint flags)
@@ -6624,87 +3415,22 @@ internal partial class Module1
     /// </summary>
     internal static unsafe SOAP_ENV__Fault* soap_in_SOAP_ENV__Fault(soap* soap, sbyte* tag, SOAP_ENV__Fault* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (SOAP_ENV__Fault*)soap_id_enter(soap, soap->id, a, 171, 36u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true, true, true, true, true, true, true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in__QName(soap, Tag("faultcode"), &a->faultcode, Tag("xsd:QName")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_string(soap, Tag("faultstring"), &a->faultstring, Tag("xsd:string")) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_string(soap, Tag("faultactor"), &a->faultactor, Tag("xsd:string")) != null)
-                {
-                    flags[2] = false;
-                    continue;
-                }
-                if (flags[3] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerToSOAP_ENV__Detail(soap, Tag("detail"), &a->detail, null) != null)
-                {
-                    flags[3] = false;
-                    continue;
-                }
-                if (flags[4] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerToSOAP_ENV__Code(soap, Tag("SOAP-ENV:Code"), &a->SOAP_ENV__Code, null) != null)
-                {
-                    flags[4] = false;
-                    continue;
-                }
-                if (flags[5] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerToSOAP_ENV__Reason(soap, Tag("SOAP-ENV:Reason"), &a->SOAP_ENV__Reason, null) != null)
-                {
-                    flags[5] = false;
-                    continue;
-                }
-                if (flags[6] && soap->error == SOAP_TAG_MISMATCH && soap_in_string(soap, Tag("SOAP-ENV:Node"), &a->SOAP_ENV__Node, Tag("xsd:string")) != null)
-                {
-                    flags[6] = false;
-                    continue;
-                }
-                if (flags[7] && soap->error == SOAP_TAG_MISMATCH && soap_in_string(soap, Tag("SOAP-ENV:Role"), &a->SOAP_ENV__Role, Tag("xsd:string")) != null)
-                {
-                    flags[7] = false;
-                    continue;
-                }
-                if (flags[8] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerToSOAP_ENV__Detail(soap, Tag("SOAP-ENV:Detail"), &a->SOAP_ENV__Detail, null) != null)
-                {
-                    flags[8] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (SOAP_ENV__Fault*)soap_id_forward(soap, soap->href, a, 0u, 171, 0, 36u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (SOAP_ENV__Fault*)soap_in_class(soap, tag, a, type, 171, 36u, null, &soap_in_fields_SOAP_ENV__Fault);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_SOAP_ENV__Fault(soap* soap, void* p, bool* flags)
+    {
+        var a = (SOAP_ENV__Fault*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in__QName(soap, Tag("faultcode"), &a->faultcode, Tag("xsd:QName")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_string(soap, Tag("faultstring"), &a->faultstring, Tag("xsd:string")) != null && !(flags[1] = false))
+            || (flags[2] && soap->error == SOAP_TAG_MISMATCH && soap_in_string(soap, Tag("faultactor"), &a->faultactor, Tag("xsd:string")) != null && !(flags[2] = false))
+            || (flags[3] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerToSOAP_ENV__Detail(soap, Tag("detail"), &a->detail, null) != null && !(flags[3] = false))
+            || (flags[4] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerToSOAP_ENV__Code(soap, Tag("SOAP-ENV:Code"), &a->SOAP_ENV__Code, null) != null && !(flags[4] = false))
+            || (flags[5] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerToSOAP_ENV__Reason(soap, Tag("SOAP-ENV:Reason"), &a->SOAP_ENV__Reason, null) != null && !(flags[5] = false))
+            || (flags[6] && soap->error == SOAP_TAG_MISMATCH && soap_in_string(soap, Tag("SOAP-ENV:Node"), &a->SOAP_ENV__Node, Tag("xsd:string")) != null && !(flags[6] = false))
+            || (flags[7] && soap->error == SOAP_TAG_MISMATCH && soap_in_string(soap, Tag("SOAP-ENV:Role"), &a->SOAP_ENV__Role, Tag("xsd:string")) != null && !(flags[7] = false))
+            || (flags[8] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerToSOAP_ENV__Detail(soap, Tag("SOAP-ENV:Detail"), &a->SOAP_ENV__Detail, null) != null && !(flags[8] = false));
     }
 
     /// <summary>
@@ -6712,52 +3438,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe SOAP_ENV__Code* soap_in_SOAP_ENV__Code(soap* soap, sbyte* tag, SOAP_ENV__Code* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (SOAP_ENV__Code*)soap_id_enter(soap, soap->id, a, 165, 8u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true, true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in__QName(soap, Tag("SOAP-ENV:Value"), &a->value, Tag("xsd:QName")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerToSOAP_ENV__Code(soap, Tag("SOAP-ENV:Subcode"), &a->SOAP_ENV__Subcode, null) != null)
-                {
-                    flags[1] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (SOAP_ENV__Code*)soap_id_forward(soap, soap->href, a, 0u, 165, 0, 8u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (SOAP_ENV__Code*)soap_in_class(soap, tag, a, type, 165, 8u, null, &soap_in_fields_SOAP_ENV__Code);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_SOAP_ENV__Code(soap* soap, void* p, bool* flags)
+    {
+        var a = (SOAP_ENV__Code*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in__QName(soap, Tag("SOAP-ENV:Value"), &a->value, Tag("xsd:QName")) != null && !(flags[0] = false))
+            || (flags[1] && soap->error == SOAP_TAG_MISMATCH && soap_in_PointerToSOAP_ENV__Code(soap, Tag("SOAP-ENV:Subcode"), &a->SOAP_ENV__Subcode, null) != null && !(flags[1] = false));
     }
 
     /// <summary>
@@ -6765,47 +3454,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe SOAP_ENV__Reason* soap_in_SOAP_ENV__Reason(soap* soap, sbyte* tag, SOAP_ENV__Reason* a, sbyte* type)
     {
-        if (soap_element_begin_in(soap, tag, 0, null) != 0)
-        {
-            return null;
-        }
-        a = (SOAP_ENV__Reason*)soap_id_enter(soap, soap->id, a, 170, 4u, 0u, type, null, &soap_instantiate);
-        if (a == null)
-        {
-            return null;
-        }
-        if (soap->body != 0 && soap->href[0] == 0)
-        {
-            var flags = new[] { true };
-            while (true)
-            {
-                soap->error = SOAP_TAG_MISMATCH;
-                if (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_string(soap, Tag("SOAP-ENV:Text"), &a->text, Tag("xsd:string")) != null)
-                {
-                    flags[0] = false;
-                    continue;
-                }
-                if (soap->error == SOAP_TAG_MISMATCH)
-                {
-                    soap->error = soap_ignore_element(soap);
-                }
-                if (soap->error == SOAP_NO_TAG)
-                {
-                    break;
-                }
-                if (soap->error != 0)
-                {
-                    return null;
-                }
-            }
-            return soap_element_end_in(soap, tag) == 0 ? a : null;
-        }
-        a = (SOAP_ENV__Reason*)soap_id_forward(soap, soap->href, a, 0u, 170, 0, 4u, 0u, null);
-        if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
-        {
-            return null;
-        }
-        return a;
+        return (SOAP_ENV__Reason*)soap_in_class(soap, tag, a, type, 170, 4u, null, &soap_in_fields_SOAP_ENV__Reason);
+    }
+
+    /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
+    private static unsafe bool soap_in_fields_SOAP_ENV__Reason(soap* soap, void* p, bool* flags)
+    {
+        var a = (SOAP_ENV__Reason*)p;
+        return (flags[0] && soap->error == SOAP_TAG_MISMATCH && soap_in_string(soap, Tag("SOAP-ENV:Text"), &a->text, Tag("xsd:string")) != null && !(flags[0] = false));
     }
 
 }
