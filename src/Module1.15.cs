@@ -3,7 +3,8 @@
 internal partial class Module1
 {
     /// <summary>
-    /// Reads a ns1:sdk_user_credentials_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_user_credentials_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* soap_in_ns1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* a, sbyte* type)
     {
@@ -54,7 +55,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_configuration_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_configuration_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt* soap_in_ns1__sdk_USCOREconfiguration_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREconfiguration_USCOREt* a, sbyte* type)
     {
@@ -117,7 +119,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_configuration_tagRequest_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_configuration_tagRequest_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* soap_in_ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* a, sbyte* type)
     {
@@ -165,7 +168,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_configuration_set_Result_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_configuration_set_Result_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* soap_in_ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* a, sbyte* type)
     {
@@ -218,7 +222,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_configuration_requestList_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_configuration_requestList_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* soap_in_ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* a, sbyte* type)
     {
@@ -266,7 +271,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_task_requestList_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_task_requestList_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREtask_USCORErequestList_USCOREt* soap_in_ns1__sdk_USCOREtask_USCORErequestList_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREtask_USCORErequestList_USCOREt* a, sbyte* type)
     {
@@ -314,7 +320,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_task_request_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_task_request_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt* soap_in_ns1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREtask_USCORErequest_USCOREt* a, sbyte* type)
     {
@@ -364,7 +371,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_task_perform_Result_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_task_perform_Result_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt* soap_in_ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt* a, sbyte* type)
     {
@@ -416,7 +424,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_generic_option_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_generic_option_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* soap_in_ns1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* a, sbyte* type)
     {
@@ -470,7 +479,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_user_details_response_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_user_details_response_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* soap_in_ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* a, sbyte* type)
     {
@@ -522,7 +532,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_status_request_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_status_request_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREstatus_USCORErequest_USCOREt* soap_in_ns1__sdk_USCOREstatus_USCORErequest_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREstatus_USCORErequest_USCOREt* a, sbyte* type)
     {
@@ -570,7 +581,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_status_get_response_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_status_get_response_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* soap_in_ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* a, sbyte* type)
     {
@@ -623,7 +635,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_status_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_status_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREstatus_USCOREt* soap_in_ns1__sdk_USCOREstatus_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREstatus_USCOREt* a, sbyte* type)
     {
@@ -674,7 +687,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_messages_destination_list_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_messages_destination_list_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* soap_in_ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* a, sbyte* type)
     {
@@ -716,7 +730,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_messages_send_response_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_messages_send_response_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* soap_in_ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* a, sbyte* type)
     {
@@ -762,7 +777,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_messages_retrieve_option_list_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_messages_retrieve_option_list_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* soap_in_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* a, sbyte* type)
     {
@@ -804,7 +820,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_messages_retrieve_response_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_messages_retrieve_response_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* soap_in_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* a, sbyte* type)
     {
@@ -851,7 +868,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_messages_incomming_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_messages_incomming_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* soap_in_ns1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* a, sbyte* type)
     {
@@ -905,7 +923,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_configuration_setRequst_list_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_configuration_setRequst_list_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* soap_in_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* a, sbyte* type)
     {
@@ -953,7 +972,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_configuration_setRequst_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_configuration_setRequst_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt* soap_in_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt* a, sbyte* type)
     {
@@ -1004,7 +1024,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_user_getList_Response_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_user_getList_Response_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt* soap_in_ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt* a, sbyte* type)
     {
@@ -1057,7 +1078,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_user_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_user_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREuser_USCOREt* soap_in_ns1__sdk_USCOREuser_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREuser_USCOREt* a, sbyte* type)
     {
@@ -1122,7 +1144,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_user_add_modify_remove_Response_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_user_add_modify_remove_Response_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt* soap_in_ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt* a, sbyte* type)
     {
@@ -1172,7 +1195,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_diagnose_log_get_Response_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_diagnose_log_get_Response_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt* soap_in_ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt* a, sbyte* type)
     {
@@ -1225,7 +1249,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_configuration_getSettings_response_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_configuration_getSettings_response_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt* soap_in_ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt* a, sbyte* type)
     {
@@ -1278,7 +1303,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_configuration_setSettings_response_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_configuration_setSettings_response_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt* soap_in_ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt* a, sbyte* type)
     {
@@ -1331,7 +1357,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_task_perform_response_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_task_perform_response_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt* soap_in_ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt* a, sbyte* type)
     {
@@ -1384,7 +1411,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_user_basic_info_updateResponse_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_user_basic_info_updateResponse_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREuser_USCOREbasic_USCOREinfo_USCOREupdateResponse_USCOREt* soap_in_ns1__sdk_USCOREuser_USCOREbasic_USCOREinfo_USCOREupdateResponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREuser_USCOREbasic_USCOREinfo_USCOREupdateResponse_USCOREt* a, sbyte* type)
     {
@@ -1428,7 +1456,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_messages_status_response_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_messages_status_response_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREmessages_USCOREstatus_USCOREresponse_USCOREt* soap_in_ns1__sdk_USCOREmessages_USCOREstatus_USCOREresponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREmessages_USCOREstatus_USCOREresponse_USCOREt* a, sbyte* type)
     {
@@ -1474,7 +1503,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_contacts_getList_Response_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_contacts_getList_Response_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt* soap_in_ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt* a, sbyte* type)
     {
@@ -1527,7 +1557,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_contact_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_contact_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREcontact_USCOREt* soap_in_ns1__sdk_USCOREcontact_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREcontact_USCOREt* a, sbyte* type)
     {
@@ -1582,7 +1613,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_contact_add_modify_remove_Response_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_contact_add_modify_remove_Response_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt* soap_in_ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt* a, sbyte* type)
     {
@@ -1632,7 +1664,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_restorePoint_add_remove_restore_Response_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_restorePoint_add_remove_restore_Response_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt* soap_in_ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt* a, sbyte* type)
     {
@@ -1682,7 +1715,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_restorePoint_list_Response_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_restorePoint_list_Response_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt* soap_in_ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt* a, sbyte* type)
     {
@@ -1735,7 +1769,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_restorePoint_data_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_restorePoint_data_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt* soap_in_ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt* a, sbyte* type)
     {
@@ -1794,7 +1829,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:sdk_version_t: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:sdk_version_t: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREversion_USCOREt* soap_in_ns1__sdk_USCOREversion_USCOREt(soap* soap, sbyte* tag, ns1__sdk_USCOREversion_USCOREt* a, sbyte* type)
     {
@@ -1845,7 +1881,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a ns1:_ns1__performTaskResponse: its elements in any order, unknown ones skipped; an href is copied when the document is resolved.
+    /// Reads a ns1:_ns1__performTaskResponse: its elements in any order, unknown ones skipped; an href is
+    /// copied when the document is resolved.
     /// </summary>
     internal static unsafe _ns1__performTaskResponse* soap_in__ns1__performTaskResponse(soap* soap, sbyte* tag, _ns1__performTaskResponse* a, sbyte* type)
     {
@@ -2893,7 +2930,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__removeUser* soap_in_ns1__removeUser(soap* soap, sbyte* tag, ns1__removeUser* a, sbyte* type)
     {
-        return (ns1__removeUser*)soap_in_class(soap, tag, a, type, 122, 28u, null, &soap_in_fields_ns1__removeUser);
+        return (ns1__removeUser*)soap_in_class(soap, tag, a, type, 122, 28u, &soap_copy_ns1__removeUser, &soap_in_fields_ns1__removeUser);
     }
 
     /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
@@ -3051,7 +3088,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__addNewContact* soap_in_ns1__addNewContact(soap* soap, sbyte* tag, ns1__addNewContact* a, sbyte* type)
     {
-        return (ns1__addNewContact*)soap_in_class(soap, tag, a, type, 137, 56u, null, &soap_in_fields_ns1__addNewContact);
+        return (ns1__addNewContact*)soap_in_class(soap, tag, a, type, 137, 56u, &soap_copy_ns1__addNewContact, &soap_in_fields_ns1__addNewContact);
     }
 
     /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
@@ -3206,7 +3243,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__createRestorePoint* soap_in_ns1__createRestorePoint(soap* soap, sbyte* tag, ns1__createRestorePoint* a, sbyte* type)
     {
-        return (ns1__createRestorePoint*)soap_in_class(soap, tag, a, type, 150, 28u, null, &soap_in_fields_ns1__createRestorePoint);
+        return (ns1__createRestorePoint*)soap_in_class(soap, tag, a, type, 150, 28u, &soap_copy_ns1__createRestorePoint, &soap_in_fields_ns1__createRestorePoint);
     }
 
     /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
@@ -3264,7 +3301,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__removeRestorePoint* soap_in_ns1__removeRestorePoint(soap* soap, sbyte* tag, ns1__removeRestorePoint* a, sbyte* type)
     {
-        return (ns1__removeRestorePoint*)soap_in_class(soap, tag, a, type, 154, 28u, null, &soap_in_fields_ns1__removeRestorePoint);
+        return (ns1__removeRestorePoint*)soap_in_class(soap, tag, a, type, 154, 28u, &soap_copy_ns1__removeRestorePoint, &soap_in_fields_ns1__removeRestorePoint);
     }
 
     /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
@@ -3372,7 +3409,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__restoreFromRestorePoint* soap_in_ns1__restoreFromRestorePoint(soap* soap, sbyte* tag, ns1__restoreFromRestorePoint* a, sbyte* type)
     {
-        return (ns1__restoreFromRestorePoint*)soap_in_class(soap, tag, a, type, 163, 28u, null, &soap_in_fields_ns1__restoreFromRestorePoint);
+        return (ns1__restoreFromRestorePoint*)soap_in_class(soap, tag, a, type, 163, 28u, &soap_copy_ns1__restoreFromRestorePoint, &soap_in_fields_ns1__restoreFromRestorePoint);
     }
 
     /// <summary>Reads one of its elements that is still unread; true when it did.</summary>
@@ -3411,7 +3448,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a SOAP Fault; its SOAP 1.1 and 1.2 elements alike, unknown ones skipped.
+    /// Reads a SOAP Fault: its SOAP 1.1 and 1.2 elements alike, unknown ones skipped.
     /// </summary>
     internal static unsafe SOAP_ENV__Fault* soap_in_SOAP_ENV__Fault(soap* soap, sbyte* tag, SOAP_ENV__Fault* a, sbyte* type)
     {
@@ -3434,7 +3471,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a SOAP Code; its SOAP 1.1 and 1.2 elements alike, unknown ones skipped.
+    /// Reads a SOAP Code: its SOAP 1.1 and 1.2 elements alike, unknown ones skipped.
     /// </summary>
     internal static unsafe SOAP_ENV__Code* soap_in_SOAP_ENV__Code(soap* soap, sbyte* tag, SOAP_ENV__Code* a, sbyte* type)
     {
@@ -3450,7 +3487,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads a SOAP Reason; its SOAP 1.1 and 1.2 elements alike, unknown ones skipped.
+    /// Reads a SOAP Reason: its SOAP 1.1 and 1.2 elements alike, unknown ones skipped.
     /// </summary>
     internal static unsafe SOAP_ENV__Reason* soap_in_SOAP_ENV__Reason(soap* soap, sbyte* tag, SOAP_ENV__Reason* a, sbyte* type)
     {

@@ -130,7 +130,7 @@ public unsafe class StdTests
         var source = (int*)n.Zeroed(4 * values.Length + 4);
         for (int i = 0; i < values.Length; i++) source[i] = values[i];
         other[0] = (int)source; other[1] = other[2] = (int)(source + values.Length);
-        Module1.dle((std.ck*)list, (std.ck*)other);
+        Module1.soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(null, 0, 0, list, 0u, other, 0u);
         return list;
     }
 
@@ -143,18 +143,18 @@ public unsafe class StdTests
             Assert.Equal(new[] { 1, 2, 3 }, new[] { ((int*)list[0])[0], ((int*)list[0])[1], ((int*)list[0])[2] });
             int storage = list[0];
 
-            Module1.dmu((std.cp*)list, (std.cp*)PointerList(n, 7));
+            Module1.soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(null, 0, 0, list, 0u, PointerList(n, 7), 0u);
             Assert.Equal(storage, list[0]);
             Assert.Equal(1u, Module1.cga((std.cq*)list));
             Assert.Equal(3u, Module1.cgb((std.cq*)list));
 
-            Module1.cdh((std.cw*)list, (std.cw*)PointerList(n, 4, 5, 6, 8));
+            Module1.soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(null, 0, 0, list, 0u, PointerList(n, 4, 5, 6, 8), 0u);
             Assert.Equal(4u, Module1.cga((std.cq*)list));
             Assert.Equal(8, ((int*)list[0])[3]);
 
-            Module1.ccz((std.cu*)list, (std.cu*)list);
+            Module1.soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(null, 0, 0, list, 0u, list, 0u);
             Assert.Equal(4u, Module1.cga((std.cq*)list));
-            Module1.drw((std.cp*)list);
+            Module1.deleting_destructor_vector_user((std.cp*)list, 0u);
             Assert.Equal(0, list[0] | list[1] | list[2]);
         }
     }
@@ -164,27 +164,29 @@ public unsafe class StdTests
     {
         using (var n = new Native())
         {
-            var source = (std.cs*)n.Zeroed(12);
-            var target = (std.cs*)n.Zeroed(12);
-            int* s = (int*)source;
+            var source = (ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt*)n.Zeroed(20);
+            var target = (ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt*)n.Zeroed(20);
+            int* s = (int*)&source->destinations;
             s[0] = (int)n.Zeroed(72);
             s[1] = s[2] = s[0] + 72;
             Module1.ecz((std.bv*)s[0], 3u, n.String("a string that lives in a block"), null);
 
-            Module1.dnz(target, source);
+            Module1.destination_list_assign(target, source);
             Module1.cdm((std.bv*)s[0], n.Text("changed"));
-            int* t = (int*)target;
+            int* t = (int*)&target->destinations;
             Assert.Equal(3, (t[1] - t[0]) / 24);
             Assert.Equal("a string that lives in a block", Native.Read((std.bv*)t[0]));
 
             s[1] = s[0] + 24;
-            Module1.dnz(target, source);
+            Module1.destination_list_assign(target, source);
             Assert.Equal(1, (t[1] - t[0]) / 24);
             Assert.Equal("changed", Native.Read((std.bv*)t[0]));
-            Module1.dnz(target, target);
+            Module1.destination_list_assign(target, target);
             Assert.Equal(1, (t[1] - t[0]) / 24);
 
-            Module1.dto(target);
+            Module1.destination_list_soap_default(target, null);
+            Assert.Equal(0, (t[1] - t[0]) / 24);
+            Module1.deleting_destructor_vector_string(&target->destinations, 0u);
             Assert.Equal(0, t[0] | t[1] | t[2]);
             Module1.bvk((std.bv*)s[0], 2u);
             Assert.Equal("ch", Native.Read((std.bv*)s[0]));
