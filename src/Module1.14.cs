@@ -472,7 +472,7 @@ internal partial class Module1
             while (true)
             {
                 soap->error = SOAP_TAG_MISMATCH;
-                if (fields != null && fields(soap, a, flags))
+                if (fields(soap, a, flags))
                 {
                     continue;
                 }
