@@ -3,8 +3,8 @@ using System.Runtime.InteropServices;
 
 /// <summary>
 /// The library's start: does the caller's part. It makes a proxy, reads an operation response
-/// (getStatus or getUserList) from a file or standard input, prints what it read, copies a record
-/// and writes the copy back as SOAP XML; for a fault or a malformed document it prints the fault
+/// (getStatus or getUserList) from a file or standard input, prints what it read (a nil entry as
+/// nil), copies the first record that is not nil and writes the copy back as SOAP XML; for a fault or a malformed document it prints the fault
 /// text. The context is released at the end.
 /// </summary>
 internal static unsafe class Program
@@ -72,10 +72,11 @@ internal static unsafe class Program
         Console.WriteLine("status: " + Module1.cga(list) + " of " + result->count + ", more data: " + Text(&result->more_data));
         var items = *(ns1__sdk_USCOREstatus_USCOREt***)list;
         for (uint i = 0; i < Module1.cga(list); i++)
-            Console.WriteLine("  " + Text(&items[i]->time_stmp) + " " + Text(&items[i]->status));
-        if (Module1.cga(list) == 0) return 0;
+            Console.WriteLine("  " + (items[i] == null ? "nil" : Text(&items[i]->time_stmp) + " " + Text(&items[i]->status)));
+        uint first = First((void**)items, Module1.cga(list));
+        if (first == Module1.cga(list)) return 0;
         var copy = (ns1__sdk_USCOREstatus_USCOREt*)Module1.soap_instantiate(soap, 20, null, null, null);
-        Module1.status_assign(copy, items[0]);
+        Module1.status_assign(copy, items[first]);
         return Write(soap, () => Module1.status_soap_out(copy, soap, T("ns1:status"), 0, null));
     }
 
@@ -86,11 +87,20 @@ internal static unsafe class Program
         Console.WriteLine("users: " + Module1.cga(list) + " of " + result->count);
         var items = *(ns1__sdk_USCOREuser_USCOREt***)list;
         for (uint i = 0; i < Module1.cga(list); i++)
-            Console.WriteLine("  " + Text(&items[i]->username) + " type " + items[i]->user_type + (items[i]->enabled ? "" : " (disabled)"));
-        if (Module1.cga(list) == 0) return 0;
+            Console.WriteLine("  " + (items[i] == null ? "nil" : Text(&items[i]->username) + " type " + items[i]->user_type + (items[i]->enabled ? "" : " (disabled)")));
+        uint first = First((void**)items, Module1.cga(list));
+        if (first == Module1.cga(list)) return 0;
         var copy = (ns1__sdk_USCOREuser_USCOREt*)Module1.soap_instantiate(soap, 29, null, null, null);
-        Module1.UserAssign(copy, items[0]);
+        Module1.UserAssign(copy, items[first]);
         return Write(soap, () => Module1.UserOut(copy, soap, T("ns1:user"), 0, null));
+    }
+
+    /// <summary>The index of the first entry that is not nil; the count when all are nil.</summary>
+    private static uint First(void** items, uint count)
+    {
+        uint i = 0;
+        while (i < count && items[i] == null) i++;
+        return i;
     }
 
     /// <summary>Writes a copied record to standard output after what was printed.</summary>

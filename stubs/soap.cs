@@ -239,14 +239,15 @@ internal partial class Module1
 
     /// <summary>
     /// Starts a pointer's element. Null writes a nil element; an object written before writes an
-    /// href to it; both return -1. Else the id to write the object with: the one given when
+    /// href to it; both return -1 and leave what writing gave in soap->error, which the callers
+    /// return. Else the id to write the object with: the one given when
     /// positive, p's own when it was reached more than once, else 0.
     /// </summary>
     internal static unsafe int soap_element_id(soap* soap, sbyte* tag, int id, void* p, void* a, int n, sbyte* type, int t)
     {
         if (p == null)
         {
-            soap_element_null(soap, tag, id, type);
+            soap->error = soap_element_null(soap, tag, id, type);
             return -1;
         }
         SoapState state = State(soap);
@@ -256,7 +257,7 @@ internal partial class Module1
             if (mark[1] == 0) mark[1] = ++state.LastId;
             if (mark[2] != 0)
             {
-                Send(soap, "<" + Text(tag) + " href=\"#_" + mark[1] + "\"/>");
+                soap->error = Send(soap, "<" + Text(tag) + " href=\"#_" + mark[1] + "\"/>");
                 return -1;
             }
             mark[2] = 1;

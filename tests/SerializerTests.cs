@@ -152,6 +152,11 @@ public unsafe class SerializerTests
             Assert.Equal("<SOAP-ENV:Code><SOAP-ENV:Value>env:Sender</SOAP-ENV:Value><SOAP-ENV:Subcode id=\"_1\"><SOAP-ENV:Value>ns1:BadSerial</SOAP-ENV:Value>"
                 + "</SOAP-ENV:Subcode></SOAP-ENV:Code><SOAP-ENV:Reason><SOAP-ENV:Text>No such device</SOAP-ENV:Text></SOAP-ENV:Reason>"
                 + "<SOAP-ENV:Detail><serial>42</serial></SOAP-ENV:Detail>", c.Written);
+
+            c.Soap->fault->SOAP_ENV__Code->SOAP_ENV__Subcode = null;
+            c.Soap->error = 12;
+            Assert.Equal(0, Module1.soap_out_PointerToSOAP_ENV__Code(c.Soap, T("SOAP-ENV:Code"), -1, &c.Soap->fault->SOAP_ENV__Code, null));
+            Assert.EndsWith("<SOAP-ENV:Code><SOAP-ENV:Value>env:Sender</SOAP-ENV:Value></SOAP-ENV:Code>", c.Written);
         }
     }
 
