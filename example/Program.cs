@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 /// <summary>
 /// The library's start: does the caller's part. It makes a proxy, reads an operation response
 /// (getStatus or getUserList) from a file or standard input, prints what it read (a nil entry as
-/// nil), copies the first record that is not nil and writes the copy back as SOAP XML; for a fault or a malformed document it prints the fault
-/// text. The context is released at the end.
+/// nil), copies the first record that is not nil and writes the copy back as SOAP XML; for a fault
+/// or a malformed document it prints the fault text. The context is released at the end.
 /// </summary>
 internal static unsafe class Program
 {

@@ -240,8 +240,8 @@ internal partial class Module1
     /// <summary>
     /// Starts a pointer's element. Null writes a nil element; an object written before writes an
     /// href to it; both return -1 and leave what writing gave in soap->error, which the callers
-    /// return. Else the id to write the object with: the one given when
-    /// positive, p's own when it was reached more than once, else 0.
+    /// return. Else the id to write the object with: the one given when positive, p's own when it
+    /// was reached more than once, else 0.
     /// </summary>
     internal static unsafe int soap_element_id(soap* soap, sbyte* tag, int id, void* p, void* a, int n, sbyte* type, int t)
     {
