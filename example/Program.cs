@@ -44,11 +44,14 @@ internal static unsafe class Program
         return status == 0 ? 0 : 1;
     }
 
-    /// <summary>Reads the envelope's body: a fault, a status or a user-list response.</summary>
+    /// <summary>Reads the envelope's header, if it has one, and its body: a fault, a status or a user-list response.</summary>
     private static int Read(sdkSOAPProxy* proxy)
     {
         soap* soap = &proxy->soap;
-        if (Module1.soap_element_begin_in(soap, T("SOAP-ENV:Envelope"), 0, null) != 0
+        if (Module1.soap_element_begin_in(soap, T("SOAP-ENV:Envelope"), 0, null) != 0)
+            return soap->error;
+        soap->header = Module1.soap_get_SOAP_ENV__Header(soap, null, T("SOAP-ENV:Header"), null);
+        if ((soap->header == null && soap->error != Module1.SOAP_TAG_MISMATCH)
             || Module1.soap_element_begin_in(soap, T("SOAP-ENV:Body"), 0, null) != 0)
             return soap->error;
         SOAP_ENV__Fault* fault = Module1.soap_get_SOAP_ENV__Fault(soap, null, T("SOAP-ENV:Fault"), null);

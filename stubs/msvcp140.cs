@@ -44,8 +44,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// streambuf::sputn: appends to the write area. A full area grows as a string buffer's does:
-    /// a new block, owned by the buffer (bit 0 of its state at +60), takes the characters so far.
+    /// streambuf::sputn: appends to the write area; the next position (+32) moves on and the count
+    /// left (+48) goes down by as much. A full area grows as a string buffer's does: a new block,
+    /// owned by the buffer (bit 0 of its state at +60), takes the characters so far.
     /// </summary>
     internal static unsafe long PutChars(std.ds* p0, sbyte* p1, long p2)
     {
@@ -62,12 +63,14 @@ internal partial class Module1
                 bsq(oldFirst, (uint)oldSize, 1U);
             }
             esc(p0, (int)block, (int)(block + size));
-            **(int**)((byte*)p0 + 32) = (int)(block + used);
+            **(int**)((byte*)p0 + 32) += used;
+            **(int**)((byte*)p0 + 48) -= used;
             esf(p0, (int)block, (int)block, (int)(block + used));
             *(int*)((byte*)p0 + 60) |= 1;
         }
         memmove(esi(p0), p1, (uint)p2);
         **(int**)((byte*)p0 + 32) += (int)p2;
+        **(int**)((byte*)p0 + 48) -= (int)p2;
         return p2;
     }
 }

@@ -5,8 +5,10 @@
 // printing and the connection. Written from the generated code's calls.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Runtime.InteropServices;
 using System.Text;
+using System.Text.RegularExpressions;
 
 /// <summary>
 /// The gSOAP context. The generated code reads mode +8, header +24500, fault +24504, body +24814,
@@ -159,7 +161,8 @@ internal partial class Module1
 
     /// <summary>
     /// Releases the objects made in the context (p null: all of them), each through its deleting
-    /// destructor; an array's elements are destroyed one by one and its block freed.
+    /// destructor; an array's elements are destroyed one by one and its block freed. The context's
+    /// header or fault pointer goes back to null when its object is released.
     /// </summary>
     internal static unsafe void soap_delete(soap* soap, int p)
     {
@@ -169,6 +172,8 @@ internal partial class Module1
             SoapInstance instance = instances[i];
             if (p != 0 && (int)instance.Ptr != p) continue;
             instances.RemoveAt(i);
+            if (instance.Ptr == soap->header) soap->header = null;
+            if (instance.Ptr == soap->fault) soap->fault = null;
             if (instance.Count < 0)
             {
                 instance.Delete(instance.Ptr, 1U);
@@ -429,7 +434,17 @@ internal partial class Module1
 
     private static string Unescape(string text)
     {
-        return text.Replace("&lt;", "<").Replace("&gt;", ">").Replace("&quot;", "\"").Replace("&apos;", "'").Replace("&amp;", "&");
+        text = text.Replace("&lt;", "<").Replace("&gt;", ">").Replace("&quot;", "\"").Replace("&apos;", "'");
+        return Regex.Replace(text, "&#(x[0-9a-fA-F]+|[0-9]+);", CharacterReference).Replace("&amp;", "&");
+    }
+
+    /// <summary>The character a reference such as &amp;#233; or &amp;#xE9; stands for; one that is none stays as it is.</summary>
+    private static string CharacterReference(Match m)
+    {
+        string digits = m.Groups[1].Value;
+        bool hex = digits[0] == 'x';
+        return int.TryParse(hex ? digits.Substring(1) : digits, hex ? NumberStyles.AllowHexSpecifier : NumberStyles.None,
+            CultureInfo.InvariantCulture, out int c) && c <= 0x10FFFF && (c < 0xD800 || c > 0xDFFF) ? char.ConvertFromUtf32(c) : m.Value;
     }
 
     /// <summary>

@@ -53,6 +53,10 @@ public unsafe class ProxyTests
             Assert.True(Module1.emw(c.Proxy) == c.Soap->fault);
             Assert.Equal("Device offline", Native.Read(Module1.emx(c.Proxy)));
             Assert.Equal("serial 42", Native.Read(Module1.emy(c.Proxy)));
+            Module1.soap_header(c.Soap);
+            Module1.ems(c.Proxy);
+            Assert.True(Module1.emw(c.Proxy) == null);
+            Assert.True(Module1.emv(c.Proxy) == null);
         }
     }
 
@@ -83,7 +87,10 @@ public unsafe class ProxyTests
             var os = (std.dq*)n.Zeroed(80);
             Module1.ConstructOutputStream(os, (std.ds*)buf, false, 0);
             Module1.enc(c.Proxy, os);
-            Assert.Equal(FaultText, new string(**(sbyte***)((byte*)buf + 16), 0, (int)(Module1.esi((std.ds*)buf) - **(sbyte***)((byte*)buf + 16))));
+            sbyte* block = **(sbyte***)((byte*)buf + 16);
+            Module1.enc(c.Proxy, os);
+            Assert.True(**(sbyte***)((byte*)buf + 16) != block);
+            Assert.Equal(FaultText + FaultText, new string(**(sbyte***)((byte*)buf + 16), 0, (int)(Module1.esi((std.ds*)buf) - **(sbyte***)((byte*)buf + 16))));
             Module1.ciq(buf);
             Assert.True(Module1.esi((std.ds*)buf) == null);
 

@@ -68,12 +68,12 @@ public unsafe class SerializerTests
             Assert.Equal("10:05", Native.Read(&Status(result, 1)->time_stmp));
         }
         using (var c = new Context("<ns1:removeUser><loginInfo><username>admin</username><password>pw</password></loginInfo>"
-            + "<serial>S-1</serial></ns1:removeUser>"))
+            + "<serial>S&#45;1&#xE9;</serial></ns1:removeUser>"))
         {
             var request = Module1.soap_get_ns1__removeUser(c.Soap, null, T("ns1:removeUser"), null);
             Assert.True(request != null, "error " + c.Soap->error);
             Assert.Equal("admin", Native.Read(&request->loginInfo->username));
-            Assert.Equal("S-1", Native.Read(&request->serial));
+            Assert.Equal("S-1\u00e9", Native.Read(&request->serial));
         }
     }
 
