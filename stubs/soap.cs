@@ -432,16 +432,24 @@ internal partial class Module1
         }
     }
 
+    /// <summary>Reads the entities and character references (&amp;#233;, &amp;#xE9;) of a text in one pass.</summary>
     private static string Unescape(string text)
     {
-        text = text.Replace("&lt;", "<").Replace("&gt;", ">").Replace("&quot;", "\"").Replace("&apos;", "'");
-        return Regex.Replace(text, "&#(x[0-9a-fA-F]+|[0-9]+);", CharacterReference).Replace("&amp;", "&");
+        return Regex.Replace(text, "&(lt|gt|quot|apos|amp|#x[0-9a-fA-F]+|#[0-9]+);", Entity);
     }
 
-    /// <summary>The character a reference such as &amp;#233; or &amp;#xE9; stands for; one that is none stays as it is.</summary>
-    private static string CharacterReference(Match m)
+    /// <summary>What an entity or reference stands for; a reference to no character stays as it is.</summary>
+    private static string Entity(Match m)
     {
-        string digits = m.Groups[1].Value;
+        switch (m.Groups[1].Value)
+        {
+            case "lt": return "<";
+            case "gt": return ">";
+            case "quot": return "\"";
+            case "apos": return "'";
+            case "amp": return "&";
+        }
+        string digits = m.Groups[1].Value.Substring(1);
         bool hex = digits[0] == 'x';
         return int.TryParse(hex ? digits.Substring(1) : digits, hex ? NumberStyles.AllowHexSpecifier : NumberStyles.None,
             CultureInfo.InvariantCulture, out int c) && c <= 0x10FFFF && (c < 0xD800 || c > 0xDFFF) ? char.ConvertFromUtf32(c) : m.Value;
