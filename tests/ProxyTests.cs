@@ -3,7 +3,7 @@ using System.IO;
 using System.Runtime.InteropServices;
 using Xunit;
 
-/// <summary>The proxy's helpers (src/Module1.12.cs): header, fault, fault text, release, connection, C library.</summary>
+/// <summary>The proxy's helpers (src/Module1.ConstructionAndProxy.cs): header, fault, fault text, release, connection, C library.</summary>
 public unsafe class ProxyTests
 {
     [DllImport("libc")] private static extern int fclose(_iobuf* file);
