@@ -14,9 +14,9 @@ internal static unsafe class Program
 
     private static sbyte* T(string name) => Module1.Tag(name);
 
-    private static string Text(std.bv* s)
+    private static string Text(std.basic_string* s)
     {
-        std.ob begin, end;
+        std._String_iterator begin, end;
         sbyte* first = *(sbyte**)Module1.cip(s, &begin);
         return new string(first, 0, (int)(*(sbyte**)Module1.cio(s, &end) - first));
     }
@@ -71,7 +71,7 @@ internal static unsafe class Program
     private static int PrintStatus(soap* soap, ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* result)
     {
         if (result == null) return 0;
-        var list = (std.cq*)&result->status;
+        var list = (std.vector_configuration_setRequst*)&result->status;
         Console.WriteLine("status: " + Module1.cga(list) + " of " + result->count + ", more data: " + Text(&result->more_data));
         var items = *(ns1__sdk_USCOREstatus_USCOREt***)list;
         for (uint i = 0; i < Module1.cga(list); i++)
@@ -86,7 +86,7 @@ internal static unsafe class Program
     private static int PrintUsers(soap* soap, ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt* result)
     {
         if (result == null) return 0;
-        var list = (std.cq*)&result->users;
+        var list = (std.vector_configuration_setRequst*)&result->users;
         Console.WriteLine("users: " + Module1.cga(list) + " of " + result->count);
         var items = *(ns1__sdk_USCOREuser_USCOREt***)list;
         for (uint i = 0; i < Module1.cga(list); i++)

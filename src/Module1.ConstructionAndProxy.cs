@@ -96,7 +96,7 @@ internal partial class Module1
     /// apart, so the byte distance between the bounds must be a multiple of 24. Otherwise _First
     /// steps past _Last and the loop never stops.
     /// </summary>
-    internal static unsafe void ekg(std.bv* _First, std.bv* _Last, std.bv* _Val, std.ax tag)
+    internal static unsafe void ekg(std.basic_string* _First, std.basic_string* _Last, std.basic_string* _Val, std.ax tag)
     {
         // An empty range is left untouched and cdn is never called.
         if (_First != _Last)
@@ -105,7 +105,7 @@ internal partial class Module1
             {
                 cdn(_First, _Val);
                 // The element stride is 24 bytes. For example, four elements span 96 bytes.
-                _First = (std.bv*)((nint)_First + 24);
+                _First = (std.basic_string*)((nint)_First + 24);
             }
             while (_First != _Last);
         }
@@ -182,7 +182,7 @@ internal partial class Module1
     /// Forwards to emk with the allocator reinterpreted as std.hg*. This only holds while the two
     /// allocator types share one layout.
     /// </summary>
-    internal static unsafe void ekq(std.fj* allocator, std.bv* _Ptr, std.bv* value)
+    internal static unsafe void ekq(std.fj* allocator, std.basic_string* _Ptr, std.basic_string* value)
     {
         emk((std.hg*)allocator, _Ptr, value);
     }
@@ -386,7 +386,7 @@ internal partial class Module1
     /// <summary>
     /// Returns its argument unchanged, so callers can pass the same object on by reference.
     /// </summary>
-    internal static unsafe std.bv* elx(std.bv* _Arg)
+    internal static unsafe std.basic_string* elx(std.basic_string* _Arg)
     {
         return _Arg;
     }
@@ -394,7 +394,7 @@ internal partial class Module1
     /// <summary>
     /// Allocator-aware construct step. The work is done by emk.
     /// </summary>
-    internal static unsafe void ely(std.hg* _Al, std.bv* _Ptr, std.bv* value)
+    internal static unsafe void ely(std.hg* _Al, std.basic_string* _Ptr, std.basic_string* value)
     {
         emk(_Al, _Ptr, value);
     }
@@ -450,7 +450,7 @@ internal partial class Module1
     /// <summary>
     /// Same forwarding as ekq, with the allocator reinterpreted as std.hg*.
     /// </summary>
-    internal static unsafe void emh(std.fj* allocator, std.bv* _Ptr, std.bv* value)
+    internal static unsafe void emh(std.fj* allocator, std.basic_string* _Ptr, std.basic_string* value)
     {
         emk((std.hg*)allocator, _Ptr, value);
     }
@@ -458,7 +458,7 @@ internal partial class Module1
     /// <summary>
     /// Returns its argument unchanged, like elx.
     /// </summary>
-    internal static unsafe std.bv* eml(std.bv* _Arg)
+    internal static unsafe std.basic_string* eml(std.basic_string* _Arg)
     {
         return _Arg;
     }
@@ -466,7 +466,7 @@ internal partial class Module1
     /// <summary>
     /// Allocator-aware construct step. The work is done by emk.
     /// </summary>
-    internal static unsafe void emm(std.hg* _Al, std.bv* _Ptr, std.bv* value)
+    internal static unsafe void emm(std.hg* _Al, std.basic_string* _Ptr, std.basic_string* value)
     {
         emk(_Al, _Ptr, value);
     }
@@ -540,7 +540,7 @@ internal partial class Module1
         soap_print_fault((soap*)proxy, file);
     }
 
-    internal static unsafe void enc(sdkSOAPProxy* proxy, std.dq* stream)
+    internal static unsafe void enc(sdkSOAPProxy* proxy, std.basic_ostream* stream)
     {
         // Writes the current fault to the given C++ stream instead of a C file.
         soap_stream_fault((soap*)proxy, stream);

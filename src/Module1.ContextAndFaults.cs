@@ -103,13 +103,13 @@ internal partial class Module1
     /// <summary>The deleting destructor of a string: its block, then the string when flags bit 0 is set.</summary>
     internal static unsafe void* deleting_destructor_std__string(void* obj, uint flags)
     {
-        StringDestroy((std.bv*)obj);
+        StringDestroy((std.basic_string*)obj);
         return deleting_destructor_plain(obj, flags);
     }
 
-    internal static unsafe std.bv* soap_instantiate_std__string(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
+    internal static unsafe std.basic_string* soap_instantiate_std__string(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
     {
-        var p = (std.bv*)soap_instantiate_block(soap, n, 24U, size, &deleting_destructor_std__string);
+        var p = (std.basic_string*)soap_instantiate_block(soap, n, 24U, size, &deleting_destructor_std__string);
         for (int i = 0; i < (n < 0 ? 1 : n); i++)
         {
             StringInit(p + i);
@@ -169,7 +169,7 @@ internal partial class Module1
             uint capacity = count < 4U ? 4U : count + count / 2U;
             var block = (int*)bsp(capacity, 4U, true);
             memmove(block, (void*)a[0], count * 4U);
-            cew((std.cn*)a);
+            cew((std.vector_configuration_set_Result*)a);
             a[0] = (int)block;
             a[1] = (int)(block + count);
             a[2] = (int)(block + capacity);
@@ -182,7 +182,7 @@ internal partial class Module1
     /// emplace_back on a list of strings: a new empty string at the end, returned. A full list
     /// moves its strings to a block half as large again.
     /// </summary>
-    internal static unsafe std.bv* StringListPush(std.cs* list)
+    internal static unsafe std.basic_string* StringListPush(std.vector_string* list)
     {
         int* a = (int*)list;
         if (a[1] == a[2])
@@ -196,7 +196,7 @@ internal partial class Module1
             a[1] = (int)(block + count * 24U);
             a[2] = (int)(block + capacity * 24U);
         }
-        var s = (std.bv*)a[1];
+        var s = (std.basic_string*)a[1];
         StringInit(s);
         a[1] += 24;
         return s;
@@ -245,7 +245,7 @@ internal partial class Module1
     }
 
     /// <summary>Reads the consecutive string elements tag into a list of strings.</summary>
-    internal static unsafe std.cs* soap_in_std__vectorTemplateOfstd__string(soap* soap, sbyte* tag, std.cs* a, sbyte* type)
+    internal static unsafe std.vector_string* soap_in_std__vectorTemplateOfstd__string(soap* soap, sbyte* tag, std.vector_string* a, sbyte* type)
     {
         bool read = false;
         while (soap_element_begin_in(soap, tag, 1, null) == 0)
@@ -269,11 +269,11 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe int soap_out_std__vectorTemplateOfstd__string(soap* soap, sbyte* tag, int id, std.cs* a, sbyte* type)
+    internal static unsafe int soap_out_std__vectorTemplateOfstd__string(soap* soap, sbyte* tag, int id, std.vector_string* a, sbyte* type)
     {
         for (int s = *(int*)a; s != *(int*)((byte*)a + 4); s += 24)
         {
-            if (soap_out_std__string(soap, tag, id, (std.bv*)s, null) != 0)
+            if (soap_out_std__string(soap, tag, id, (std.basic_string*)s, null) != 0)
             {
                 return soap->error;
             }
@@ -281,7 +281,7 @@ internal partial class Module1
         return SOAP_OK;
     }
 
-    internal static unsafe void soap_serialize_std__vectorTemplateOfstd__string(soap* soap, std.cs* a)
+    internal static unsafe void soap_serialize_std__vectorTemplateOfstd__string(soap* soap, std.vector_string* a)
     {
     }
 
@@ -289,7 +289,7 @@ internal partial class Module1
     /// Reads a string element: nil leaves it empty, an href copies the string entered under that
     /// id when the document is resolved.
     /// </summary>
-    internal static unsafe std.bv* soap_in_std__string(soap* soap, sbyte* tag, std.bv* s, sbyte* type)
+    internal static unsafe std.basic_string* soap_in_std__string(soap* soap, sbyte* tag, std.basic_string* s, sbyte* type)
     {
         if (soap_element_begin_in(soap, tag, 1, type) != 0)
         {
@@ -305,7 +305,7 @@ internal partial class Module1
         }
         else if (soap->body != 0 && soap->href[0] == 0)
         {
-            s = (std.bv*)soap_id_enter(soap, soap->id, s, 45, 24U, 0U, null, null, null);
+            s = (std.basic_string*)soap_id_enter(soap, soap->id, s, 45, 24U, 0U, null, null, null);
             sbyte* text = soap_string_in(soap, 1, 0, -1, null);
             if (s == null || text == null)
             {
@@ -315,7 +315,7 @@ internal partial class Module1
         }
         else
         {
-            s = (std.bv*)soap_id_forward(soap, soap->href, s, 0U, 45, 0, 24U, 0U, &soap_copy_std__string);
+            s = (std.basic_string*)soap_id_forward(soap, soap->href, s, 0U, 45, 0, 24U, 0U, &soap_copy_std__string);
         }
         if (soap->body != 0 && soap_element_end_in(soap, tag) != 0)
         {

@@ -14,43 +14,43 @@ internal partial class Module1 {
     /// The vector allocators below all share this form, differing only in the element type they
     /// create.
     /// </summary>
-    internal static unsafe std.ck* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap* soap, Int32 n) {
+    internal static unsafe std.vector_restorePoint_data* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap* soap, Int32 n) {
         return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
     }
-    internal static unsafe std.cl* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREcontact_USCOREt(soap* soap, Int32 n) {
+    internal static unsafe std.vector_contact* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREcontact_USCOREt(soap* soap, Int32 n) {
         return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREcontact_USCOREt(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
     }
-    internal static unsafe std.cm* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap* soap, Int32 n) {
+    internal static unsafe std.vector_task_perform_Result* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap* soap, Int32 n) {
         return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
     }
-    internal static unsafe std.cn* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap* soap, Int32 n) {
+    internal static unsafe std.vector_configuration_set_Result* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap* soap, Int32 n) {
         return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
     }
-    internal static unsafe std.co* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREt(soap* soap, Int32 n) {
+    internal static unsafe std.vector_configuration* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREt(soap* soap, Int32 n) {
         return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREt(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
     }
-    internal static unsafe std.cp* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(soap* soap, Int32 n) {
+    internal static unsafe std.vector_user* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(soap* soap, Int32 n) {
         return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
     }
-    internal static unsafe std.cq* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap* soap, Int32 n) {
+    internal static unsafe std.vector_configuration_setRequst* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap* soap, Int32 n) {
         return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
     }
-    internal static unsafe std.cr* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap* soap, Int32 n) {
+    internal static unsafe std.vector_messages_incomming* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap* soap, Int32 n) {
         return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
     }
-    internal static unsafe std.cs* soap_new_std__vectorTemplateOfstd__string(soap* soap, Int32 n) {
+    internal static unsafe std.vector_string* soap_new_std__vectorTemplateOfstd__string(soap* soap, Int32 n) {
         return soap_instantiate_std__vectorTemplateOfstd__string(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
     }
-    internal static unsafe std.ct* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt(soap* soap, Int32 n) {
+    internal static unsafe std.vector_status* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt(soap* soap, Int32 n) {
         return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
     }
-    internal static unsafe std.cu* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap* soap, Int32 n) {
+    internal static unsafe std.vector_generic_option* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap* soap, Int32 n) {
         return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
     }
-    internal static unsafe std.cv* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, Int32 n) {
+    internal static unsafe std.vector_task_request* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, Int32 n) {
         return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
     }
-    internal static unsafe std.cw* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, Int32 n) {
+    internal static unsafe std.vector_configuration_tagRequest* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, Int32 n) {
         return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
     }
     internal static unsafe void soap_serializeheader(soap* soap) {
@@ -441,7 +441,7 @@ internal partial class Module1 {
     /// Vector destructors follow the same pattern: the helper runs first, then a 12-byte free
     /// happens only when flags bit 0 is set.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_restorePoint_data(std.ck* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_restorePoint_data(std.vector_restorePoint_data* vector, UInt32 flags) {
         dpm(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -451,7 +451,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_contact(std.cl* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_contact(std.vector_contact* vector, UInt32 flags) {
         dqf(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -461,7 +461,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_task_perform_Result(std.cm* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_task_perform_Result(std.vector_task_perform_Result* vector, UInt32 flags) {
         cek(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -471,7 +471,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_configuration_set_Result(std.cn* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_configuration_set_Result(std.vector_configuration_set_Result* vector, UInt32 flags) {
         cew(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -481,7 +481,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_configuration(std.co* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_configuration(std.vector_configuration* vector, UInt32 flags) {
         cfi(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -491,7 +491,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_user(std.cp* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_user(std.vector_user* vector, UInt32 flags) {
         drw(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -501,7 +501,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_configuration_setRequst(std.cq* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_configuration_setRequst(std.vector_configuration_setRequst* vector, UInt32 flags) {
         cfv(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -511,7 +511,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_messages_incomming(std.cr* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_messages_incomming(std.vector_messages_incomming* vector, UInt32 flags) {
         dsu(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -521,7 +521,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_string(std.cs* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_string(std.vector_string* vector, UInt32 flags) {
         dto(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -531,7 +531,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_status(std.ct* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_status(std.vector_status* vector, UInt32 flags) {
         cgj(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -541,7 +541,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_generic_option(std.cu* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_generic_option(std.vector_generic_option* vector, UInt32 flags) {
         cgw(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -551,7 +551,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_task_request(std.cv* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_task_request(std.vector_task_request* vector, UInt32 flags) {
         chl(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -561,7 +561,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_configuration_tagRequest(std.cw* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_configuration_tagRequest(std.vector_configuration_tagRequest* vector, UInt32 flags) {
         cia(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -658,12 +658,12 @@ internal partial class Module1 {
     /// Resets the string through bvk with 0 instead of assigning a new object, so the existing
     /// storage is reused.
     /// </summary>
-    internal static unsafe void soap_default_std__string(soap* soap, std.bv* p) {
+    internal static unsafe void soap_default_std__string(soap* soap, std.basic_string* p) {
         bvk(p, 0);
     }
-    internal static unsafe void soap_serialize_std__string(soap* soap, std.bv* a) {
+    internal static unsafe void soap_serialize_std__string(soap* soap, std.basic_string* a) {
     }
-    internal static unsafe Int32 soap_out_std__string(soap* soap, SByte* tag, Int32 id, std.bv* s, SByte* type) {
+    internal static unsafe Int32 soap_out_std__string(soap* soap, SByte* tag, Int32 id, std.basic_string* s, SByte* type) {
         SByte* text;
         // Writes a nil element instead of text when bit 27 (value 134217728) of the context flags
         // at offset 8 is set and the string length at offset 16 is zero. With that bit clear, an
@@ -694,11 +694,11 @@ internal partial class Module1 {
     /// <summary>
     /// Returns null when soap_getindependent reports nonzero, even if the string itself was read.
     /// </summary>
-    internal static unsafe std.bv* soap_get_std__string(soap* soap, std.bv* p, SByte* tag, SByte* type) {
-        std.bv* result;
+    internal static unsafe std.basic_string* soap_get_std__string(soap* soap, std.basic_string* p, SByte* tag, SByte* type) {
+        std.basic_string* result;
         result = soap_in_std__string(soap, tag, p, type);
         if (((Int32)result) != 0 && soap_getindependent(soap) != 0) {
-            return ((std.bv*)0);
+            return ((std.basic_string*)0);
         }
         return result;
     }
@@ -707,7 +707,7 @@ internal partial class Module1 {
     /// contents are copied with cdn.
     /// </summary>
     internal static unsafe void soap_copy_std__string(soap* soap, Int32 st, Int32 tt, void* p, UInt32 len, void* q, UInt32 n) {
-        cdn(((std.bv*)p), ((std.bv*)q));
+        cdn(((std.basic_string*)p), ((std.basic_string*)q));
     }
     /// <summary>
     /// Sets up a response bound to this soap context. The context pointer goes at offset 36, the
@@ -716,7 +716,7 @@ internal partial class Module1 {
     internal static unsafe void performTaskResponse_soap_default(_ns1__performTaskResponse* response, soap* soap) {
         (*(Int32*)(((Byte*)response) + 36)) = (Int32)soap;
         (*(Int32*)(((Byte*)response) + 4)) = 0;
-        bvk(((std.bv*)(((Byte*)response) + 8)), 0);
+        bvk(((std.basic_string*)(((Byte*)response) + 8)), 0);
         (*(Int32*)(((Byte*)response) + 32)) = 0;
     }
     internal static unsafe Int32 performTaskResponse_soap_out(_ns1__performTaskResponse* response, soap* soap, SByte* tag, Int32 id, SByte* type) {
@@ -754,7 +754,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void soap_copy__ns1__performTaskResponse(soap* soap, Int32 st, Int32 tt, void* p, UInt32 len, void* q, UInt32 n) {
         (*(Int32*)(((Byte*)p) + 4)) = (*(Int32*)(((Byte*)q) + 4));
-        cdn(((std.bv*)(((Byte*)p) + 8)), ((std.bv*)(((Byte*)q) + 8)));
+        cdn(((std.basic_string*)(((Byte*)p) + 8)), ((std.basic_string*)(((Byte*)q) + 8)));
         (*(Int32*)(((Byte*)p) + 32)) = (*(Int32*)(((Byte*)q) + 32));
         (*(Int32*)(((Byte*)p) + 36)) = (*(Int32*)(((Byte*)q) + 36));
     }
@@ -764,7 +764,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe _ns1__performTaskResponse* performTaskResponse_assign(_ns1__performTaskResponse* target, _ns1__performTaskResponse* source) {
         (*(Int32*)(((Byte*)target) + 4)) = (*(Int32*)(((Byte*)source) + 4));
-        cdn(((std.bv*)(((Byte*)target) + 8)), ((std.bv*)(((Byte*)source) + 8)));
+        cdn(((std.basic_string*)(((Byte*)target) + 8)), ((std.basic_string*)(((Byte*)source) + 8)));
         (*(Int32*)(((Byte*)target) + 32)) = (*(Int32*)(((Byte*)source) + 32));
         (*(Int32*)(((Byte*)target) + 36)) = (*(Int32*)(((Byte*)source) + 36));
         return target;
@@ -775,8 +775,8 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void version_soap_default(ns1__sdk_USCOREversion_USCOREt* version, soap* soap) {
         (*(Int32*)(((Byte*)version) + 52)) = (Int32)soap;
-        bvk(((std.bv*)(((Byte*)version) + 4)), 0);
-        bvk(((std.bv*)(((Byte*)version) + 28)), 0);
+        bvk(((std.basic_string*)(((Byte*)version) + 4)), 0);
+        bvk(((std.basic_string*)(((Byte*)version) + 28)), 0);
     }
     internal static unsafe void version_soap_serialize(ns1__sdk_USCOREversion_USCOREt* version, soap* soap) {
     }

@@ -558,7 +558,7 @@ internal partial class Module1
 	/// Vector layout: begin pointer at offset 0, end pointer at offset 4. Setting end to begin
 	/// empties the list but keeps its storage and leaves the pointed-to records untouched.
 	/// </summary>
-	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap* soap, std.ck* p)
+	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap* soap, std.vector_restorePoint_data* p)
 	{
 		*(nint*)((nint)p + 4) = *(nint*)p;
 	}
@@ -569,131 +569,131 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		dle((std.ck*)p, (std.ck*)q);
+		dle((std.vector_restorePoint_data*)p, (std.vector_restorePoint_data*)q);
 	}
 
-	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREcontact_USCOREt(soap* soap, std.cl* p)
+	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREcontact_USCOREt(soap* soap, std.vector_contact* p)
 	{
 		*(nint*)((nint)p + 4) = *(nint*)p;
 	}
 
 	internal static unsafe void soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREcontact_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		dlq((std.cl*)p, (std.cl*)q);
+		dlq((std.vector_contact*)p, (std.vector_contact*)q);
 	}
 
-	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap* soap, std.cm* p)
+	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap* soap, std.vector_task_perform_Result* p)
 	{
 		*(nint*)((nint)p + 4) = *(nint*)p;
 	}
 
 	internal static unsafe void soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		dly((std.cm*)p, (std.cm*)q);
+		dly((std.vector_task_perform_Result*)p, (std.vector_task_perform_Result*)q);
 	}
 
-	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap* soap, std.cn* p)
+	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap* soap, std.vector_configuration_set_Result* p)
 	{
 		*(nint*)((nint)p + 4) = *(nint*)p;
 	}
 
 	internal static unsafe void soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		dme((std.cn*)p, (std.cn*)q);
+		dme((std.vector_configuration_set_Result*)p, (std.vector_configuration_set_Result*)q);
 	}
 
-	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREt(soap* soap, std.co* p)
+	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREt(soap* soap, std.vector_configuration* p)
 	{
 		*(nint*)((nint)p + 4) = *(nint*)p;
 	}
 
 	internal static unsafe void soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		dmk((std.co*)p, (std.co*)q);
+		dmk((std.vector_configuration*)p, (std.vector_configuration*)q);
 	}
 
-	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(soap* soap, std.cp* p)
+	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(soap* soap, std.vector_user* p)
 	{
 		*(nint*)((nint)p + 4) = *(nint*)p;
 	}
 
 	internal static unsafe void soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		dmu((std.cp*)p, (std.cp*)q);
+		dmu((std.vector_user*)p, (std.vector_user*)q);
 	}
 
-	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap* soap, std.cq* p)
+	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap* soap, std.vector_configuration_setRequst* p)
 	{
 		*(nint*)((nint)p + 4) = *(nint*)p;
 	}
 
 	internal static unsafe void soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		ccr((std.cq*)p, (std.cq*)q);
+		ccr((std.vector_configuration_setRequst*)p, (std.vector_configuration_setRequst*)q);
 	}
 
-	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap* soap, std.cr* p)
+	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap* soap, std.vector_messages_incomming* p)
 	{
 		*(nint*)((nint)p + 4) = *(nint*)p;
 	}
 
 	internal static unsafe void soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		dnm((std.cr*)p, (std.cr*)q);
+		dnm((std.vector_messages_incomming*)p, (std.vector_messages_incomming*)q);
 	}
 
 	/// <summary>
 	/// The string vector is reset through dnt instead of the end-equals-begin shortcut, because its
 	/// elements are objects rather than plain pointers.
 	/// </summary>
-	internal static unsafe void soap_default_std__vectorTemplateOfstd__string(soap* soap, std.cs* p)
+	internal static unsafe void soap_default_std__vectorTemplateOfstd__string(soap* soap, std.vector_string* p)
 	{
 		dnt(p);
 	}
 
 	internal static unsafe void soap_copy_std__vectorTemplateOfstd__string(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		dnz((std.cs*)p, (std.cs*)q);
+		dnz((std.vector_string*)p, (std.vector_string*)q);
 	}
 
-	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt(soap* soap, std.ct* p)
+	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt(soap* soap, std.vector_status* p)
 	{
 		*(nint*)((nint)p + 4) = *(nint*)p;
 	}
 
 	internal static unsafe void soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		doh((std.ct*)p, (std.ct*)q);
+		doh((std.vector_status*)p, (std.vector_status*)q);
 	}
 
-	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap* soap, std.cu* p)
+	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap* soap, std.vector_generic_option* p)
 	{
 		*(nint*)((nint)p + 4) = *(nint*)p;
 	}
 
 	internal static unsafe void soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		ccz((std.cu*)p, (std.cu*)q);
+		ccz((std.vector_generic_option*)p, (std.vector_generic_option*)q);
 	}
 
-	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, std.cv* p)
+	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, std.vector_task_request* p)
 	{
 		*(nint*)((nint)p + 4) = *(nint*)p;
 	}
 
 	internal static unsafe void soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		cdd((std.cv*)p, (std.cv*)q);
+		cdd((std.vector_task_request*)p, (std.vector_task_request*)q);
 	}
 
-	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, std.cw* p)
+	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, std.vector_configuration_tagRequest* p)
 	{
 		*(nint*)((nint)p + 4) = *(nint*)p;
 	}
 
 	internal static unsafe void soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		cdh((std.cw*)p, (std.cw*)q);
+		cdh((std.vector_configuration_tagRequest*)p, (std.vector_configuration_tagRequest*)q);
 	}
 
 	/// <summary>
@@ -701,18 +701,18 @@ internal partial class Module1
 	/// for the result to mean anything.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool RestorePointIteratorNotEqual(std.pj* a, std.pj* _Right)
+	internal static unsafe bool RestorePointIteratorNotEqual(std.vector_restorePoint_data_iterator* a, std.vector_restorePoint_data_iterator* _Right)
 	{
 		return *(nint*)a != *(nint*)_Right;
 	}
 
-	internal static unsafe std.pj* RestorePointIteratorIncrement(std.pj* a)
+	internal static unsafe std.vector_restorePoint_data_iterator* RestorePointIteratorIncrement(std.vector_restorePoint_data_iterator* a)
 	{
 		*(nint*)a = *(nint*)a + 4;
 		return a;
 	}
 
-	internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** RestorePointIteratorDereference(std.pj* a)
+	internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** RestorePointIteratorDereference(std.vector_restorePoint_data_iterator* a)
 	{
 		// Returns the address of the slot, not the record. Callers dereference once more to get
 		// the restore-point record, which may be null.
@@ -723,19 +723,19 @@ internal partial class Module1
 	/// Same reset as the soap_default routine for this vector: records are neither freed nor
 	/// destroyed.
 	/// </summary>
-	internal static unsafe void RestorePointVectorClear(std.ck* a)
+	internal static unsafe void RestorePointVectorClear(std.vector_restorePoint_data* a)
 	{
 		*(nint*)((nint)a + 4) = *(nint*)a;
 	}
 
-	internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** RestorePointVectorAt(std.ck* a, uint _Pos)
+	internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** RestorePointVectorAt(std.vector_restorePoint_data* a, uint _Pos)
 	{
 		// The pointer arithmetic scales by element size. _Pos must be below
 		// RestorePointVectorSize, because no bound is checked.
 		return *(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt***)a + _Pos;
 	}
 
-	internal static unsafe uint RestorePointVectorSize(std.ck* a)
+	internal static unsafe uint RestorePointVectorSize(std.vector_restorePoint_data* a)
 	{
 		// The byte distance between end and begin is divided by the 4-byte slot size. Example:
 		// begin 0x1000 and end 0x100C give 12 >> 2 = 3 entries. An empty vector gives 0.
@@ -746,13 +746,13 @@ internal partial class Module1
 	/// Writes the end position into the caller's iterator b and returns b, so no iterator storage
 	/// is allocated here.
 	/// </summary>
-	internal static unsafe std.pj* RestorePointVectorEnd(std.ck* a, std.pj* b)
+	internal static unsafe std.vector_restorePoint_data_iterator* RestorePointVectorEnd(std.vector_restorePoint_data* a, std.vector_restorePoint_data_iterator* b)
 	{
 		*(nint*)b = *(nint*)((nint)a + 4);
 		return b;
 	}
 
-	internal static unsafe std.pj* RestorePointVectorBegin(std.ck* a, std.pj* b)
+	internal static unsafe std.vector_restorePoint_data_iterator* RestorePointVectorBegin(std.vector_restorePoint_data* a, std.vector_restorePoint_data_iterator* b)
 	{
 		*(nint*)b = *(nint*)a;
 		return b;
@@ -762,7 +762,7 @@ internal partial class Module1
 	/// Releases the vector through dpm. The vector must not be used afterwards, including through
 	/// iterators taken earlier.
 	/// </summary>
-	internal static unsafe void RestorePointVectorDestroy(std.ck* a)
+	internal static unsafe void RestorePointVectorDestroy(std.vector_restorePoint_data* a)
 	{
 		dpm(a);
 	}

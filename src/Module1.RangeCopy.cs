@@ -192,7 +192,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static std.bv* ToAddressElement(std.bv* _Src)
+    internal unsafe static std.basic_string* ToAddressElement(std.basic_string* _Src)
     {
         return _Src;
     }
@@ -200,7 +200,7 @@ internal partial class Module1
     /// <summary>
     /// Calls cdn once for each slot in [_First, _Last), always with the same _Val.
     /// </summary>
-    internal unsafe static void FillRange(std.bv* _First, std.bv* _Last, std.bv* _Val)
+    internal unsafe static void FillRange(std.basic_string* _First, std.basic_string* _Last, std.basic_string* _Val)
     {
         var _Next = _First;
         // The do-while body always runs at least once, so this check is what keeps an empty range
@@ -210,10 +210,10 @@ internal partial class Module1
             do
             {
                 cdn(_Next, _Val);
-                // Each std.bv slot is 24 bytes. The distance from _First to _Last must be a
+                // Each std.basic_string slot is 24 bytes. The distance from _First to _Last must be a
                 // multiple of 24, or _Next steps past _Last and the loop never stops. Three
                 // elements span 72 bytes.
-                _Next = (std.bv*)((byte*)_Next + 24);
+                _Next = (std.basic_string*)((byte*)_Next + 24);
             } while (_Next != _Last);
         }
     }
@@ -224,7 +224,7 @@ internal partial class Module1
     /// move correct when the destination overlaps the source at a higher address. Returns the start
     /// of the written range: moving two elements returns the original _Dest minus 48 bytes.
     /// </summary>
-    internal unsafe static std.bv* MoveBackward(std.bv* _First, std.bv* _Last, std.bv* _Dest, std._General_ptr_iterator_tag tag)
+    internal unsafe static std.basic_string* MoveBackward(std.basic_string* _First, std.basic_string* _Last, std.basic_string* _Dest, std._General_ptr_iterator_tag tag)
     {
         if (_First != _Last)
         {
@@ -232,8 +232,8 @@ internal partial class Module1
             {
                 // Both pointers step back one 24-byte slot before each call, so the slot at the
                 // original _Last is never touched.
-                _Last = (std.bv*)((byte*)_Last - 24);
-                _Dest = (std.bv*)((byte*)_Dest - 24);
+                _Last = (std.basic_string*)((byte*)_Last - 24);
+                _Dest = (std.basic_string*)((byte*)_Dest - 24);
                 // eug receives the destination slot first and the source slot second.
                 eug(_Dest, _Last);
             } while (_Last != _First);
@@ -406,7 +406,7 @@ internal partial class Module1
     /// <summary>
     /// Returns the same pointer it was given.
     /// </summary>
-    internal unsafe static std.bv* UnwrapElement(std.bv* _Ptr)
+    internal unsafe static std.basic_string* UnwrapElement(std.basic_string* _Ptr)
     {
         return _Ptr;
     }
@@ -729,9 +729,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Does the same as StoreRestorePointAddress, for std.bv pointers.
+    /// Does the same as StoreRestorePointAddress, for std.basic_string pointers.
     /// </summary>
-    internal unsafe static std.bv** StoreElementAddress(std.bv** _Dest, std.bv* _Src)
+    internal unsafe static std.basic_string** StoreElementAddress(std.basic_string** _Dest, std.basic_string* _Src)
     {
         *_Dest = _Src;
         return _Dest;

@@ -372,22 +372,22 @@ internal partial class Module1
     /// Reads the first pointer-sized field of the iterator as the element pointer it wraps. This
     /// relies on the iterator's layout starting with that pointer.
     /// </summary>
-    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** Unwrap(std.nx* iterator)
+    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** Unwrap(std.vector_task_perform_Result_iterator* iterator)
     {
         return *(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt***)iterator;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** Unwrap(std.ny* iterator)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** Unwrap(std.vector_configuration_set_Result_iterator* iterator)
     {
         return *(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt***)iterator;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** Unwrap(std.nz* iterator)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** Unwrap(std.vector_configuration_iterator* iterator)
     {
         return *(ns1__sdk_USCOREconfiguration_USCOREt***)iterator;
     }
 
-    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** Unwrap(std.oa* iterator)
+    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** Unwrap(std.vector_status_iterator* iterator)
     {
         return *(ns1__sdk_USCOREstatus_USCOREt***)iterator;
     }
@@ -667,7 +667,7 @@ internal partial class Module1
     /// Makes n strings owned by the soap context, so they are released when that context is cleaned
     /// up, not one by one. The three null arguments request no type, array type or size output.
     /// </summary>
-    internal static unsafe std.bv* soap_new_std__string(soap* soap, int n)
+    internal static unsafe std.basic_string* soap_new_std__string(soap* soap, int n)
     {
         return soap_instantiate_std__string(soap, n, null, null, null);
     }

@@ -1944,7 +1944,7 @@ internal partial class Module1
         return soap_out_ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap, tag, id, *a, type);
     }
 
-    internal static unsafe void soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap* soap, std.ck* a)
+    internal static unsafe void soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap* soap, std.vector_restorePoint_data* a)
     {
         for (var p = *(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt***)a; p != *(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt***)((byte*)a + 4); p++)
         {
@@ -1952,7 +1952,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe int soap_out_std__vectorTemplateOfPointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap* soap, sbyte* tag, int id, std.ck* a, sbyte* type)
+    internal static unsafe int soap_out_std__vectorTemplateOfPointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap* soap, sbyte* tag, int id, std.vector_restorePoint_data* a, sbyte* type)
     {
         for (var p = *(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt***)a; p != *(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt***)((byte*)a + 4); p++)
         {
@@ -1964,16 +1964,16 @@ internal partial class Module1
         return SOAP_OK;
     }
 
-    internal static unsafe std.ck* soap_in_std__vectorTemplateOfPointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap* soap, sbyte* tag, std.ck* a, sbyte* type)
+    internal static unsafe std.vector_restorePoint_data* soap_in_std__vectorTemplateOfPointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap* soap, sbyte* tag, std.vector_restorePoint_data* a, sbyte* type)
     {
-        return (std.ck*)soap_in_pointer_list(soap, tag, (int*)a, type, 42,
+        return (std.vector_restorePoint_data*)soap_in_pointer_list(soap, tag, (int*)a, type, 42,
             (delegate*<soap*, sbyte*, void**, sbyte*, void**>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt**, sbyte*, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt**>)&soap_in_PointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt,
-            (delegate*<soap*, int, int*>)(void*)(delegate*<soap*, int, std.ck*>)&soap_new_std__vectorTemplateOfPointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt);
+            (delegate*<soap*, int, int*>)(void*)(delegate*<soap*, int, std.vector_restorePoint_data*>)&soap_new_std__vectorTemplateOfPointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt);
     }
 
-    internal static unsafe std.ck* soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
+    internal static unsafe std.vector_restorePoint_data* soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
     {
-        return (std.ck*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.ck*, uint, void*>)&deleting_destructor_vector_restorePoint_data);
+        return (std.vector_restorePoint_data*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.vector_restorePoint_data*, uint, void*>)&deleting_destructor_vector_restorePoint_data);
     }
 
     internal static unsafe void soap_serialize_PointerTons1__sdk_USCOREcontact_USCOREt(soap* soap, ns1__sdk_USCOREcontact_USCOREt** a)
@@ -1993,7 +1993,7 @@ internal partial class Module1
         return soap_out_ns1__sdk_USCOREcontact_USCOREt(soap, tag, id, *a, type);
     }
 
-    internal static unsafe void soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREcontact_USCOREt(soap* soap, std.cl* a)
+    internal static unsafe void soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREcontact_USCOREt(soap* soap, std.vector_contact* a)
     {
         for (var p = *(ns1__sdk_USCOREcontact_USCOREt***)a; p != *(ns1__sdk_USCOREcontact_USCOREt***)((byte*)a + 4); p++)
         {
@@ -2001,7 +2001,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe int soap_out_std__vectorTemplateOfPointerTons1__sdk_USCOREcontact_USCOREt(soap* soap, sbyte* tag, int id, std.cl* a, sbyte* type)
+    internal static unsafe int soap_out_std__vectorTemplateOfPointerTons1__sdk_USCOREcontact_USCOREt(soap* soap, sbyte* tag, int id, std.vector_contact* a, sbyte* type)
     {
         for (var p = *(ns1__sdk_USCOREcontact_USCOREt***)a; p != *(ns1__sdk_USCOREcontact_USCOREt***)((byte*)a + 4); p++)
         {
@@ -2013,16 +2013,16 @@ internal partial class Module1
         return SOAP_OK;
     }
 
-    internal static unsafe std.cl* soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREcontact_USCOREt(soap* soap, sbyte* tag, std.cl* a, sbyte* type)
+    internal static unsafe std.vector_contact* soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREcontact_USCOREt(soap* soap, sbyte* tag, std.vector_contact* a, sbyte* type)
     {
-        return (std.cl*)soap_in_pointer_list(soap, tag, (int*)a, type, 38,
+        return (std.vector_contact*)soap_in_pointer_list(soap, tag, (int*)a, type, 38,
             (delegate*<soap*, sbyte*, void**, sbyte*, void**>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREcontact_USCOREt**, sbyte*, ns1__sdk_USCOREcontact_USCOREt**>)&soap_in_PointerTons1__sdk_USCOREcontact_USCOREt,
-            (delegate*<soap*, int, int*>)(void*)(delegate*<soap*, int, std.cl*>)&soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREcontact_USCOREt);
+            (delegate*<soap*, int, int*>)(void*)(delegate*<soap*, int, std.vector_contact*>)&soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREcontact_USCOREt);
     }
 
-    internal static unsafe std.cl* soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREcontact_USCOREt(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
+    internal static unsafe std.vector_contact* soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREcontact_USCOREt(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
     {
-        return (std.cl*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.cl*, uint, void*>)&deleting_destructor_vector_contact);
+        return (std.vector_contact*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.vector_contact*, uint, void*>)&deleting_destructor_vector_contact);
     }
 
     internal static unsafe void soap_serialize_PointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap* soap, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** a)
@@ -2042,7 +2042,7 @@ internal partial class Module1
         return soap_out_ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap, tag, id, *a, type);
     }
 
-    internal static unsafe void soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap* soap, std.cm* a)
+    internal static unsafe void soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap* soap, std.vector_task_perform_Result* a)
     {
         for (var p = *(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt***)a; p != *(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt***)((byte*)a + 4); p++)
         {
@@ -2050,7 +2050,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe int soap_out_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap* soap, sbyte* tag, int id, std.cm* a, sbyte* type)
+    internal static unsafe int soap_out_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap* soap, sbyte* tag, int id, std.vector_task_perform_Result* a, sbyte* type)
     {
         for (var p = *(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt***)a; p != *(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt***)((byte*)a + 4); p++)
         {
@@ -2062,16 +2062,16 @@ internal partial class Module1
         return SOAP_OK;
     }
 
-    internal static unsafe std.cm* soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap* soap, sbyte* tag, std.cm* a, sbyte* type)
+    internal static unsafe std.vector_task_perform_Result* soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap* soap, sbyte* tag, std.vector_task_perform_Result* a, sbyte* type)
     {
-        return (std.cm*)soap_in_pointer_list(soap, tag, (int*)a, type, 15,
+        return (std.vector_task_perform_Result*)soap_in_pointer_list(soap, tag, (int*)a, type, 15,
             (delegate*<soap*, sbyte*, void**, sbyte*, void**>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**, sbyte*, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**>)&soap_in_PointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt,
-            (delegate*<soap*, int, int*>)(void*)(delegate*<soap*, int, std.cm*>)&soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt);
+            (delegate*<soap*, int, int*>)(void*)(delegate*<soap*, int, std.vector_task_perform_Result*>)&soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt);
     }
 
-    internal static unsafe std.cm* soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
+    internal static unsafe std.vector_task_perform_Result* soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
     {
-        return (std.cm*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.cm*, uint, void*>)&deleting_destructor_vector_task_perform_Result);
+        return (std.vector_task_perform_Result*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.vector_task_perform_Result*, uint, void*>)&deleting_destructor_vector_task_perform_Result);
     }
 
     internal static unsafe void soap_serialize_PointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap* soap, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** a)
@@ -2091,7 +2091,7 @@ internal partial class Module1
         return soap_out_ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap, tag, id, *a, type);
     }
 
-    internal static unsafe void soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap* soap, std.cn* a)
+    internal static unsafe void soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap* soap, std.vector_configuration_set_Result* a)
     {
         for (var p = *(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt***)a; p != *(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt***)((byte*)a + 4); p++)
         {
@@ -2099,7 +2099,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe int soap_out_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap* soap, sbyte* tag, int id, std.cn* a, sbyte* type)
+    internal static unsafe int soap_out_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap* soap, sbyte* tag, int id, std.vector_configuration_set_Result* a, sbyte* type)
     {
         for (var p = *(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt***)a; p != *(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt***)((byte*)a + 4); p++)
         {
@@ -2111,16 +2111,16 @@ internal partial class Module1
         return SOAP_OK;
     }
 
-    internal static unsafe std.cn* soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap* soap, sbyte* tag, std.cn* a, sbyte* type)
+    internal static unsafe std.vector_configuration_set_Result* soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap* soap, sbyte* tag, std.vector_configuration_set_Result* a, sbyte* type)
     {
-        return (std.cn*)soap_in_pointer_list(soap, tag, (int*)a, type, 11,
+        return (std.vector_configuration_set_Result*)soap_in_pointer_list(soap, tag, (int*)a, type, 11,
             (delegate*<soap*, sbyte*, void**, sbyte*, void**>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**, sbyte*, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**>)&soap_in_PointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt,
-            (delegate*<soap*, int, int*>)(void*)(delegate*<soap*, int, std.cn*>)&soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt);
+            (delegate*<soap*, int, int*>)(void*)(delegate*<soap*, int, std.vector_configuration_set_Result*>)&soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt);
     }
 
-    internal static unsafe std.cn* soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
+    internal static unsafe std.vector_configuration_set_Result* soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
     {
-        return (std.cn*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.cn*, uint, void*>)&deleting_destructor_vector_configuration_set_Result);
+        return (std.vector_configuration_set_Result*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.vector_configuration_set_Result*, uint, void*>)&deleting_destructor_vector_configuration_set_Result);
     }
 
     internal static unsafe void soap_serialize_PointerTons1__sdk_USCOREconfiguration_USCOREt(soap* soap, ns1__sdk_USCOREconfiguration_USCOREt** a)
@@ -2140,7 +2140,7 @@ internal partial class Module1
         return soap_out_ns1__sdk_USCOREconfiguration_USCOREt(soap, tag, id, *a, type);
     }
 
-    internal static unsafe void soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREt(soap* soap, std.co* a)
+    internal static unsafe void soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREt(soap* soap, std.vector_configuration* a)
     {
         for (var p = *(ns1__sdk_USCOREconfiguration_USCOREt***)a; p != *(ns1__sdk_USCOREconfiguration_USCOREt***)((byte*)a + 4); p++)
         {
@@ -2148,7 +2148,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe int soap_out_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREt(soap* soap, sbyte* tag, int id, std.co* a, sbyte* type)
+    internal static unsafe int soap_out_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREt(soap* soap, sbyte* tag, int id, std.vector_configuration* a, sbyte* type)
     {
         for (var p = *(ns1__sdk_USCOREconfiguration_USCOREt***)a; p != *(ns1__sdk_USCOREconfiguration_USCOREt***)((byte*)a + 4); p++)
         {
@@ -2160,16 +2160,16 @@ internal partial class Module1
         return SOAP_OK;
     }
 
-    internal static unsafe std.co* soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREt(soap* soap, sbyte* tag, std.co* a, sbyte* type)
+    internal static unsafe std.vector_configuration* soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREt(soap* soap, sbyte* tag, std.vector_configuration* a, sbyte* type)
     {
-        return (std.co*)soap_in_pointer_list(soap, tag, (int*)a, type, 9,
+        return (std.vector_configuration*)soap_in_pointer_list(soap, tag, (int*)a, type, 9,
             (delegate*<soap*, sbyte*, void**, sbyte*, void**>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREconfiguration_USCOREt**, sbyte*, ns1__sdk_USCOREconfiguration_USCOREt**>)&soap_in_PointerTons1__sdk_USCOREconfiguration_USCOREt,
-            (delegate*<soap*, int, int*>)(void*)(delegate*<soap*, int, std.co*>)&soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREt);
+            (delegate*<soap*, int, int*>)(void*)(delegate*<soap*, int, std.vector_configuration*>)&soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREt);
     }
 
-    internal static unsafe std.co* soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREt(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
+    internal static unsafe std.vector_configuration* soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREt(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
     {
-        return (std.co*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.co*, uint, void*>)&deleting_destructor_vector_configuration);
+        return (std.vector_configuration*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.vector_configuration*, uint, void*>)&deleting_destructor_vector_configuration);
     }
 
     internal static unsafe void soap_serialize_PointerTons1__sdk_USCOREuser_USCOREt(soap* soap, ns1__sdk_USCOREuser_USCOREt** a)
@@ -2189,7 +2189,7 @@ internal partial class Module1
         return soap_out_ns1__sdk_USCOREuser_USCOREt(soap, tag, id, *a, type);
     }
 
-    internal static unsafe void soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(soap* soap, std.cp* a)
+    internal static unsafe void soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(soap* soap, std.vector_user* a)
     {
         for (var p = *(ns1__sdk_USCOREuser_USCOREt***)a; p != *(ns1__sdk_USCOREuser_USCOREt***)((byte*)a + 4); p++)
         {
@@ -2197,7 +2197,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe int soap_out_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(soap* soap, sbyte* tag, int id, std.cp* a, sbyte* type)
+    internal static unsafe int soap_out_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(soap* soap, sbyte* tag, int id, std.vector_user* a, sbyte* type)
     {
         for (var p = *(ns1__sdk_USCOREuser_USCOREt***)a; p != *(ns1__sdk_USCOREuser_USCOREt***)((byte*)a + 4); p++)
         {
@@ -2209,16 +2209,16 @@ internal partial class Module1
         return SOAP_OK;
     }
 
-    internal static unsafe std.cp* soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(soap* soap, sbyte* tag, std.cp* a, sbyte* type)
+    internal static unsafe std.vector_user* soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(soap* soap, sbyte* tag, std.vector_user* a, sbyte* type)
     {
-        return (std.cp*)soap_in_pointer_list(soap, tag, (int*)a, type, 29,
+        return (std.vector_user*)soap_in_pointer_list(soap, tag, (int*)a, type, 29,
             (delegate*<soap*, sbyte*, void**, sbyte*, void**>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREuser_USCOREt**, sbyte*, ns1__sdk_USCOREuser_USCOREt**>)&soap_in_PointerTons1__sdk_USCOREuser_USCOREt,
-            (delegate*<soap*, int, int*>)(void*)(delegate*<soap*, int, std.cp*>)&soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt);
+            (delegate*<soap*, int, int*>)(void*)(delegate*<soap*, int, std.vector_user*>)&soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt);
     }
 
-    internal static unsafe std.cp* soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
+    internal static unsafe std.vector_user* soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
     {
-        return (std.cp*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.cp*, uint, void*>)&deleting_destructor_vector_user);
+        return (std.vector_user*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.vector_user*, uint, void*>)&deleting_destructor_vector_user);
     }
 
     internal static unsafe void soap_serialize_PointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap* soap, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** a)
@@ -2238,7 +2238,7 @@ internal partial class Module1
         return soap_out_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap, tag, id, *a, type);
     }
 
-    internal static unsafe void soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap* soap, std.cq* a)
+    internal static unsafe void soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap* soap, std.vector_configuration_setRequst* a)
     {
         for (var p = *(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt***)a; p != *(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt***)((byte*)a + 4); p++)
         {
@@ -2246,7 +2246,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe int soap_out_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap* soap, sbyte* tag, int id, std.cq* a, sbyte* type)
+    internal static unsafe int soap_out_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap* soap, sbyte* tag, int id, std.vector_configuration_setRequst* a, sbyte* type)
     {
         for (var p = *(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt***)a; p != *(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt***)((byte*)a + 4); p++)
         {
@@ -2258,16 +2258,16 @@ internal partial class Module1
         return SOAP_OK;
     }
 
-    internal static unsafe std.cq* soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap* soap, sbyte* tag, std.cq* a, sbyte* type)
+    internal static unsafe std.vector_configuration_setRequst* soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap* soap, sbyte* tag, std.vector_configuration_setRequst* a, sbyte* type)
     {
-        return (std.cq*)soap_in_pointer_list(soap, tag, (int*)a, type, 27,
+        return (std.vector_configuration_setRequst*)soap_in_pointer_list(soap, tag, (int*)a, type, 27,
             (delegate*<soap*, sbyte*, void**, sbyte*, void**>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**, sbyte*, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**>)&soap_in_PointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt,
-            (delegate*<soap*, int, int*>)(void*)(delegate*<soap*, int, std.cq*>)&soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt);
+            (delegate*<soap*, int, int*>)(void*)(delegate*<soap*, int, std.vector_configuration_setRequst*>)&soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt);
     }
 
-    internal static unsafe std.cq* soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
+    internal static unsafe std.vector_configuration_setRequst* soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
     {
-        return (std.cq*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.cq*, uint, void*>)&deleting_destructor_vector_configuration_setRequst);
+        return (std.vector_configuration_setRequst*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.vector_configuration_setRequst*, uint, void*>)&deleting_destructor_vector_configuration_setRequst);
     }
 
     internal static unsafe void soap_serialize_PointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap* soap, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** a)
@@ -2287,7 +2287,7 @@ internal partial class Module1
         return soap_out_ns1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap, tag, id, *a, type);
     }
 
-    internal static unsafe void soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap* soap, std.cr* a)
+    internal static unsafe void soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap* soap, std.vector_messages_incomming* a)
     {
         for (var p = *(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt***)a; p != *(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt***)((byte*)a + 4); p++)
         {
@@ -2295,7 +2295,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe int soap_out_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap* soap, sbyte* tag, int id, std.cr* a, sbyte* type)
+    internal static unsafe int soap_out_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap* soap, sbyte* tag, int id, std.vector_messages_incomming* a, sbyte* type)
     {
         for (var p = *(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt***)a; p != *(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt***)((byte*)a + 4); p++)
         {
@@ -2307,21 +2307,21 @@ internal partial class Module1
         return SOAP_OK;
     }
 
-    internal static unsafe std.cr* soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap* soap, sbyte* tag, std.cr* a, sbyte* type)
+    internal static unsafe std.vector_messages_incomming* soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap* soap, sbyte* tag, std.vector_messages_incomming* a, sbyte* type)
     {
-        return (std.cr*)soap_in_pointer_list(soap, tag, (int*)a, type, 25,
+        return (std.vector_messages_incomming*)soap_in_pointer_list(soap, tag, (int*)a, type, 25,
             (delegate*<soap*, sbyte*, void**, sbyte*, void**>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt**, sbyte*, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt**>)&soap_in_PointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt,
-            (delegate*<soap*, int, int*>)(void*)(delegate*<soap*, int, std.cr*>)&soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt);
+            (delegate*<soap*, int, int*>)(void*)(delegate*<soap*, int, std.vector_messages_incomming*>)&soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt);
     }
 
-    internal static unsafe std.cr* soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
+    internal static unsafe std.vector_messages_incomming* soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
     {
-        return (std.cr*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.cr*, uint, void*>)&deleting_destructor_vector_messages_incomming);
+        return (std.vector_messages_incomming*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.vector_messages_incomming*, uint, void*>)&deleting_destructor_vector_messages_incomming);
     }
 
-    internal static unsafe std.cs* soap_instantiate_std__vectorTemplateOfstd__string(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
+    internal static unsafe std.vector_string* soap_instantiate_std__vectorTemplateOfstd__string(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
     {
-        return (std.cs*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.cs*, uint, void*>)&deleting_destructor_vector_string);
+        return (std.vector_string*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.vector_string*, uint, void*>)&deleting_destructor_vector_string);
     }
 
     internal static unsafe void soap_serialize_PointerTons1__sdk_USCOREstatus_USCOREt(soap* soap, ns1__sdk_USCOREstatus_USCOREt** a)
@@ -2341,7 +2341,7 @@ internal partial class Module1
         return soap_out_ns1__sdk_USCOREstatus_USCOREt(soap, tag, id, *a, type);
     }
 
-    internal static unsafe void soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt(soap* soap, std.ct* a)
+    internal static unsafe void soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt(soap* soap, std.vector_status* a)
     {
         for (var p = *(ns1__sdk_USCOREstatus_USCOREt***)a; p != *(ns1__sdk_USCOREstatus_USCOREt***)((byte*)a + 4); p++)
         {
@@ -2349,7 +2349,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe int soap_out_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt(soap* soap, sbyte* tag, int id, std.ct* a, sbyte* type)
+    internal static unsafe int soap_out_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt(soap* soap, sbyte* tag, int id, std.vector_status* a, sbyte* type)
     {
         for (var p = *(ns1__sdk_USCOREstatus_USCOREt***)a; p != *(ns1__sdk_USCOREstatus_USCOREt***)((byte*)a + 4); p++)
         {
@@ -2361,16 +2361,16 @@ internal partial class Module1
         return SOAP_OK;
     }
 
-    internal static unsafe std.ct* soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt(soap* soap, sbyte* tag, std.ct* a, sbyte* type)
+    internal static unsafe std.vector_status* soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt(soap* soap, sbyte* tag, std.vector_status* a, sbyte* type)
     {
-        return (std.ct*)soap_in_pointer_list(soap, tag, (int*)a, type, 20,
+        return (std.vector_status*)soap_in_pointer_list(soap, tag, (int*)a, type, 20,
             (delegate*<soap*, sbyte*, void**, sbyte*, void**>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREstatus_USCOREt**, sbyte*, ns1__sdk_USCOREstatus_USCOREt**>)&soap_in_PointerTons1__sdk_USCOREstatus_USCOREt,
-            (delegate*<soap*, int, int*>)(void*)(delegate*<soap*, int, std.ct*>)&soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt);
+            (delegate*<soap*, int, int*>)(void*)(delegate*<soap*, int, std.vector_status*>)&soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt);
     }
 
-    internal static unsafe std.ct* soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
+    internal static unsafe std.vector_status* soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
     {
-        return (std.ct*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.ct*, uint, void*>)&deleting_destructor_vector_status);
+        return (std.vector_status*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.vector_status*, uint, void*>)&deleting_destructor_vector_status);
     }
 
     internal static unsafe void soap_serialize_PointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap* soap, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** a)
@@ -2390,7 +2390,7 @@ internal partial class Module1
         return soap_out_ns1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap, tag, id, *a, type);
     }
 
-    internal static unsafe void soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap* soap, std.cu* a)
+    internal static unsafe void soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap* soap, std.vector_generic_option* a)
     {
         for (var p = *(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt***)a; p != *(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt***)((byte*)a + 4); p++)
         {
@@ -2398,7 +2398,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe int soap_out_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap* soap, sbyte* tag, int id, std.cu* a, sbyte* type)
+    internal static unsafe int soap_out_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap* soap, sbyte* tag, int id, std.vector_generic_option* a, sbyte* type)
     {
         for (var p = *(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt***)a; p != *(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt***)((byte*)a + 4); p++)
         {
@@ -2410,16 +2410,16 @@ internal partial class Module1
         return SOAP_OK;
     }
 
-    internal static unsafe std.cu* soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap* soap, sbyte* tag, std.cu* a, sbyte* type)
+    internal static unsafe std.vector_generic_option* soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap* soap, sbyte* tag, std.vector_generic_option* a, sbyte* type)
     {
-        return (std.cu*)soap_in_pointer_list(soap, tag, (int*)a, type, 16,
+        return (std.vector_generic_option*)soap_in_pointer_list(soap, tag, (int*)a, type, 16,
             (delegate*<soap*, sbyte*, void**, sbyte*, void**>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**, sbyte*, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**>)&soap_in_PointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt,
-            (delegate*<soap*, int, int*>)(void*)(delegate*<soap*, int, std.cu*>)&soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt);
+            (delegate*<soap*, int, int*>)(void*)(delegate*<soap*, int, std.vector_generic_option*>)&soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt);
     }
 
-    internal static unsafe std.cu* soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
+    internal static unsafe std.vector_generic_option* soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
     {
-        return (std.cu*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.cu*, uint, void*>)&deleting_destructor_vector_generic_option);
+        return (std.vector_generic_option*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.vector_generic_option*, uint, void*>)&deleting_destructor_vector_generic_option);
     }
 
     internal static unsafe void soap_serialize_PointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, ns1__sdk_USCOREtask_USCORErequest_USCOREt** a)
@@ -2439,7 +2439,7 @@ internal partial class Module1
         return soap_out_ns1__sdk_USCOREtask_USCORErequest_USCOREt(soap, tag, id, *a, type);
     }
 
-    internal static unsafe void soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, std.cv* a)
+    internal static unsafe void soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, std.vector_task_request* a)
     {
         for (var p = *(ns1__sdk_USCOREtask_USCORErequest_USCOREt***)a; p != *(ns1__sdk_USCOREtask_USCORErequest_USCOREt***)((byte*)a + 4); p++)
         {
@@ -2447,7 +2447,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe int soap_out_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, sbyte* tag, int id, std.cv* a, sbyte* type)
+    internal static unsafe int soap_out_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, sbyte* tag, int id, std.vector_task_request* a, sbyte* type)
     {
         for (var p = *(ns1__sdk_USCOREtask_USCORErequest_USCOREt***)a; p != *(ns1__sdk_USCOREtask_USCORErequest_USCOREt***)((byte*)a + 4); p++)
         {
@@ -2459,16 +2459,16 @@ internal partial class Module1
         return SOAP_OK;
     }
 
-    internal static unsafe std.cv* soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, sbyte* tag, std.cv* a, sbyte* type)
+    internal static unsafe std.vector_task_request* soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, sbyte* tag, std.vector_task_request* a, sbyte* type)
     {
-        return (std.cv*)soap_in_pointer_list(soap, tag, (int*)a, type, 14,
+        return (std.vector_task_request*)soap_in_pointer_list(soap, tag, (int*)a, type, 14,
             (delegate*<soap*, sbyte*, void**, sbyte*, void**>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREtask_USCORErequest_USCOREt**, sbyte*, ns1__sdk_USCOREtask_USCORErequest_USCOREt**>)&soap_in_PointerTons1__sdk_USCOREtask_USCORErequest_USCOREt,
-            (delegate*<soap*, int, int*>)(void*)(delegate*<soap*, int, std.cv*>)&soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt);
+            (delegate*<soap*, int, int*>)(void*)(delegate*<soap*, int, std.vector_task_request*>)&soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt);
     }
 
-    internal static unsafe std.cv* soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
+    internal static unsafe std.vector_task_request* soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
     {
-        return (std.cv*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.cv*, uint, void*>)&deleting_destructor_vector_task_request);
+        return (std.vector_task_request*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.vector_task_request*, uint, void*>)&deleting_destructor_vector_task_request);
     }
 
     internal static unsafe void soap_serialize_PointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** a)
@@ -2488,7 +2488,7 @@ internal partial class Module1
         return soap_out_ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap, tag, id, *a, type);
     }
 
-    internal static unsafe void soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, std.cw* a)
+    internal static unsafe void soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, std.vector_configuration_tagRequest* a)
     {
         for (var p = *(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt***)a; p != *(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt***)((byte*)a + 4); p++)
         {
@@ -2496,7 +2496,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe int soap_out_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, sbyte* tag, int id, std.cw* a, sbyte* type)
+    internal static unsafe int soap_out_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, sbyte* tag, int id, std.vector_configuration_tagRequest* a, sbyte* type)
     {
         for (var p = *(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt***)a; p != *(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt***)((byte*)a + 4); p++)
         {
@@ -2508,16 +2508,16 @@ internal partial class Module1
         return SOAP_OK;
     }
 
-    internal static unsafe std.cw* soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, sbyte* tag, std.cw* a, sbyte* type)
+    internal static unsafe std.vector_configuration_tagRequest* soap_in_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, sbyte* tag, std.vector_configuration_tagRequest* a, sbyte* type)
     {
-        return (std.cw*)soap_in_pointer_list(soap, tag, (int*)a, type, 10,
+        return (std.vector_configuration_tagRequest*)soap_in_pointer_list(soap, tag, (int*)a, type, 10,
             (delegate*<soap*, sbyte*, void**, sbyte*, void**>)(void*)(delegate*<soap*, sbyte*, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**, sbyte*, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**>)&soap_in_PointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt,
-            (delegate*<soap*, int, int*>)(void*)(delegate*<soap*, int, std.cw*>)&soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt);
+            (delegate*<soap*, int, int*>)(void*)(delegate*<soap*, int, std.vector_configuration_tagRequest*>)&soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt);
     }
 
-    internal static unsafe std.cw* soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
+    internal static unsafe std.vector_configuration_tagRequest* soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, int n, sbyte* type, sbyte* arrayType, uint* size)
     {
-        return (std.cw*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.cw*, uint, void*>)&deleting_destructor_vector_configuration_tagRequest);
+        return (std.vector_configuration_tagRequest*)soap_instantiate_block(soap, n, 12u, size, (delegate*<void*, uint, void*>)(void*)(delegate*<std.vector_configuration_tagRequest*, uint, void*>)&deleting_destructor_vector_configuration_tagRequest);
     }
 
     /// <summary>

@@ -28,31 +28,31 @@ internal partial class Module1
     // _IGcount +44 and _IPcount +48 each point at the slot that holds the value.
 
     /// <summary>eback: the start of the read area.</summary>
-    internal unsafe static sbyte* esl(std.ds* a)
+    internal unsafe static sbyte* esl(std.basic_streambuf* a)
     {
         return **(sbyte***)((byte*)a + 12);
     }
 
     /// <summary>egptr: the end of the read area, its next pointer plus its count.</summary>
-    internal unsafe static sbyte* esh(std.ds* a)
+    internal unsafe static sbyte* esh(std.basic_streambuf* a)
     {
         return **(sbyte***)((byte*)a + 28) + **(int**)((byte*)a + 44);
     }
 
     /// <summary>pptr: the next write position.</summary>
-    internal unsafe static sbyte* esi(std.ds* a)
+    internal unsafe static sbyte* esi(std.basic_streambuf* a)
     {
         return **(sbyte***)((byte*)a + 32);
     }
 
     /// <summary>epptr: the end of the write area, its next pointer plus its count.</summary>
-    internal unsafe static sbyte* ese(std.ds* a)
+    internal unsafe static sbyte* ese(std.basic_streambuf* a)
     {
         return **(sbyte***)((byte*)a + 32) + **(int**)((byte*)a + 48);
     }
 
     /// <summary>setg: sets the read area's start, next position and end.</summary>
-    internal unsafe static void esf(std.ds* a, int _First, int _Next, int _Last)
+    internal unsafe static void esf(std.basic_streambuf* a, int _First, int _Next, int _Last)
     {
         **(int**)((byte*)a + 12) = _First;
         **(int**)((byte*)a + 28) = _Next;
@@ -60,7 +60,7 @@ internal partial class Module1
     }
 
     /// <summary>setp: sets the write area's start and end, with the next position at the start.</summary>
-    internal unsafe static void esc(std.ds* a, int _First, int _Last)
+    internal unsafe static void esc(std.basic_streambuf* a, int _First, int _Last)
     {
         **(int**)((byte*)a + 16) = _First;
         **(int**)((byte*)a + 32) = _First;
@@ -70,9 +70,9 @@ internal partial class Module1
     /// <summary>
     /// The string's characters: inline below capacity 16, else through the pointer at +0.
     /// </summary>
-    private unsafe static sbyte* StringData(std.bv* a)
+    private unsafe static sbyte* StringData(std.basic_string* a)
     {
-        std.ob data;
+        std._String_iterator data;
         return *(sbyte**)cip(a, &data);
     }
 
@@ -80,7 +80,7 @@ internal partial class Module1
     /// Makes room for _Newsize characters, keeping the first _Keep of them. A larger block is
     /// taken at one and a half times the old capacity at least, and the old one released.
     /// </summary>
-    private unsafe static sbyte* StringReserve(std.bv* a, uint _Newsize, uint _Keep)
+    private unsafe static sbyte* StringReserve(std.basic_string* a, uint _Newsize, uint _Keep)
     {
         uint capacity = cim(a);
         if (_Newsize <= capacity)
@@ -107,7 +107,7 @@ internal partial class Module1
     }
 
     /// <summary>Sets the length at +16 and terminates the characters there.</summary>
-    private unsafe static void StringSetSize(std.bv* a, uint _Newsize)
+    private unsafe static void StringSetSize(std.basic_string* a, uint _Newsize)
     {
         *(int*)((byte*)a + 16) = (int)_Newsize;
         StringData(a)[_Newsize] = 0;
@@ -117,7 +117,7 @@ internal partial class Module1
     /// assign(_Ptr, _Count): the string becomes those characters. _Ptr may point into the string
     /// itself.
     /// </summary>
-    internal unsafe static std.bv* bvl(std.bv* a, sbyte* _Ptr, uint _Count)
+    internal unsafe static std.basic_string* bvl(std.basic_string* a, sbyte* _Ptr, uint _Count)
     {
         if (_Count <= cim(a))
         {
@@ -137,7 +137,7 @@ internal partial class Module1
     /// <summary>
     /// assign(_Right, _Roff, _Count): at most _Count characters of _Right from _Roff on.
     /// </summary>
-    internal unsafe static std.bv* buu(std.bv* a, std.bv* _Right, uint _Roff, uint _Count)
+    internal unsafe static std.basic_string* buu(std.basic_string* a, std.basic_string* _Right, uint _Roff, uint _Count)
     {
         uint available = cin(_Right) - _Roff;
         return bvl(a, StringData(_Right) + _Roff, _Count < available ? _Count : available);
@@ -147,7 +147,7 @@ internal partial class Module1
     /// operator=: the string takes a copy of _Right's characters; assigning a string to itself
     /// leaves it as it is.
     /// </summary>
-    internal unsafe static std.bv* cdn(std.bv* a, std.bv* _Right)
+    internal unsafe static std.basic_string* cdn(std.basic_string* a, std.basic_string* _Right)
     {
         if (a != _Right)
         {
@@ -159,7 +159,7 @@ internal partial class Module1
     /// <summary>
     /// erase(_Off): drops the characters from _Off to the end and keeps the storage.
     /// </summary>
-    internal unsafe static std.bv* bvk(std.bv* a, uint _Off)
+    internal unsafe static std.basic_string* bvk(std.basic_string* a, uint _Off)
     {
         if (_Off < cin(a))
         {
@@ -172,7 +172,7 @@ internal partial class Module1
     /// insert(_Off, _Ptr, _Count): puts the characters before position _Off. _Ptr may point into
     /// the string itself.
     /// </summary>
-    internal unsafe static std.bv* cpr(std.bv* a, uint _Off, sbyte* _Ptr, uint _Count)
+    internal unsafe static std.basic_string* cpr(std.basic_string* a, uint _Off, sbyte* _Ptr, uint _Count)
     {
         uint size = cin(a);
         sbyte* copy = (sbyte*)bsp(_Count, 1U, true);
@@ -188,7 +188,7 @@ internal partial class Module1
     /// <summary>
     /// insert(_Off, _Right, _Roff, _Count): at most _Count characters of _Right from _Roff on.
     /// </summary>
-    internal unsafe static std.bv* cpr(std.bv* a, uint _Off, std.bv* _Right, uint _Roff, uint _Count)
+    internal unsafe static std.basic_string* cpr(std.basic_string* a, uint _Off, std.basic_string* _Right, uint _Roff, uint _Count)
     {
         uint available = cin(_Right) - _Roff;
         return cpr(a, _Off, StringData(_Right) + _Roff, _Count < available ? _Count : available);
@@ -198,7 +198,7 @@ internal partial class Module1
     /// Move assignment: _Dest takes _Src's characters (its block, when they live in one) and
     /// _Src is left empty with inline storage.
     /// </summary>
-    internal unsafe static void eug(std.bv* _Dest, std.bv* _Src)
+    internal unsafe static void eug(std.basic_string* _Dest, std.basic_string* _Src)
     {
         if (_Dest == _Src)
         {
@@ -212,7 +212,7 @@ internal partial class Module1
     /// <summary>
     /// Builds a string at _Ptr, whose memory holds none yet, as a copy of value.
     /// </summary>
-    internal unsafe static void emk(std.hg* _Al, std.bv* _Ptr, std.bv* value)
+    internal unsafe static void emk(std.hg* _Al, std.basic_string* _Ptr, std.basic_string* value)
     {
         StringInit(_Ptr);
         buu(_Ptr, value, 0U, uint.MaxValue);
@@ -221,11 +221,11 @@ internal partial class Module1
     /// <summary>
     /// Builds _Count copies of *_Pval in the raw slots from _First on.
     /// </summary>
-    internal unsafe static void ehr(std.bv* _First, uint _Count, std.bv* _Pval, std.fj* _Al, std.ax tag)
+    internal unsafe static void ehr(std.basic_string* _First, uint _Count, std.basic_string* _Pval, std.fj* _Al, std.ax tag)
     {
         for (uint i = 0U; i < _Count; i++)
         {
-            emk((std.hg*)_Al, (std.bv*)((byte*)_First + i * 24U), _Pval);
+            emk((std.hg*)_Al, (std.basic_string*)((byte*)_First + i * 24U), _Pval);
         }
     }
 
@@ -233,7 +233,7 @@ internal partial class Module1
     /// Destroys a string: returns its block when the characters live in one, and leaves it empty
     /// with inline storage.
     /// </summary>
-    internal unsafe static void StringDestroy(std.bv* a)
+    internal unsafe static void StringDestroy(std.basic_string* a)
     {
         if (cim(a) >= 16U)
         {
@@ -243,7 +243,7 @@ internal partial class Module1
     }
 
     /// <summary>Makes raw memory an empty string: length 0, capacity 15, inline.</summary>
-    internal unsafe static void StringInit(std.bv* a)
+    internal unsafe static void StringInit(std.basic_string* a)
     {
         *(int*)((byte*)a + 16) = 0;
         *(int*)((byte*)a + 20) = 15;
@@ -251,17 +251,17 @@ internal partial class Module1
     }
 
     // Releasing a list of record pointers is the same for every record type: cew's work.
-    internal unsafe static void dpm(std.ck* a) { cew((std.cn*)a); }
-    internal unsafe static void dqf(std.cl* a) { cew((std.cn*)a); }
-    internal unsafe static void cek(std.cm* a) { cew((std.cn*)a); }
-    internal unsafe static void drw(std.cp* a) { cew((std.cn*)a); }
-    internal unsafe static void dsu(std.cr* a) { cew((std.cn*)a); }
+    internal unsafe static void dpm(std.vector_restorePoint_data* a) { cew((std.vector_configuration_set_Result*)a); }
+    internal unsafe static void dqf(std.vector_contact* a) { cew((std.vector_configuration_set_Result*)a); }
+    internal unsafe static void cek(std.vector_task_perform_Result* a) { cew((std.vector_configuration_set_Result*)a); }
+    internal unsafe static void drw(std.vector_user* a) { cew((std.vector_configuration_set_Result*)a); }
+    internal unsafe static void dsu(std.vector_messages_incomming* a) { cew((std.vector_configuration_set_Result*)a); }
 
     /// <summary>
     /// Releases a list of strings: each string is destroyed, then the storage (24-byte slots) is
     /// returned and the list left empty.
     /// </summary>
-    internal unsafe static void dto(std.cs* a)
+    internal unsafe static void dto(std.vector_string* a)
     {
         int first = *(int*)a;
         if (first != 0)
@@ -275,11 +275,11 @@ internal partial class Module1
     }
 
     /// <summary>Empties a list of strings: each is destroyed and last goes back to first.</summary>
-    internal unsafe static void dnt(std.cs* a)
+    internal unsafe static void dnt(std.vector_string* a)
     {
         for (int s = *(int*)a; s != *(int*)((byte*)a + 4); s += 24)
         {
-            StringDestroy((std.bv*)s);
+            StringDestroy((std.basic_string*)s);
         }
         *(int*)((byte*)a + 4) = *(int*)a;
     }
@@ -305,7 +305,7 @@ internal partial class Module1
         uint count = (uint)(_Right[1] - _Right[0]) >> 2;
         if (count > (uint)(a[2] - a[0]) >> 2)
         {
-            cew((std.cn*)a);
+            cew((std.vector_configuration_set_Result*)a);
             a[0] = (int)bsp(count, 4U, true);
             a[2] = a[0] + (int)(count * 4U);
         }
@@ -313,25 +313,25 @@ internal partial class Module1
         a[1] = a[0] + (int)(count * 4U);
     }
 
-    internal unsafe static std.ck* dle(std.ck* a, std.ck* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
-    internal unsafe static std.cl* dlq(std.cl* a, std.cl* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
-    internal unsafe static std.cm* dly(std.cm* a, std.cm* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
-    internal unsafe static std.cn* dme(std.cn* a, std.cn* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
-    internal unsafe static std.co* dmk(std.co* a, std.co* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
-    internal unsafe static std.cp* dmu(std.cp* a, std.cp* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
-    internal unsafe static std.cq* ccr(std.cq* a, std.cq* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
-    internal unsafe static std.cr* dnm(std.cr* a, std.cr* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
-    internal unsafe static std.ct* doh(std.ct* a, std.ct* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
-    internal unsafe static std.cu* ccz(std.cu* a, std.cu* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
-    internal unsafe static std.cv* cdd(std.cv* a, std.cv* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
-    internal unsafe static std.cw* cdh(std.cw* a, std.cw* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
+    internal unsafe static std.vector_restorePoint_data* dle(std.vector_restorePoint_data* a, std.vector_restorePoint_data* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
+    internal unsafe static std.vector_contact* dlq(std.vector_contact* a, std.vector_contact* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
+    internal unsafe static std.vector_task_perform_Result* dly(std.vector_task_perform_Result* a, std.vector_task_perform_Result* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
+    internal unsafe static std.vector_configuration_set_Result* dme(std.vector_configuration_set_Result* a, std.vector_configuration_set_Result* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
+    internal unsafe static std.vector_configuration* dmk(std.vector_configuration* a, std.vector_configuration* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
+    internal unsafe static std.vector_user* dmu(std.vector_user* a, std.vector_user* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
+    internal unsafe static std.vector_configuration_setRequst* ccr(std.vector_configuration_setRequst* a, std.vector_configuration_setRequst* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
+    internal unsafe static std.vector_messages_incomming* dnm(std.vector_messages_incomming* a, std.vector_messages_incomming* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
+    internal unsafe static std.vector_status* doh(std.vector_status* a, std.vector_status* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
+    internal unsafe static std.vector_generic_option* ccz(std.vector_generic_option* a, std.vector_generic_option* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
+    internal unsafe static std.vector_task_request* cdd(std.vector_task_request* a, std.vector_task_request* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
+    internal unsafe static std.vector_configuration_tagRequest* cdh(std.vector_configuration_tagRequest* a, std.vector_configuration_tagRequest* _Right) { PointerListAssign((int*)a, (int*)_Right); return a; }
 
     /// <summary>
     /// Assigns one list of strings to another, by value. Strings that both lists hold are
     /// assigned, new ones built, extra ones destroyed; a count past the capacity takes a new
     /// block. A list assigned to itself is left as it is.
     /// </summary>
-    internal unsafe static std.cs* dnz(std.cs* a, std.cs* _Right)
+    internal unsafe static std.vector_string* dnz(std.vector_string* a, std.vector_string* _Right)
     {
         int* l = (int*)a, r = (int*)_Right;
         if (l == r)
@@ -349,13 +349,13 @@ internal partial class Module1
         uint size = (uint)(l[1] - l[0]) / 24U;
         for (uint i = 0U; i < count; i++)
         {
-            var target = (std.bv*)(l[0] + i * 24U);
-            var source = (std.bv*)(r[0] + i * 24U);
+            var target = (std.basic_string*)(l[0] + i * 24U);
+            var source = (std.basic_string*)(r[0] + i * 24U);
             if (i < size) cdn(target, source); else emk(null, target, source);
         }
         for (uint i = count; i < size; i++)
         {
-            StringDestroy((std.bv*)(l[0] + i * 24U));
+            StringDestroy((std.basic_string*)(l[0] + i * 24U));
         }
         l[1] = l[0] + (int)(count * 24U);
         return a;

@@ -38,7 +38,7 @@ internal static unsafe partial class Module1
 		*(int*)((byte*)p + 4) = *(int*)((byte*)q + 4);
 		// The string at offset 8 goes through cdn rather than a raw int copy, so its buffer is
 		// copied and not shared. The 24-byte string slot is why the next field starts at 32.
-		cdn((std.bv*)((byte*)p + 8), (std.bv*)((byte*)q + 8));
+		cdn((std.basic_string*)((byte*)p + 8), (std.basic_string*)((byte*)q + 8));
 		*(int*)((byte*)p + 32) = *(int*)((byte*)q + 32);
 		*(int*)((byte*)p + 36) = *(int*)((byte*)q + 36);
 	}
@@ -49,7 +49,7 @@ internal static unsafe partial class Module1
 	internal static ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* dhy(ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* target, ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* source)
 	{
 		*(int*)((byte*)target + 4) = *(int*)((byte*)source + 4);
-		cdn((std.bv*)((byte*)target + 8), (std.bv*)((byte*)source + 8));
+		cdn((std.basic_string*)((byte*)target + 8), (std.basic_string*)((byte*)source + 8));
 		*(int*)((byte*)target + 32) = *(int*)((byte*)source + 32);
 		*(int*)((byte*)target + 36) = *(int*)((byte*)source + 36);
 		return target;
@@ -65,9 +65,9 @@ internal static unsafe partial class Module1
 		*(int*)((byte*)item + 76) = (int)soap;
 		// bvk with 0 leaves the string empty. It does not free an earlier buffer, so run this only
 		// on fresh storage.
-		bvk((std.bv*)((byte*)item + 4), 0u);
-		bvk((std.bv*)((byte*)item + 28), 0u);
-		bvk((std.bv*)((byte*)item + 52), 0u);
+		bvk((std.basic_string*)((byte*)item + 4), 0u);
+		bvk((std.basic_string*)((byte*)item + 28), 0u);
+		bvk((std.basic_string*)((byte*)item + 52), 0u);
 	}
 
 	/// <summary>
@@ -132,9 +132,9 @@ internal static unsafe partial class Module1
 	/// </summary>
 	internal static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* dif(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* target, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* source)
 	{
-		cdn((std.bv*)((byte*)target + 4), (std.bv*)((byte*)source + 4));
-		cdn((std.bv*)((byte*)target + 28), (std.bv*)((byte*)source + 28));
-		cdn((std.bv*)((byte*)target + 52), (std.bv*)((byte*)source + 52));
+		cdn((std.basic_string*)((byte*)target + 4), (std.basic_string*)((byte*)source + 4));
+		cdn((std.basic_string*)((byte*)target + 28), (std.basic_string*)((byte*)source + 28));
+		cdn((std.basic_string*)((byte*)target + 52), (std.basic_string*)((byte*)source + 52));
 		*(int*)((byte*)target + 76) = *(int*)((byte*)source + 76);
 		return target;
 	}
@@ -148,7 +148,7 @@ internal static unsafe partial class Module1
 		*(int*)((byte*)item + 36) = (int)soap;
 		*(int*)((byte*)item + 4) = 0;
 		*(int*)((byte*)item + 8) = 0;
-		bvk((std.bv*)((byte*)item + 12), 0u);
+		bvk((std.basic_string*)((byte*)item + 12), 0u);
 	}
 
 	/// <summary>
@@ -199,7 +199,7 @@ internal static unsafe partial class Module1
 	{
 		*(int*)((byte*)p + 4) = *(int*)((byte*)q + 4);
 		*(int*)((byte*)p + 8) = *(int*)((byte*)q + 8);
-		cdn((std.bv*)((byte*)p + 12), (std.bv*)((byte*)q + 12));
+		cdn((std.basic_string*)((byte*)p + 12), (std.basic_string*)((byte*)q + 12));
 		*(int*)((byte*)p + 36) = *(int*)((byte*)q + 36);
 	}
 
@@ -211,7 +211,7 @@ internal static unsafe partial class Module1
 	{
 		*(int*)((byte*)target + 4) = *(int*)((byte*)source + 4);
 		*(int*)((byte*)target + 8) = *(int*)((byte*)source + 8);
-		cdn((std.bv*)((byte*)target + 12), (std.bv*)((byte*)source + 12));
+		cdn((std.basic_string*)((byte*)target + 12), (std.basic_string*)((byte*)source + 12));
 		*(int*)((byte*)target + 36) = *(int*)((byte*)source + 36);
 		return target;
 	}
@@ -233,7 +233,7 @@ internal static unsafe partial class Module1
 	/// </summary>
 	internal static void dip(ns1__sdk_USCOREtask_USCORErequest_USCOREt* item, soap* soap)
 	{
-		soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap, (std.cu*)((byte*)item + 8));
+		soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap, (std.vector_generic_option*)((byte*)item + 8));
 	}
 
 	internal static int diq(ns1__sdk_USCOREtask_USCORErequest_USCOREt* item, soap* soap, sbyte* tag, int id, sbyte* type)
@@ -276,7 +276,7 @@ internal static unsafe partial class Module1
 	internal static void soap_copy_ns1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
 		*(int*)((byte*)p + 4) = *(int*)((byte*)q + 4);
-		ccz((std.cu*)((byte*)p + 8), (std.cu*)((byte*)q + 8));
+		ccz((std.vector_generic_option*)((byte*)p + 8), (std.vector_generic_option*)((byte*)q + 8));
 		*(int*)((byte*)p + 20) = *(int*)((byte*)q + 20);
 	}
 
@@ -286,7 +286,7 @@ internal static unsafe partial class Module1
 	internal static ns1__sdk_USCOREtask_USCORErequest_USCOREt* diu(ns1__sdk_USCOREtask_USCORErequest_USCOREt* target, ns1__sdk_USCOREtask_USCORErequest_USCOREt* source)
 	{
 		*(int*)((byte*)target + 4) = *(int*)((byte*)source + 4);
-		ccz((std.cu*)((byte*)target + 8), (std.cu*)((byte*)source + 8));
+		ccz((std.vector_generic_option*)((byte*)target + 8), (std.vector_generic_option*)((byte*)source + 8));
 		*(int*)((byte*)target + 20) = *(int*)((byte*)source + 20);
 		return target;
 	}
@@ -306,7 +306,7 @@ internal static unsafe partial class Module1
 	/// </summary>
 	internal static void diw(ns1__sdk_USCOREtask_USCORErequestList_USCOREt* item, soap* soap)
 	{
-		soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap, (std.cv*)((byte*)item + 4));
+		soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap, (std.vector_task_request*)((byte*)item + 4));
 	}
 
 	internal static int dix(ns1__sdk_USCOREtask_USCORErequestList_USCOREt* item, soap* soap, sbyte* tag, int id, sbyte* type)
@@ -348,13 +348,13 @@ internal static unsafe partial class Module1
 	/// </summary>
 	internal static void soap_copy_ns1__sdk_USCOREtask_USCORErequestList_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		cdd((std.cv*)((byte*)p + 4), (std.cv*)((byte*)q + 4));
+		cdd((std.vector_task_request*)((byte*)p + 4), (std.vector_task_request*)((byte*)q + 4));
 		*(int*)((byte*)p + 16) = *(int*)((byte*)q + 16);
 	}
 
 	internal static ns1__sdk_USCOREtask_USCORErequestList_USCOREt* djb(ns1__sdk_USCOREtask_USCORErequestList_USCOREt* target, ns1__sdk_USCOREtask_USCORErequestList_USCOREt* source)
 	{
-		cdd((std.cv*)((byte*)target + 4), (std.cv*)((byte*)source + 4));
+		cdd((std.vector_task_request*)((byte*)target + 4), (std.vector_task_request*)((byte*)source + 4));
 		*(int*)((byte*)target + 16) = *(int*)((byte*)source + 16);
 		return target;
 	}
@@ -374,7 +374,7 @@ internal static unsafe partial class Module1
 	/// </summary>
 	internal static void djd(ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* item, soap* soap)
 	{
-		soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap, (std.cw*)((byte*)item + 4));
+		soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap, (std.vector_configuration_tagRequest*)((byte*)item + 4));
 	}
 
 	internal static int dje(ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* item, soap* soap, sbyte* tag, int id, sbyte* type)
@@ -415,13 +415,13 @@ internal static unsafe partial class Module1
 	/// </summary>
 	internal static void soap_copy_ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		cdh((std.cw*)((byte*)p + 4), (std.cw*)((byte*)q + 4));
+		cdh((std.vector_configuration_tagRequest*)((byte*)p + 4), (std.vector_configuration_tagRequest*)((byte*)q + 4));
 		*(int*)((byte*)p + 16) = *(int*)((byte*)q + 16);
 	}
 
 	internal static ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* dji(ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* target, ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* source)
 	{
-		cdh((std.cw*)((byte*)target + 4), (std.cw*)((byte*)source + 4));
+		cdh((std.vector_configuration_tagRequest*)((byte*)target + 4), (std.vector_configuration_tagRequest*)((byte*)source + 4));
 		*(int*)((byte*)target + 16) = *(int*)((byte*)source + 16);
 		return target;
 	}
@@ -433,9 +433,9 @@ internal static unsafe partial class Module1
 	internal static void djj(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* item, soap* soap)
 	{
 		*(int*)((byte*)item + 56) = (int)soap;
-		bvk((std.bv*)((byte*)item + 4), 0u);
+		bvk((std.basic_string*)((byte*)item + 4), 0u);
 		*(int*)((byte*)item + 28) = 0;
-		bvk((std.bv*)((byte*)item + 32), 0u);
+		bvk((std.basic_string*)((byte*)item + 32), 0u);
 	}
 
 	/// <summary>
@@ -488,9 +488,9 @@ internal static unsafe partial class Module1
 
 	internal static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* djp(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* target, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* source)
 	{
-		cdn((std.bv*)((byte*)target + 4), (std.bv*)((byte*)source + 4));
+		cdn((std.basic_string*)((byte*)target + 4), (std.basic_string*)((byte*)source + 4));
 		*(int*)((byte*)target + 28) = *(int*)((byte*)source + 28);
-		cdn((std.bv*)((byte*)target + 32), (std.bv*)((byte*)source + 32));
+		cdn((std.basic_string*)((byte*)target + 32), (std.basic_string*)((byte*)source + 32));
 		*(int*)((byte*)target + 56) = *(int*)((byte*)source + 56);
 		return target;
 	}
@@ -501,7 +501,7 @@ internal static unsafe partial class Module1
 	internal static void djq(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* item, soap* soap)
 	{
 		*(int*)((byte*)item + 28) = (int)soap;
-		bvk((std.bv*)((byte*)item + 4), 0u);
+		bvk((std.basic_string*)((byte*)item + 4), 0u);
 	}
 
 	internal static void djr(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* item, soap* soap)
@@ -543,13 +543,13 @@ internal static unsafe partial class Module1
 
 	internal static void soap_copy_ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		cdn((std.bv*)((byte*)p + 4), (std.bv*)((byte*)q + 4));
+		cdn((std.basic_string*)((byte*)p + 4), (std.basic_string*)((byte*)q + 4));
 		*(int*)((byte*)p + 28) = *(int*)((byte*)q + 28);
 	}
 
 	internal static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* djw(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* target, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* source)
 	{
-		cdn((std.bv*)((byte*)target + 4), (std.bv*)((byte*)source + 4));
+		cdn((std.basic_string*)((byte*)target + 4), (std.basic_string*)((byte*)source + 4));
 		*(int*)((byte*)target + 28) = *(int*)((byte*)source + 28);
 		return target;
 	}
@@ -561,12 +561,12 @@ internal static unsafe partial class Module1
 	internal static void djx(ns1__sdk_USCOREconfiguration_USCOREt* item, soap* soap)
 	{
 		*(int*)((byte*)item + 148) = (int)soap;
-		bvk((std.bv*)((byte*)item + 4), 0u);
-		bvk((std.bv*)((byte*)item + 28), 0u);
-		bvk((std.bv*)((byte*)item + 52), 0u);
-		bvk((std.bv*)((byte*)item + 76), 0u);
-		bvk((std.bv*)((byte*)item + 100), 0u);
-		bvk((std.bv*)((byte*)item + 124), 0u);
+		bvk((std.basic_string*)((byte*)item + 4), 0u);
+		bvk((std.basic_string*)((byte*)item + 28), 0u);
+		bvk((std.basic_string*)((byte*)item + 52), 0u);
+		bvk((std.basic_string*)((byte*)item + 76), 0u);
+		bvk((std.basic_string*)((byte*)item + 100), 0u);
+		bvk((std.basic_string*)((byte*)item + 124), 0u);
 	}
 
 	/// <summary>
@@ -622,12 +622,12 @@ internal static unsafe partial class Module1
 	/// </summary>
 	internal static ns1__sdk_USCOREconfiguration_USCOREt* dkd(ns1__sdk_USCOREconfiguration_USCOREt* target, ns1__sdk_USCOREconfiguration_USCOREt* source)
 	{
-		cdn((std.bv*)((byte*)target + 4), (std.bv*)((byte*)source + 4));
-		cdn((std.bv*)((byte*)target + 28), (std.bv*)((byte*)source + 28));
-		cdn((std.bv*)((byte*)target + 52), (std.bv*)((byte*)source + 52));
-		cdn((std.bv*)((byte*)target + 76), (std.bv*)((byte*)source + 76));
-		cdn((std.bv*)((byte*)target + 100), (std.bv*)((byte*)source + 100));
-		cdn((std.bv*)((byte*)target + 124), (std.bv*)((byte*)source + 124));
+		cdn((std.basic_string*)((byte*)target + 4), (std.basic_string*)((byte*)source + 4));
+		cdn((std.basic_string*)((byte*)target + 28), (std.basic_string*)((byte*)source + 28));
+		cdn((std.basic_string*)((byte*)target + 52), (std.basic_string*)((byte*)source + 52));
+		cdn((std.basic_string*)((byte*)target + 76), (std.basic_string*)((byte*)source + 76));
+		cdn((std.basic_string*)((byte*)target + 100), (std.basic_string*)((byte*)source + 100));
+		cdn((std.basic_string*)((byte*)target + 124), (std.basic_string*)((byte*)source + 124));
 		*(int*)((byte*)target + 148) = *(int*)((byte*)source + 148);
 		return target;
 	}
@@ -638,8 +638,8 @@ internal static unsafe partial class Module1
 	internal static void dke(ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* item, soap* soap)
 	{
 		*(int*)((byte*)item + 52) = (int)soap;
-		bvk((std.bv*)((byte*)item + 4), 0u);
-		bvk((std.bv*)((byte*)item + 28), 0u);
+		bvk((std.basic_string*)((byte*)item + 4), 0u);
+		bvk((std.basic_string*)((byte*)item + 28), 0u);
 	}
 
 	/// <summary>
@@ -688,8 +688,8 @@ internal static unsafe partial class Module1
 	/// </summary>
 	internal static void soap_copy_ns1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		cdn((std.bv*)((byte*)p + 4), (std.bv*)((byte*)q + 4));
-		cdn((std.bv*)((byte*)p + 28), (std.bv*)((byte*)q + 28));
+		cdn((std.basic_string*)((byte*)p + 4), (std.basic_string*)((byte*)q + 4));
+		cdn((std.basic_string*)((byte*)p + 28), (std.basic_string*)((byte*)q + 28));
 		*(int*)((byte*)p + 52) = *(int*)((byte*)q + 52);
 	}
 }

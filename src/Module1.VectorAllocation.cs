@@ -203,7 +203,7 @@ internal partial class Module1
     /// Stores the character pointer in the first word and returns the same object. The container
     /// argument is not read.
     /// </summary>
-    internal static unsafe std.oc* cmi(std.oc* a, sbyte* _Parg, std._Container_base0* _Pstring)
+    internal static unsafe std._String_const_iterator* cmi(std._String_const_iterator* a, sbyte* _Parg, std._Container_base0* _Pstring)
     {
         *(sbyte**)a = _Parg;
         return a;
@@ -389,7 +389,7 @@ internal partial class Module1
     /// <summary>
     /// Same copy as cnn. The first argument is not read.
     /// </summary>
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** cno(std.cq* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** cno(std.vector_configuration_setRequst* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
         Module1.memmove(_Ptr, _First, num);
@@ -420,7 +420,7 @@ internal partial class Module1
         return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)((byte*)_Dest + num);
     }
 
-    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** cnu(std.cu* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr)
+    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** cnu(std.vector_generic_option* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
         Module1.memmove(_Ptr, _First, num);
@@ -443,7 +443,7 @@ internal partial class Module1
         return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)((byte*)_Dest + num);
     }
 
-    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** cny(std.cv* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr)
+    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** cny(std.vector_task_request* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
         Module1.memmove(_Ptr, _First, num);
@@ -466,7 +466,7 @@ internal partial class Module1
         return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)((byte*)_Dest + num);
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** coc(std.cw* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** coc(std.vector_configuration_tagRequest* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
         Module1.memmove(_Ptr, _First, num);
@@ -696,7 +696,7 @@ internal partial class Module1
     /// _Ptr is read before any check, so it must be non-null and terminated. Example: "abc" gives
     /// 3. An empty string gives 0 without entering the loop.
     /// </summary>
-    internal static unsafe std.bv* cpr(std.bv* a, uint _Off, sbyte* _Ptr)
+    internal static unsafe std.basic_string* cpr(std.basic_string* a, uint _Off, sbyte* _Ptr)
     {
         uint num;
         if (*_Ptr != 0)
@@ -720,7 +720,7 @@ internal partial class Module1
     /// Passes offset 0 and uint.MaxValue as the count. In the standard library's string convention,
     /// that count means through the end of _Right.
     /// </summary>
-    internal static unsafe std.bv* cpr(std.bv* a, uint _Off, std.bv* _Right)
+    internal static unsafe std.basic_string* cpr(std.basic_string* a, uint _Off, std.basic_string* _Right)
     {
         return Module1.cpr(a, _Off, _Right, 0u, uint.MaxValue);
     }
@@ -729,7 +729,7 @@ internal partial class Module1
     /// Uses the same length scan as cpr, then hands the pointer and length to bvl. _Ptr must be
     /// non-null and terminated.
     /// </summary>
-    internal static unsafe std.bv* cdm(std.bv* a, sbyte* _Ptr)
+    internal static unsafe std.basic_string* cdm(std.basic_string* a, sbyte* _Ptr)
     {
         sbyte* ptr;
         uint num;
@@ -771,7 +771,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool cpw(std.oc* a, std.oc* _Right)
+    internal static unsafe bool cpw(std._String_const_iterator* a, std._String_const_iterator* _Right)
     {
         // True only when both hold the same address. The characters are not compared.
         return *(sbyte**)a == *(sbyte**)_Right;
@@ -782,7 +782,7 @@ internal partial class Module1
     /// Example: 0x1010 minus 0x1000 gives 16. The cast to int keeps the full address only in a
     /// 32-bit process.
     /// </summary>
-    internal static unsafe int cpx(std.oc* a, std.oc* _Right)
+    internal static unsafe int cpx(std._String_const_iterator* a, std._String_const_iterator* _Right)
     {
         return (int)*(sbyte**)a - (int)(*(sbyte**)_Right);
     }
@@ -790,12 +790,12 @@ internal partial class Module1
     /// <summary>
     /// Same subtraction as cpx, with the left side given as another iterator type.
     /// </summary>
-    internal static unsafe int cpy(std.ob* a, std.oc* _Right)
+    internal static unsafe int cpy(std._String_iterator* a, std._String_const_iterator* _Right)
     {
         return (int)*(sbyte**)a - (int)(*(sbyte**)_Right);
     }
 
-    internal static unsafe sbyte* cpz(std.ob* a)
+    internal static unsafe sbyte* cpz(std._String_iterator* a)
     {
         return *(sbyte**)a;
     }
@@ -803,16 +803,16 @@ internal partial class Module1
     /// <summary>
     /// Does nothing, and neither argument is read.
     /// </summary>
-    internal static unsafe void cqa(std.oc* a, std.oc* _Right)
+    internal static unsafe void cqa(std._String_const_iterator* a, std._String_const_iterator* _Right)
     {
     }
 
-    internal static unsafe sbyte* cqb(std.oc* a)
+    internal static unsafe sbyte* cqb(std._String_const_iterator* a)
     {
         return *(sbyte**)a;
     }
 
-    internal static unsafe std.bv* cqc(std.bv* _Arg)
+    internal static unsafe std.basic_string* cqc(std.basic_string* _Arg)
     {
         return _Arg;
     }

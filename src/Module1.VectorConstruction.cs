@@ -17,7 +17,7 @@ using System.Runtime.InteropServices;
         /// the records they point at are neither copied nor freed. The first argument is never
         /// read.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** ect(std.cm* a, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr)
+        internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** ect(std.vector_task_perform_Result* a, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr)
         {
             uint num;
             // This is a length in bytes: three 4-byte pointers give 12. _Last must not lie before
@@ -36,7 +36,7 @@ using System.Runtime.InteropServices;
         /// Same byte-range copy as ect, for configuration-set result pointers. The first argument
         /// is not read.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** ecu(std.cn* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr)
+        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** ecu(std.vector_configuration_set_Result* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -48,7 +48,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same byte-range copy as ect, for configuration pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** ecv(std.co* a, ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr)
+        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** ecv(std.vector_configuration* a, ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -60,7 +60,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same byte-range copy as ect, for user pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREuser_USCOREt** ecw(std.cp* a, ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Ptr)
+        internal unsafe static ns1__sdk_USCOREuser_USCOREt** ecw(std.vector_user* a, ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Ptr)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -72,7 +72,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same byte-range copy as ect, for configuration set-request pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** ecx(std.cq* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr)
+        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** ecx(std.vector_configuration_setRequst* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -84,7 +84,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same byte-range copy as ect, for incoming-message pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** ecy(std.cr* a, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Ptr)
+        internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** ecy(std.vector_messages_incomming* a, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Ptr)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -97,7 +97,7 @@ using System.Runtime.InteropServices;
         /// Passes a default std.ax as an extra argument. Its type decides which ehr overload this
         /// call binds to.
         /// </summary>
-        internal unsafe static void ecz(std.bv* _First, uint _Count, std.bv* _Pval, std.fj* _Al)
+        internal unsafe static void ecz(std.basic_string* _First, uint _Count, std.basic_string* _Pval, std.fj* _Al)
         {
             std.ax tag = default(std.ax);
             ehr(_First, _Count, _Pval, _Al, tag);
@@ -107,7 +107,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same byte-range copy as ect, for status pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREstatus_USCOREt** eda(std.ct* a, ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Ptr)
+        internal unsafe static ns1__sdk_USCOREstatus_USCOREt** eda(std.vector_status* a, ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Ptr)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -119,7 +119,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same byte-range copy as ect, for generic-option pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** edb(std.cu* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr)
+        internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** edb(std.vector_generic_option* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -131,7 +131,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same byte-range copy as ect, for task-request pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt** edc(std.cv* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr)
+        internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt** edc(std.vector_task_request* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -143,7 +143,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same byte-range copy as ect, for configuration tag-request pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** edd(std.cw* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr)
+        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** edd(std.vector_configuration_tagRequest* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -918,11 +918,11 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Copies one 24-byte std.bv at a time through cdn rather than with one memmove, so each
+        /// Copies one 24-byte std.basic_string at a time through cdn rather than with one memmove, so each
         /// element goes through its own copy routine. This overload is the one picked by the
         /// _General_ptr_iterator_tag argument, which is never read.
         /// </summary>
-        internal unsafe static std.bv* egd(std.bv* _First, std.bv* _Last, std.bv* _Dest, std._General_ptr_iterator_tag __unnamed003)
+        internal unsafe static std.basic_string* egd(std.basic_string* _First, std.basic_string* _Last, std.basic_string* _Dest, std._General_ptr_iterator_tag __unnamed003)
         {
             // An empty range copies nothing and returns _Dest unchanged. Without this test the
             // do/while would run once even when _First equals _Last.
@@ -935,8 +935,8 @@ using System.Runtime.InteropServices;
                     // number of 24-byte steps past _First, or the != test never ends the loop. For
                     // example, two elements span 48 bytes, so after two passes _First equals _Last
                     // and _Dest has moved 48 bytes.
-                    _Dest = (std.bv*)((byte*)_Dest + 24);
-                    _First = (std.bv*)((byte*)_First + 24);
+                    _Dest = (std.basic_string*)((byte*)_Dest + 24);
+                    _First = (std.basic_string*)((byte*)_First + 24);
                 }
                 while (_First != _Last);
             }

@@ -21,7 +21,7 @@ internal partial class Module1
 	/// null nothing was allocated, so a list that was only zeroed is left alone. The three words
 	/// are zeroed afterwards, so calling this twice frees once.
 	/// </summary>
-	internal unsafe static void cew(std.cn* a)
+	internal unsafe static void cew(std.vector_configuration_set_Result* a)
 	{
 		uint first = (uint)(*(int*)a);
 		if (first != 0U)
@@ -39,7 +39,7 @@ internal partial class Module1
 	/// <summary>
 	/// Does nothing. The records the stored pointers refer to are not released by this call.
 	/// </summary>
-	internal unsafe static void cex(std.cn* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last)
+	internal unsafe static void cex(std.vector_configuration_set_Result* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last)
 	{
 	}
 
@@ -47,7 +47,7 @@ internal partial class Module1
 	/// Copies the last pointer out as an end iterator. It stops being valid once the list is
 	/// released or reallocated.
 	/// </summary>
-	internal unsafe static std.ny* cez(std.cn* a, std.ny* b)
+	internal unsafe static std.vector_configuration_set_Result_iterator* cez(std.vector_configuration_set_Result* a, std.vector_configuration_set_Result_iterator* b)
 	{
 		*(int*)b = *(int*)((byte*)a + 4);
 		return b;
@@ -56,7 +56,7 @@ internal partial class Module1
 	/// <summary>
 	/// Copies the first pointer out as a begin iterator. It is zero for a list with no storage.
 	/// </summary>
-	internal unsafe static std.ny* cfa(std.cn* a, std.ny* b)
+	internal unsafe static std.vector_configuration_set_Result_iterator* cfa(std.vector_configuration_set_Result* a, std.vector_configuration_set_Result_iterator* b)
 	{
 		*(int*)b = *(int*)a;
 		return b;
@@ -115,7 +115,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void cfi(std.co* a)
+	internal unsafe static void cfi(std.vector_configuration* a)
 	{
 		uint first = (uint)(*(int*)a);
 		if (first != 0U)
@@ -127,17 +127,17 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void cfj(std.co* a, ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last)
+	internal unsafe static void cfj(std.vector_configuration* a, ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last)
 	{
 	}
 
-	internal unsafe static std.nz* cfl(std.co* a, std.nz* b)
+	internal unsafe static std.vector_configuration_iterator* cfl(std.vector_configuration* a, std.vector_configuration_iterator* b)
 	{
 		*(int*)b = *(int*)((byte*)a + 4);
 		return b;
 	}
 
-	internal unsafe static std.nz* cfm(std.co* a, std.nz* b)
+	internal unsafe static std.vector_configuration_iterator* cfm(std.vector_configuration* a, std.vector_configuration_iterator* b)
 	{
 		*(int*)b = *(int*)a;
 		return b;
@@ -203,7 +203,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void cfv(std.cq* a)
+	internal unsafe static void cfv(std.vector_configuration_setRequst* a)
 	{
 		uint first = (uint)(*(int*)a);
 		if (first != 0U)
@@ -215,7 +215,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void cfw(std.cq* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last)
+	internal unsafe static void cfw(std.vector_configuration_setRequst* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last)
 	{
 	}
 
@@ -223,7 +223,7 @@ internal partial class Module1
 	/// Empties the list by moving last back to first. Storage and capacity stay, so a later release
 	/// still frees the full block.
 	/// </summary>
-	internal unsafe static void cfy(std.cq* a)
+	internal unsafe static void cfy(std.vector_configuration_setRequst* a)
 	{
 		*(int*)((byte*)a + 4) = *(int*)a;
 	}
@@ -233,7 +233,7 @@ internal partial class Module1
 	/// no storage.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool cfz(std.cq* a)
+	internal unsafe static bool cfz(std.vector_configuration_setRequst* a)
 	{
 		return unchecked((byte)(*(int*)a == *(int*)((byte*)a + 4) ? 1 : 0) != 0);
 	}
@@ -242,7 +242,7 @@ internal partial class Module1
 	/// The element count is (last - first) &gt;&gt; 2. For example, first 0x2000 and last 0x2008
 	/// give 2 pointers.
 	/// </summary>
-	internal unsafe static uint cga(std.cq* a)
+	internal unsafe static uint cga(std.vector_configuration_setRequst* a)
 	{
 		return (uint)(*(int*)((byte*)a + 4) - *(int*)a >> 2);
 	}
@@ -251,7 +251,7 @@ internal partial class Module1
 	/// Capacity uses end of storage, so it is never below the element count while the three words
 	/// stay ordered.
 	/// </summary>
-	internal unsafe static uint cgb(std.cq* a)
+	internal unsafe static uint cgb(std.vector_configuration_setRequst* a)
 	{
 		return (uint)(*(int*)((byte*)a + 8) - *(int*)a >> 2);
 	}
@@ -305,7 +305,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void cgj(std.ct* a)
+	internal unsafe static void cgj(std.vector_status* a)
 	{
 		uint first = (uint)(*(int*)a);
 		if (first != 0U)
@@ -317,17 +317,17 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void cgk(std.ct* a, ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last)
+	internal unsafe static void cgk(std.vector_status* a, ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last)
 	{
 	}
 
-	internal unsafe static std.oa* cgm(std.ct* a, std.oa* b)
+	internal unsafe static std.vector_status_iterator* cgm(std.vector_status* a, std.vector_status_iterator* b)
 	{
 		*(int*)b = *(int*)((byte*)a + 4);
 		return b;
 	}
 
-	internal unsafe static std.oa* cgn(std.ct* a, std.oa* b)
+	internal unsafe static std.vector_status_iterator* cgn(std.vector_status* a, std.vector_status_iterator* b)
 	{
 		*(int*)b = *(int*)a;
 		return b;
@@ -389,7 +389,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void cgw(std.cu* a)
+	internal unsafe static void cgw(std.vector_generic_option* a)
 	{
 		uint first = (uint)(*(int*)a);
 		if (first != 0U)
@@ -401,27 +401,27 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void cgx(std.cu* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last)
+	internal unsafe static void cgx(std.vector_generic_option* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last)
 	{
 	}
 
-	internal unsafe static void cgz(std.cu* a)
+	internal unsafe static void cgz(std.vector_generic_option* a)
 	{
 		*(int*)((byte*)a + 4) = *(int*)a;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool cha(std.cu* a)
+	internal unsafe static bool cha(std.vector_generic_option* a)
 	{
 		return unchecked((byte)(*(int*)a == *(int*)((byte*)a + 4) ? 1 : 0) != 0);
 	}
 
-	internal unsafe static uint chb(std.cu* a)
+	internal unsafe static uint chb(std.vector_generic_option* a)
 	{
 		return (uint)(*(int*)((byte*)a + 4) - *(int*)a >> 2);
 	}
 
-	internal unsafe static uint chc(std.cu* a)
+	internal unsafe static uint chc(std.vector_generic_option* a)
 	{
 		return (uint)(*(int*)((byte*)a + 8) - *(int*)a >> 2);
 	}
@@ -482,7 +482,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void chl(std.cv* a)
+	internal unsafe static void chl(std.vector_task_request* a)
 	{
 		uint first = (uint)(*(int*)a);
 		if (first != 0U)
@@ -494,27 +494,27 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void chm(std.cv* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last)
+	internal unsafe static void chm(std.vector_task_request* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last)
 	{
 	}
 
-	internal unsafe static void cho(std.cv* a)
+	internal unsafe static void cho(std.vector_task_request* a)
 	{
 		*(int*)((byte*)a + 4) = *(int*)a;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool chp(std.cv* a)
+	internal unsafe static bool chp(std.vector_task_request* a)
 	{
 		return unchecked((byte)(*(int*)a == *(int*)((byte*)a + 4) ? 1 : 0) != 0);
 	}
 
-	internal unsafe static uint chq(std.cv* a)
+	internal unsafe static uint chq(std.vector_task_request* a)
 	{
 		return (uint)(*(int*)((byte*)a + 4) - *(int*)a >> 2);
 	}
 
-	internal unsafe static uint chr(std.cv* a)
+	internal unsafe static uint chr(std.vector_task_request* a)
 	{
 		return (uint)(*(int*)((byte*)a + 8) - *(int*)a >> 2);
 	}
@@ -575,7 +575,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void cia(std.cw* a)
+	internal unsafe static void cia(std.vector_configuration_tagRequest* a)
 	{
 		uint first = (uint)(*(int*)a);
 		if (first != 0U)
@@ -587,27 +587,27 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void cib(std.cw* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last)
+	internal unsafe static void cib(std.vector_configuration_tagRequest* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last)
 	{
 	}
 
-	internal unsafe static void cid(std.cw* a)
+	internal unsafe static void cid(std.vector_configuration_tagRequest* a)
 	{
 		*(int*)((byte*)a + 4) = *(int*)a;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool cie(std.cw* a)
+	internal unsafe static bool cie(std.vector_configuration_tagRequest* a)
 	{
 		return unchecked((byte)(*(int*)a == *(int*)((byte*)a + 4) ? 1 : 0) != 0);
 	}
 
-	internal unsafe static uint cif(std.cw* a)
+	internal unsafe static uint cif(std.vector_configuration_tagRequest* a)
 	{
 		return (uint)(*(int*)((byte*)a + 4) - *(int*)a >> 2);
 	}
 
-	internal unsafe static uint cig(std.cw* a)
+	internal unsafe static uint cig(std.vector_configuration_tagRequest* a)
 	{
 		return (uint)(*(int*)((byte*)a + 8) - *(int*)a >> 2);
 	}
@@ -616,23 +616,23 @@ internal partial class Module1
 	/// Any nonzero byte at +4 counts as true.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool cih(std.dq.sentry* a)
+	internal unsafe static bool cih(std.basic_ostream.sentry* a)
 	{
 		return *((byte*)a + 4) != 0;
 	}
 
-	internal unsafe static void cik(std.eb* a, std.ga* _Al)
+	internal unsafe static void cik(std._String_val* a, std.ga* _Al)
 	{
 	}
 
-	internal unsafe static void cil(std.eb* a, std.ga* _Al)
+	internal unsafe static void cil(std._String_val* a, std.ga* _Al)
 	{
 	}
 
 	/// <summary>
 	/// The capacity word sits at +20 and decides where the characters live.
 	/// </summary>
-	internal unsafe static uint cim(std.bv* a)
+	internal unsafe static uint cim(std.basic_string* a)
 	{
 		return (uint)(*(int*)((byte*)a + 20));
 	}
@@ -640,7 +640,7 @@ internal partial class Module1
 	/// <summary>
 	/// The length word sits at +16 and counts characters, not bytes of storage.
 	/// </summary>
-	internal unsafe static uint cin(std.bv* a)
+	internal unsafe static uint cin(std.basic_string* a)
 	{
 		return (uint)(*(int*)((byte*)a + 16));
 	}
@@ -648,7 +648,7 @@ internal partial class Module1
 	/// <summary>
 	/// Builds the end iterator from the data start plus the size at +16.
 	/// </summary>
-	internal unsafe static std.ob* cio(std.bv* a, std.ob* b)
+	internal unsafe static std._String_iterator* cio(std.basic_string* a, std._String_iterator* b)
 	{
 		sbyte* data;
 		// A capacity (+20) of 16 or more means the characters sit in a separate block whose
@@ -670,7 +670,7 @@ internal partial class Module1
 	/// Builds the begin iterator with the same inline-or-pointer choice as the end iterator. The
 	/// two must agree, or the range spans unrelated memory.
 	/// </summary>
-	internal unsafe static std.ob* cip(std.bv* a, std.ob* b)
+	internal unsafe static std._String_iterator* cip(std.basic_string* a, std._String_iterator* b)
 	{
 		sbyte* data;
 		if ((uint)(*(int*)((byte*)a + 20)) >= 16U)
@@ -688,7 +688,7 @@ internal partial class Module1
 	/// <summary>
 	/// Offset 0 and a count of uint.MaxValue together take the whole of _Right.
 	/// </summary>
-	internal unsafe static std.bv* buu(std.bv* a, std.bv* _Right)
+	internal unsafe static std.basic_string* buu(std.basic_string* a, std.basic_string* _Right)
 	{
 		return buu(a, _Right, 0U, uint.MaxValue);
 	}
@@ -698,30 +698,30 @@ internal partial class Module1
 	/// object. After that it resets the pointers, the word at +56 and the ownership bit. Clearing
 	/// the bit means a second call frees nothing.
 	/// </summary>
-	internal unsafe static void ciq(std.of* a)
+	internal unsafe static void ciq(std.basic_stringbuf* a)
 	{
 		if ((*(int*)((byte*)a + 60) & 1) != 0)
 		{
 			sbyte* end;
 			// The end of the owned block depends on which pointer is non-null. If the wrong one is
 			// picked, the size passed to bsq is wrong.
-			if (esi((std.ds*)a) != null)
+			if (esi((std.basic_streambuf*)a) != null)
 			{
-				end = ese((std.ds*)a);
+				end = ese((std.basic_streambuf*)a);
 			}
 			else
 			{
-				end = esh((std.ds*)a);
+				end = esh((std.basic_streambuf*)a);
 			}
 			// The byte count runs from the block start to the chosen end. It is released with
 			// element size 1, because the block holds single bytes.
-			uint size = (uint)(int)((long)end - (long)esl((std.ds*)a));
-			bsq((void*)esl((std.ds*)a), size, 1U);
+			uint size = (uint)(int)((long)end - (long)esl((std.basic_streambuf*)a));
+			bsq((void*)esl((std.basic_streambuf*)a), size, 1U);
 		}
 		// The pointers are reset only after the size is taken from them. Swapping the order would
 		// release with a size of zero.
-		esf((std.ds*)a, 0, 0, 0);
-		esc((std.ds*)a, 0, 0);
+		esf((std.basic_streambuf*)a, 0, 0, 0);
+		esc((std.basic_streambuf*)a, 0, 0);
 		*(int*)((byte*)a + 56) = 0;
 		*(int*)((byte*)a + 60) = *(int*)((byte*)a + 60) & -2;
 	}
@@ -729,7 +729,7 @@ internal partial class Module1
 	/// <summary>
 	/// Adds the two 64-bit fields at +8 and +0 to give one combined position.
 	/// </summary>
-	internal unsafe static long cit(std.ge* a)
+	internal unsafe static long cit(std.fpos* a)
 	{
 		return *(long*)((byte*)a + 8) + *(long*)a;
 	}
@@ -748,7 +748,7 @@ internal partial class Module1
 	/// The iterator holds only the raw element pointer. The container argument is ignored, so no
 	/// ownership or bounds check goes with it.
 	/// </summary>
-	internal unsafe static std.nx* ciw(std.nx* a, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std.vector_task_perform_Result_iterator* ciw(std.vector_task_perform_Result_iterator* a, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
@@ -782,7 +782,7 @@ internal partial class Module1
 	/// This is the upper limit on the element count. 1073741823 is 0xFFFFFFFF / 4 rounded down, so
 	/// count * 4 bytes still fits in 32 bits: 1073741823 * 4 = 4294967292.
 	/// </summary>
-	internal unsafe static uint cjb(std.cm* a)
+	internal unsafe static uint cjb(std.vector_task_perform_Result* a)
 	{
 		return 1073741823U;
 	}
@@ -802,7 +802,7 @@ internal partial class Module1
 		return (std.et*)a;
 	}
 
-	internal unsafe static std.ny* cje(std.ny* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std.vector_configuration_set_Result_iterator* cje(std.vector_configuration_set_Result_iterator* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
@@ -828,7 +828,7 @@ internal partial class Module1
 		return (std.gq*)a;
 	}
 
-	internal unsafe static uint cjj(std.cn* a)
+	internal unsafe static uint cjj(std.vector_configuration_set_Result* a)
 	{
 		return 1073741823U;
 	}
@@ -848,7 +848,7 @@ internal partial class Module1
 		return (std.ew*)a;
 	}
 
-	internal unsafe static std.nz* cjm(std.nz* a, ns1__sdk_USCOREconfiguration_USCOREt** _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std.vector_configuration_iterator* cjm(std.vector_configuration_iterator* a, ns1__sdk_USCOREconfiguration_USCOREt** _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
@@ -874,7 +874,7 @@ internal partial class Module1
 		return (std.gt*)a;
 	}
 
-	internal unsafe static uint cjr(std.co* a)
+	internal unsafe static uint cjr(std.vector_configuration* a)
 	{
 		return 1073741823U;
 	}
@@ -914,7 +914,7 @@ internal partial class Module1
 		return (std.gz*)a;
 	}
 
-	internal unsafe static uint cjx(std.cq* a)
+	internal unsafe static uint cjx(std.vector_configuration_setRequst* a)
 	{
 		return 1073741823U;
 	}
@@ -934,7 +934,7 @@ internal partial class Module1
 		return (std.fm*)a;
 	}
 
-	internal unsafe static std.oa* cka(std.oa* a, ns1__sdk_USCOREstatus_USCOREt** _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std.vector_status_iterator* cka(std.vector_status_iterator* a, ns1__sdk_USCOREstatus_USCOREt** _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
@@ -960,7 +960,7 @@ internal partial class Module1
 		return (std.hi*)a;
 	}
 
-	internal unsafe static uint ckf(std.ct* a)
+	internal unsafe static uint ckf(std.vector_status* a)
 	{
 		return 1073741823U;
 	}
@@ -1000,7 +1000,7 @@ internal partial class Module1
 		return (std.hl*)a;
 	}
 
-	internal unsafe static uint ckl(std.cu* a)
+	internal unsafe static uint ckl(std.vector_generic_option* a)
 	{
 		return 1073741823U;
 	}
@@ -1040,7 +1040,7 @@ internal partial class Module1
 		return (std.ho*)a;
 	}
 
-	internal unsafe static uint ckr(std.cv* a)
+	internal unsafe static uint ckr(std.vector_task_request* a)
 	{
 		return 1073741823U;
 	}
@@ -1080,7 +1080,7 @@ internal partial class Module1
 		return (std.hr*)a;
 	}
 
-	internal unsafe static uint ckx(std.cw* a)
+	internal unsafe static uint ckx(std.vector_configuration_tagRequest* a)
 	{
 		return 1073741823U;
 	}
@@ -1090,7 +1090,7 @@ internal partial class Module1
 		bsq(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static std.ob* clb(std.ob* a, sbyte* _Parg, std._Container_base0* _Pstring)
+	internal unsafe static std._String_iterator* clb(std._String_iterator* a, sbyte* _Parg, std._Container_base0* _Pstring)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
@@ -1101,7 +1101,7 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal unsafe static uint* eud(std.eb* a)
+	internal unsafe static uint* eud(std._String_val* a)
 	{
 		return (uint*)((byte*)a + 20);
 	}
@@ -1111,7 +1111,7 @@ internal partial class Module1
 	/// bit 1 clear adds 4, and leaving bit 2 clear adds 2. Mode bit 8 adds 8, and mode bit 4 adds
 	/// 16. For example, mode 3 gives 0, mode 0 gives 6, and mode 12 gives 4 | 2 | 8 | 16 = 30.
 	/// </summary>
-	internal unsafe static int cld(std.of* a, int _Mode)
+	internal unsafe static int cld(std.basic_stringbuf* a, int _Mode)
 	{
 		checked
 		{

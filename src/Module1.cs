@@ -318,46 +318,46 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void DestroyInputStream(
-      std.dp* p0);
+      std.basic_istream* p0);
 
     [DllImport("msvcp140.dll", EntryPoint = "??6?$basic_ostream@DU?$char_traits@D@std@@@std@@QAEAAV01@H@Z", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe std.dq* WriteValue(
-      std.dq* p0,
+    internal static extern unsafe std.basic_ostream* WriteValue(
+      std.basic_ostream* p0,
       int p1);
 
     [DllImport("msvcp140.dll", EntryPoint = "??6?$basic_ostream@DU?$char_traits@D@std@@@std@@QAEAAV01@_N@Z", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe std.dq* WriteValue(
-      std.dq* p0,
+    internal static extern unsafe std.basic_ostream* WriteValue(
+      std.basic_ostream* p0,
       [MarshalAs(UnmanagedType.U1)] bool p1);
 
     [DllImport("msvcp140.dll", EntryPoint = "??1?$basic_ostream@DU?$char_traits@D@std@@@std@@UAE@XZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void DestroyOutputStream(
-      std.dq* p0);
+      std.basic_ostream* p0);
 
     [DllImport("msvcp140.dll", EntryPoint = "??1?$basic_streambuf@DU?$char_traits@D@std@@@std@@UAE@XZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void DestroyStreamBuffer(
-      std.ds* p0);
+      std.basic_streambuf* p0);
 
     [DllImport("msvcp140.dll", EntryPoint = "??1?$basic_ios@DU?$char_traits@D@std@@@std@@UAE@XZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void DestroyStreamState(
-      std.dt* p0);
+      std.basic_ios* p0);
 
     [DllImport("msvcp140.dll", EntryPoint = "??0?$basic_istream@DU?$char_traits@D@std@@@std@@QAE@PAV?$basic_streambuf@DU?$char_traits@D@std@@@1@_N@Z", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe std.dp* ConstructInputStream(
-      std.dp* p0,
-      std.ds* p1,
+    internal static extern unsafe std.basic_istream* ConstructInputStream(
+      std.basic_istream* p0,
+      std.basic_streambuf* p1,
       int p2);
 
 
@@ -365,13 +365,13 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte* GetReadStart(
-      std.ds* p0);
+      std.basic_streambuf* p0);
 
     [DllImport("msvcp140.dll", EntryPoint = "?setg@?$basic_streambuf@DU?$char_traits@D@std@@@std@@IAEXPAD00@Z", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void SetReadArea(
-      std.ds* p0,
+      std.basic_streambuf* p0,
       sbyte* p1,
       sbyte* p2,
       sbyte* p3);
@@ -380,7 +380,7 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void SetReadArea(
-      std.ds* p0,
+      std.basic_streambuf* p0,
       sbyte* p1,
       sbyte* p2);
 
@@ -388,20 +388,20 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void AdvanceRead(
-      std.ds* p0,
+      std.basic_streambuf* p0,
       int p1);
 
     [DllImport("msvcp140.dll", EntryPoint = "?gptr@?$basic_streambuf@DU?$char_traits@D@std@@@std@@IBEPADXZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte* GetReadPointer(
-      std.ds* p0);
+      std.basic_streambuf* p0);
 
     [DllImport("msvcp140.dll", EntryPoint = "?setp@?$basic_streambuf@DU?$char_traits@D@std@@@std@@IAEXPAD00@Z", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void SetWriteArea(
-      std.ds* p0,
+      std.basic_streambuf* p0,
       sbyte* p1,
       sbyte* p2,
       sbyte* p3);
@@ -410,103 +410,103 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void AdvanceWrite(
-      std.ds* p0,
+      std.basic_streambuf* p0,
       int p1);
 
     [DllImport("msvcp140.dll", EntryPoint = "?egptr@?$basic_streambuf@DU?$char_traits@D@std@@@std@@IBEPADXZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte* GetReadEnd(
-      std.ds* p0);
+      std.basic_streambuf* p0);
 
     [DllImport("msvcp140.dll", EntryPoint = "?pbase@?$basic_streambuf@DU?$char_traits@D@std@@@std@@IBEPADXZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte* GetWriteStart(
-      std.ds* p0);
+      std.basic_streambuf* p0);
 
     [DllImport("msvcp140.dll", EntryPoint = "?pptr@?$basic_streambuf@DU?$char_traits@D@std@@@std@@IBEPADXZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte* GetWritePointer(
-      std.ds* p0);
+      std.basic_streambuf* p0);
 
     [DllImport("msvcp140.dll", EntryPoint = "?epptr@?$basic_streambuf@DU?$char_traits@D@std@@@std@@IBEPADXZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte* GetWriteEnd(
-      std.ds* p0);
+      std.basic_streambuf* p0);
 
     [DllImport("msvcp140.dll", EntryPoint = "?_Gninc@?$basic_streambuf@DU?$char_traits@D@std@@@std@@IAEPADXZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte* GetReadNext(
-      std.ds* p0);
+      std.basic_streambuf* p0);
 
     [DllImport("msvcp140.dll", EntryPoint = "??0?$basic_ios@DU?$char_traits@D@std@@@std@@IAE@XZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe std.dt* ConstructStreamState(
-      std.dt* p0);
+    internal static extern unsafe std.basic_ios* ConstructStreamState(
+      std.basic_ios* p0);
 
     [DllImport("msvcp140.dll", EntryPoint = "?fill@?$basic_ios@DU?$char_traits@D@std@@@std@@QBEDXZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte GetFillChar(
-      std.dt* p0);
+      std.basic_ios* p0);
 
     [DllImport("msvcp140.dll", EntryPoint = "?rdbuf@?$basic_ios@DU?$char_traits@D@std@@@std@@QBEPAV?$basic_streambuf@DU?$char_traits@D@std@@@2@XZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe std.ds* GetStreamBuffer(
-      std.dt* p0);
+    internal static extern unsafe std.basic_streambuf* GetStreamBuffer(
+      std.basic_ios* p0);
 
     [DllImport("msvcp140.dll", EntryPoint = "?setstate@?$basic_ios@DU?$char_traits@D@std@@@std@@QAEXH_N@Z", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void SetStreamState(
-      std.dt* p0,
+      std.basic_ios* p0,
       int p1,
       [MarshalAs(UnmanagedType.U1)] bool p2);
 
     [DllImport("msvcp140.dll", EntryPoint = "?flush@?$basic_ostream@DU?$char_traits@D@std@@@std@@QAEAAV12@XZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe std.dq* FlushStream(
-      std.dq* p0);
+    internal static extern unsafe std.basic_ostream* FlushStream(
+      std.basic_ostream* p0);
 
     [DllImport("msvcp140.dll", EntryPoint = "?_Osfx@?$basic_ostream@DU?$char_traits@D@std@@@std@@QAEXXZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void FinishOutput(
-      std.dq* p0);
+      std.basic_ostream* p0);
 
 
     [DllImport("msvcp140.dll", EntryPoint = "?tie@?$basic_ios@DU?$char_traits@D@std@@@std@@QBEPAV?$basic_ostream@DU?$char_traits@D@std@@@2@XZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe std.dq* GetTiedStream(
-      std.dt* p0);
+    internal static extern unsafe std.basic_ostream* GetTiedStream(
+      std.basic_ios* p0);
 
     [DllImport("msvcp140.dll", EntryPoint = "?sputc@?$basic_streambuf@DU?$char_traits@D@std@@@std@@QAEHD@Z", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int PutChar(
-      std.ds* p0,
+      std.basic_streambuf* p0,
       sbyte p1);
 
     [DllImport("msvcp140.dll", EntryPoint = "?widen@?$basic_ios@DU?$char_traits@D@std@@@std@@QBEDD@Z", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte WidenChar(
-      std.dt* p0,
+      std.basic_ios* p0,
       sbyte p1);
 
     [DllImport("msvcp140.dll", EntryPoint = "?put@?$basic_ostream@DU?$char_traits@D@std@@@std@@QAEAAV12@D@Z", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe std.dq* WriteChar(
-      std.dq* p0,
+    internal static extern unsafe std.basic_ostream* WriteChar(
+      std.basic_ostream* p0,
       sbyte p1);
 
 
@@ -571,13 +571,13 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe long PositionOffset(
-      std.dr* p0);
+      std.streampos* p0);
 
     [DllImport("msvcp140.dll", EntryPoint = "??0?$fpos@U_Mbstatet@@@std@@QAE@_J@Z", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe std.dr* ConstructPosition(
-      std.dr* p0,
+    internal static extern unsafe std.streampos* ConstructPosition(
+      std.streampos* p0,
       sbyte* p1,
       long p2);
 

@@ -3,13 +3,13 @@ using System.Runtime.InteropServices;
 // The sdk service's records (gSOAP classes: a vtable word at +0, fields from +4, the owning soap*
 // as the last word), its operation messages (plain structs) and the SOAP envelope types, with the
 // MSVC x86 offsets that the *Default and *Assign functions use. The standard-library members are
-// std.bv (string) and the 12-byte vectors std.ck to std.cw.
+// std.basic_string and the 12-byte vectors std.vector_*.
 
 [StructLayout(LayoutKind.Explicit, Size = 56)]
 internal unsafe struct ns1__sdk_USCOREuser_USCOREcredentials_USCOREt
 {
-    [FieldOffset(4)] internal std.bv username;
-    [FieldOffset(28)] internal std.bv password;
+    [FieldOffset(4)] internal std.basic_string username;
+    [FieldOffset(28)] internal std.basic_string password;
     // The last word holds the owning context (dke, soap_copy); AssignCredentials reads it as type.
     [FieldOffset(52)] internal soap* soap;
     [FieldOffset(52)] internal int type;
@@ -18,42 +18,42 @@ internal unsafe struct ns1__sdk_USCOREuser_USCOREcredentials_USCOREt
 [StructLayout(LayoutKind.Explicit, Size = 152)]
 internal unsafe struct ns1__sdk_USCOREconfiguration_USCOREt
 {
-    [FieldOffset(4)] internal std.bv tag;
-    [FieldOffset(28)] internal std.bv value;
-    [FieldOffset(52)] internal std.bv type;
-    [FieldOffset(76)] internal std.bv description;
-    [FieldOffset(100)] internal std.bv minimum;
-    [FieldOffset(124)] internal std.bv maximum;
+    [FieldOffset(4)] internal std.basic_string tag;
+    [FieldOffset(28)] internal std.basic_string value;
+    [FieldOffset(52)] internal std.basic_string type;
+    [FieldOffset(76)] internal std.basic_string description;
+    [FieldOffset(100)] internal std.basic_string minimum;
+    [FieldOffset(124)] internal std.basic_string maximum;
     [FieldOffset(148)] internal soap* soap;
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 32)]
 internal unsafe struct ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt
 {
-    [FieldOffset(4)] internal std.bv tag;
+    [FieldOffset(4)] internal std.basic_string tag;
     [FieldOffset(28)] internal soap* soap;
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 60)]
 internal unsafe struct ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt
 {
-    [FieldOffset(4)] internal std.bv tag;
+    [FieldOffset(4)] internal std.basic_string tag;
     [FieldOffset(28)] internal int result;
-    [FieldOffset(32)] internal std.bv message;
+    [FieldOffset(32)] internal std.basic_string message;
     [FieldOffset(56)] internal soap* soap;
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 20)]
 internal unsafe struct ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt
 {
-    [FieldOffset(4)] internal std.cw tags;
+    [FieldOffset(4)] internal std.vector_configuration_tagRequest tags;
     [FieldOffset(16)] internal soap* soap;
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 20)]
 internal unsafe struct ns1__sdk_USCOREtask_USCORErequestList_USCOREt
 {
-    [FieldOffset(4)] internal std.cv tasks;
+    [FieldOffset(4)] internal std.vector_task_request tasks;
     [FieldOffset(16)] internal soap* soap;
 }
 
@@ -61,7 +61,7 @@ internal unsafe struct ns1__sdk_USCOREtask_USCORErequestList_USCOREt
 internal unsafe struct ns1__sdk_USCOREtask_USCORErequest_USCOREt
 {
     [FieldOffset(4)] internal int task;
-    [FieldOffset(8)] internal std.cu options;
+    [FieldOffset(8)] internal std.vector_generic_option options;
     [FieldOffset(20)] internal soap* soap;
 }
 
@@ -70,16 +70,16 @@ internal unsafe struct ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt
 {
     [FieldOffset(4)] internal int task;
     [FieldOffset(8)] internal int result;
-    [FieldOffset(12)] internal std.bv message;
+    [FieldOffset(12)] internal std.basic_string message;
     [FieldOffset(36)] internal soap* soap;
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 80)]
 internal unsafe struct ns1__sdk_USCOREgeneric_USCOREoption_USCOREt
 {
-    [FieldOffset(4)] internal std.bv name;
-    [FieldOffset(28)] internal std.bv value;
-    [FieldOffset(52)] internal std.bv type;
+    [FieldOffset(4)] internal std.basic_string name;
+    [FieldOffset(28)] internal std.basic_string value;
+    [FieldOffset(52)] internal std.basic_string type;
     [FieldOffset(76)] internal soap* soap;
 }
 
@@ -87,7 +87,7 @@ internal unsafe struct ns1__sdk_USCOREgeneric_USCOREoption_USCOREt
 internal unsafe struct ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt
 {
     [FieldOffset(4)] internal int user_type;
-    [FieldOffset(8)] internal std.bv page_url;
+    [FieldOffset(8)] internal std.basic_string page_url;
     [FieldOffset(32)] internal int admin_user;
     [FieldOffset(36)] internal soap* soap;
 }
@@ -95,7 +95,7 @@ internal unsafe struct ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt
 [StructLayout(LayoutKind.Explicit, Size = 20)]
 internal unsafe struct ns1__sdk_USCOREstatus_USCORErequest_USCOREt
 {
-    [FieldOffset(4)] internal std.cu options;
+    [FieldOffset(4)] internal std.vector_generic_option options;
     [FieldOffset(16)] internal soap* soap;
 }
 
@@ -103,23 +103,23 @@ internal unsafe struct ns1__sdk_USCOREstatus_USCORErequest_USCOREt
 internal unsafe struct ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt
 {
     [FieldOffset(4)] internal int count;
-    [FieldOffset(8)] internal std.bv more_data;
-    [FieldOffset(32)] internal std.ct status;
+    [FieldOffset(8)] internal std.basic_string more_data;
+    [FieldOffset(32)] internal std.vector_status status;
     [FieldOffset(44)] internal soap* soap;
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 56)]
 internal unsafe struct ns1__sdk_USCOREstatus_USCOREt
 {
-    [FieldOffset(4)] internal std.bv time_stmp;
-    [FieldOffset(28)] internal std.bv status;
+    [FieldOffset(4)] internal std.basic_string time_stmp;
+    [FieldOffset(28)] internal std.basic_string status;
     [FieldOffset(52)] internal soap* soap;
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 20)]
 internal unsafe struct ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt
 {
-    [FieldOffset(4)] internal std.cs destinations;
+    [FieldOffset(4)] internal std.vector_string destinations;
     [FieldOffset(16)] internal soap* soap;
 }
 
@@ -127,7 +127,7 @@ internal unsafe struct ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCO
 internal unsafe struct ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt
 {
     [FieldOffset(4)] internal int mobile_message_id;
-    [FieldOffset(8)] internal std.bv message_id;
+    [FieldOffset(8)] internal std.basic_string message_id;
     [FieldOffset(32)] internal ulong access_cost;
     [FieldOffset(40)] internal soap* soap;
 }
@@ -135,7 +135,7 @@ internal unsafe struct ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt
 [StructLayout(LayoutKind.Explicit, Size = 20)]
 internal unsafe struct ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt
 {
-    [FieldOffset(4)] internal std.cu generic_options;
+    [FieldOffset(4)] internal std.vector_generic_option generic_options;
     [FieldOffset(16)] internal soap* soap;
 }
 
@@ -143,32 +143,32 @@ internal unsafe struct ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCOR
 internal unsafe struct ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt
 {
     [FieldOffset(4)] internal int count;
-    [FieldOffset(8)] internal std.bv more_data;
-    [FieldOffset(32)] internal std.cr messages;
+    [FieldOffset(8)] internal std.basic_string more_data;
+    [FieldOffset(32)] internal std.vector_messages_incomming messages;
     [FieldOffset(44)] internal soap* soap;
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 80)]
 internal unsafe struct ns1__sdk_USCOREmessages_USCOREincomming_USCOREt
 {
-    [FieldOffset(4)] internal std.bv message_id;
-    [FieldOffset(28)] internal std.bv time_stmp;
-    [FieldOffset(52)] internal std.bv ret_address;
+    [FieldOffset(4)] internal std.basic_string message_id;
+    [FieldOffset(28)] internal std.basic_string time_stmp;
+    [FieldOffset(52)] internal std.basic_string ret_address;
     [FieldOffset(76)] internal soap* soap;
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 20)]
 internal unsafe struct ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt
 {
-    [FieldOffset(4)] internal std.cq configurations;
+    [FieldOffset(4)] internal std.vector_configuration_setRequst configurations;
     [FieldOffset(16)] internal soap* soap;
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 56)]
 internal unsafe struct ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt
 {
-    [FieldOffset(4)] internal std.bv tag;
-    [FieldOffset(28)] internal std.bv value;
+    [FieldOffset(4)] internal std.basic_string tag;
+    [FieldOffset(28)] internal std.basic_string value;
     [FieldOffset(52)] internal soap* soap;
 }
 
@@ -177,16 +177,16 @@ internal unsafe struct ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt
 internal unsafe struct ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt
 {
     [FieldOffset(4)] internal int count;
-    [FieldOffset(8)] internal std.bv more_data;
-    [FieldOffset(32)] internal std.cp users;
+    [FieldOffset(8)] internal std.basic_string more_data;
+    [FieldOffset(32)] internal std.vector_user users;
     [FieldOffset(44)] internal soap* soap;
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 72)]
 internal unsafe struct ns1__sdk_USCOREuser_USCOREt
 {
-    [FieldOffset(4)] internal std.bv username;
-    [FieldOffset(28)] internal std.bv password;
+    [FieldOffset(4)] internal std.basic_string username;
+    [FieldOffset(28)] internal std.basic_string password;
     [FieldOffset(52)] internal bool admin_user;
     [FieldOffset(56)] internal int user_type;
     [FieldOffset(60)] internal bool can_read;
@@ -202,7 +202,7 @@ internal unsafe struct ns1__sdk_USCOREuser_USCOREt
 internal unsafe struct ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt
 {
     [FieldOffset(4)] internal int result;
-    [FieldOffset(8)] internal std.bv message;
+    [FieldOffset(8)] internal std.basic_string message;
     [FieldOffset(32)] internal soap* soap;
 }
 
@@ -210,8 +210,8 @@ internal unsafe struct ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_U
 internal unsafe struct ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt
 {
     [FieldOffset(4)] internal int result;
-    [FieldOffset(8)] internal std.bv message;
-    [FieldOffset(32)] internal std.bv log;
+    [FieldOffset(8)] internal std.basic_string message;
+    [FieldOffset(32)] internal std.basic_string log;
     [FieldOffset(56)] internal soap* soap;
 }
 
@@ -219,8 +219,8 @@ internal unsafe struct ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCORERespons
 internal unsafe struct ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt
 {
     [FieldOffset(4)] internal int count;
-    [FieldOffset(8)] internal std.bv more_data;
-    [FieldOffset(32)] internal std.co configurations;
+    [FieldOffset(8)] internal std.basic_string more_data;
+    [FieldOffset(32)] internal std.vector_configuration configurations;
     [FieldOffset(44)] internal soap* soap;
 }
 
@@ -228,8 +228,8 @@ internal unsafe struct ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresp
 internal unsafe struct ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt
 {
     [FieldOffset(4)] internal int count;
-    [FieldOffset(8)] internal std.bv more_data;
-    [FieldOffset(32)] internal std.cn results;
+    [FieldOffset(8)] internal std.basic_string more_data;
+    [FieldOffset(32)] internal std.vector_configuration_set_Result results;
     [FieldOffset(44)] internal soap* soap;
 }
 
@@ -237,8 +237,8 @@ internal unsafe struct ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresp
 internal unsafe struct ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt
 {
     [FieldOffset(4)] internal int count;
-    [FieldOffset(8)] internal std.bv more_data;
-    [FieldOffset(32)] internal std.cm results;
+    [FieldOffset(8)] internal std.basic_string more_data;
+    [FieldOffset(32)] internal std.vector_task_perform_Result results;
     [FieldOffset(44)] internal soap* soap;
 }
 
@@ -246,7 +246,7 @@ internal unsafe struct ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt
 internal unsafe struct ns1__sdk_USCOREuser_USCOREbasic_USCOREinfo_USCOREupdateResponse_USCOREt
 {
     [FieldOffset(4)] internal int result;
-    [FieldOffset(8)] internal std.bv message;
+    [FieldOffset(8)] internal std.basic_string message;
     [FieldOffset(32)] internal soap* soap;
 }
 
@@ -254,7 +254,7 @@ internal unsafe struct ns1__sdk_USCOREuser_USCOREbasic_USCOREinfo_USCOREupdateRe
 internal unsafe struct ns1__sdk_USCOREmessages_USCOREstatus_USCOREresponse_USCOREt
 {
     [FieldOffset(4)] internal int result;
-    [FieldOffset(8)] internal std.bv message;
+    [FieldOffset(8)] internal std.basic_string message;
     [FieldOffset(32)] internal int status;
     [FieldOffset(36)] internal soap* soap;
 }
@@ -263,8 +263,8 @@ internal unsafe struct ns1__sdk_USCOREmessages_USCOREstatus_USCOREresponse_USCOR
 internal unsafe struct ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt
 {
     [FieldOffset(4)] internal int count;
-    [FieldOffset(8)] internal std.bv more_data;
-    [FieldOffset(32)] internal std.cl contacts;
+    [FieldOffset(8)] internal std.basic_string more_data;
+    [FieldOffset(32)] internal std.vector_contact contacts;
     [FieldOffset(44)] internal soap* soap;
 }
 
@@ -272,8 +272,8 @@ internal unsafe struct ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCO
 internal unsafe struct ns1__sdk_USCOREcontact_USCOREt
 {
     [FieldOffset(4)] internal int id;
-    [FieldOffset(8)] internal std.bv name;
-    [FieldOffset(32)] internal std.bv number;
+    [FieldOffset(8)] internal std.basic_string name;
+    [FieldOffset(32)] internal std.basic_string number;
     [FieldOffset(56)] internal bool savedDevice;
     [FieldOffset(60)] internal soap* soap;
 }
@@ -282,7 +282,7 @@ internal unsafe struct ns1__sdk_USCOREcontact_USCOREt
 internal unsafe struct ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt
 {
     [FieldOffset(4)] internal int result;
-    [FieldOffset(8)] internal std.bv message;
+    [FieldOffset(8)] internal std.basic_string message;
     [FieldOffset(32)] internal soap* soap;
 }
 
@@ -290,7 +290,7 @@ internal unsafe struct ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremov
 internal unsafe struct ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt
 {
     [FieldOffset(4)] internal int result;
-    [FieldOffset(8)] internal std.bv message;
+    [FieldOffset(8)] internal std.basic_string message;
     [FieldOffset(32)] internal soap* soap;
 }
 
@@ -298,27 +298,27 @@ internal unsafe struct ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORE
 internal unsafe struct ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt
 {
     [FieldOffset(4)] internal int count;
-    [FieldOffset(8)] internal std.bv more_data;
-    [FieldOffset(32)] internal std.ck restorePoints;
+    [FieldOffset(8)] internal std.basic_string more_data;
+    [FieldOffset(32)] internal std.vector_restorePoint_data restorePoints;
     [FieldOffset(44)] internal soap* soap;
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 108)]
 internal unsafe struct ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt
 {
-    [FieldOffset(4)] internal std.bv serial;
-    [FieldOffset(28)] internal std.bv name;
-    [FieldOffset(52)] internal std.bv time_stmp;
+    [FieldOffset(4)] internal std.basic_string serial;
+    [FieldOffset(28)] internal std.basic_string name;
+    [FieldOffset(52)] internal std.basic_string time_stmp;
     [FieldOffset(76)] internal bool automatic;
-    [FieldOffset(80)] internal std.bv device;
+    [FieldOffset(80)] internal std.basic_string device;
     [FieldOffset(104)] internal soap* soap;
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 56)]
 internal unsafe struct ns1__sdk_USCOREversion_USCOREt
 {
-    [FieldOffset(4)] internal std.bv version;
-    [FieldOffset(28)] internal std.bv build;
+    [FieldOffset(4)] internal std.basic_string version;
+    [FieldOffset(28)] internal std.basic_string build;
     [FieldOffset(52)] internal soap* soap;
 }
 
@@ -326,7 +326,7 @@ internal unsafe struct ns1__sdk_USCOREversion_USCOREt
 internal unsafe struct _ns1__performTaskResponse
 {
     [FieldOffset(4)] internal int result;
-    [FieldOffset(8)] internal std.bv message;
+    [FieldOffset(8)] internal std.basic_string message;
     [FieldOffset(32)] internal int status;
     [FieldOffset(36)] internal soap* soap;
 }
@@ -346,7 +346,7 @@ internal unsafe struct ns1__getUserList { internal ns1__sdk_USCOREuser_USCOREcre
 internal unsafe struct ns1__getUserListResponse { internal ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt* getUserListResult; }
 internal unsafe struct ns1__addModifyUser { internal ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* loginInfo; internal ns1__sdk_USCOREuser_USCOREt* deviceUser; }
 internal unsafe struct ns1__addModifyUserResponse { internal ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt* addModifyUserResult; }
-internal unsafe struct ns1__removeUser { internal ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* loginInfo; internal std.bv serial; }
+internal unsafe struct ns1__removeUser { internal ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* loginInfo; internal std.basic_string serial; }
 internal unsafe struct ns1__removeUserResponse { internal ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt* removeUserResult; }
 internal unsafe struct ns1__getUserDetails { internal ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* loginInfo; }
 internal unsafe struct ns1__getUserDetailsResponse { internal ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* getUserDetailsResult; }
@@ -360,8 +360,8 @@ internal unsafe struct ns1__getContactListResponse { internal ns1__sdk_USCOREcon
 internal unsafe struct ns1__addNewContact
 {
     [FieldOffset(0)] internal ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* loginInfo;
-    [FieldOffset(4)] internal std.bv newContact;
-    [FieldOffset(28)] internal std.bv savedDevice;
+    [FieldOffset(4)] internal std.basic_string newContact;
+    [FieldOffset(28)] internal std.basic_string savedDevice;
     [FieldOffset(52)] internal bool overWriteExisting;
 }
 
@@ -370,13 +370,13 @@ internal unsafe struct ns1__modifyContact { internal ns1__sdk_USCOREuser_USCOREc
 internal unsafe struct ns1__modifyContactResponse { internal ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt* modifyContactResult; }
 internal unsafe struct ns1__removeContact { internal ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* loginInfo; internal ns1__sdk_USCOREcontact_USCOREt* contactId; }
 internal unsafe struct ns1__removeContactResponse { internal ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt* removeContactResult; }
-internal unsafe struct ns1__createRestorePoint { internal ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* loginInfo; internal std.bv newRestorePoint; }
+internal unsafe struct ns1__createRestorePoint { internal ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* loginInfo; internal std.basic_string newRestorePoint; }
 internal unsafe struct ns1__createRestorePointResponse { internal ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt* createRestorePointResult; }
-internal unsafe struct ns1__removeRestorePoint { internal ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* loginInfo; internal std.bv serial; }
+internal unsafe struct ns1__removeRestorePoint { internal ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* loginInfo; internal std.basic_string serial; }
 internal unsafe struct ns1__removeRestorePointResponse { internal ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt* removeRestorePointResult; }
 internal unsafe struct ns1__listRestorePoints { internal ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* loginInfo; }
 internal unsafe struct ns1__listRestorePointsResponse { internal ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt* listRestorePointsResult; }
-internal unsafe struct ns1__restoreFromRestorePoint { internal ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* loginInfo; internal std.bv savedDevice; }
+internal unsafe struct ns1__restoreFromRestorePoint { internal ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* loginInfo; internal std.basic_string savedDevice; }
 internal unsafe struct ns1__restoreFromRestorePointResponse { internal ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt* result; }
 
 // The SOAP envelope.

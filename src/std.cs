@@ -1,31 +1,31 @@
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// The C++ standard-library types the module names, under the decompiler's short names, with the
-/// MSVC x86 sizes its offsets show. Allocators, tags and other empty classes take one byte.
+/// The C++ standard-library types the module names, with the MSVC x86 sizes its offsets show.
+/// Allocators, tags and other empty classes take one byte.
 /// </summary>
 namespace std
 {
     /// <summary>std::string: characters inline in the first 16 bytes while the capacity at +20 is
     /// below 16, else a pointer to them at +0; the length at +16.</summary>
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct bv { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct basic_string { }
     /// <summary>The string's value part (_String_val), same 24 bytes.</summary>
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct eb { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct _String_val { }
 
     // Vectors of record pointers (and of strings, cs): first +0, last +4, end of storage +8.
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ck { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct cl { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct cm { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct cn { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct co { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct cp { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct cq { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct cr { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct cs { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ct { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct cu { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct cv { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct cw { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct vector_restorePoint_data { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct vector_contact { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct vector_task_perform_Result { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct vector_configuration_set_Result { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct vector_configuration { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct vector_user { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct vector_configuration_setRequst { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct vector_messages_incomming { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct vector_string { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct vector_status { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct vector_generic_option { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct vector_task_request { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct vector_configuration_tagRequest { }
 
     // The vectors' value and compressed-pair parts, the same three words.
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct es { }
@@ -59,13 +59,13 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct hr { }
 
     // Iterators: one pointer word.
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct nx { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ny { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct nz { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct oa { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ob { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct oc { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct pj { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct vector_task_perform_Result_iterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct vector_configuration_set_Result_iterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct vector_configuration_iterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct vector_status_iterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct _String_iterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct _String_const_iterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct vector_restorePoint_data_iterator { }
 
     // Allocators, tags and other empty classes.
     internal struct _Any_tag { }
@@ -109,26 +109,26 @@ namespace std
     internal struct hy { }
 
     /// <summary>std::fpos: the position at +0 and the file position at +8.</summary>
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ge { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct fpos { }
     /// <summary>std::streampos as the stream members take it.</summary>
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct dr { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct streampos { }
 
     /// <summary>basic_streambuf&lt;char&gt;: vtable +0, _Gfirst +4, _Pfirst +8, _IGfirst +12,
     /// _IPfirst +16, _Gnext +20, _Pnext +24, _IGnext +28, _IPnext +32, _Gcount +36, _Pcount +40,
     /// _IGcount +44, _IPcount +48, locale +52.</summary>
-    [StructLayout(LayoutKind.Sequential, Size = 56)] internal struct ds { }
+    [StructLayout(LayoutKind.Sequential, Size = 56)] internal struct basic_streambuf { }
     /// <summary>basic_stringbuf&lt;char&gt;: the stream buffer, then _Seekhigh +56 and _Mystate +60.</summary>
-    [StructLayout(LayoutKind.Sequential, Size = 64)] internal struct of { }
+    [StructLayout(LayoutKind.Sequential, Size = 64)] internal struct basic_stringbuf { }
     /// <summary>ios_base.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 56)] internal struct ios_base { }
     /// <summary>basic_ios&lt;char&gt;.</summary>
-    [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct dt { }
+    [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct basic_ios { }
     /// <summary>basic_istream&lt;char&gt;.</summary>
-    [StructLayout(LayoutKind.Sequential, Size = 88)] internal struct dp { }
+    [StructLayout(LayoutKind.Sequential, Size = 88)] internal struct basic_istream { }
 
     /// <summary>basic_ostream&lt;char&gt;.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 80)]
-    internal struct dq
+    internal struct basic_ostream
     {
         /// <summary>The output sentry: the stream +0, its ok flag +4.</summary>
         [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct sentry { }

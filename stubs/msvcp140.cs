@@ -8,7 +8,7 @@ internal partial class Module1
     /// basic_streambuf's constructor: all areas empty, each I-pointer (+12 … +48) aimed at its own
     /// field (+4 … +40), as the class keeps them.
     /// </summary>
-    internal static unsafe std.ds* ConstructStreamBuffer(std.ds* p0)
+    internal static unsafe std.basic_streambuf* ConstructStreamBuffer(std.basic_streambuf* p0)
     {
         byte* b = (byte*)p0;
         for (int i = 0; i < 56; i++) b[i] = 0;
@@ -24,7 +24,7 @@ internal partial class Module1
     /// basic_ostream's constructor over the stream buffer p1. The stand-in keeps the buffer at
     /// +4 (the stream's state word at +8 stays 0, good).
     /// </summary>
-    internal static unsafe std.dq* ConstructOutputStream(std.dq* p0, std.ds* p1, bool p2, int p3)
+    internal static unsafe std.basic_ostream* ConstructOutputStream(std.basic_ostream* p0, std.basic_streambuf* p1, bool p2, int p3)
     {
         *(int*)p0 = 0;
         *(int*)((byte*)p0 + 4) = (int)p1;
@@ -33,9 +33,9 @@ internal partial class Module1
     }
 
     /// <summary>ostream::write: the characters go to the stream's buffer.</summary>
-    internal static unsafe std.dq* WriteChars(std.dq* p0, sbyte* p1, long p2)
+    internal static unsafe std.basic_ostream* WriteChars(std.basic_ostream* p0, sbyte* p1, long p2)
     {
-        var buffer = (std.ds*)*(int*)((byte*)p0 + 4);
+        var buffer = (std.basic_streambuf*)*(int*)((byte*)p0 + 4);
         if (buffer == null || PutChars(buffer, p1, p2) != p2)
         {
             *(int*)((byte*)p0 + 8) |= 4;
@@ -48,7 +48,7 @@ internal partial class Module1
     /// left (+48) goes down by as much. A full area grows as a string buffer's does: a new block,
     /// owned by the buffer (bit 0 of its state at +60), takes the characters so far.
     /// </summary>
-    internal static unsafe long PutChars(std.ds* p0, sbyte* p1, long p2)
+    internal static unsafe long PutChars(std.basic_streambuf* p0, sbyte* p1, long p2)
     {
         if (ese(p0) - esi(p0) < p2)
         {

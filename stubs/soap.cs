@@ -777,7 +777,7 @@ internal partial class Module1
     }
 
     /// <summary>Writes the fault to a C++ output stream; nothing when there is no error.</summary>
-    internal static unsafe void soap_stream_fault(soap* soap, std.dq* os)
+    internal static unsafe void soap_stream_fault(soap* soap, std.basic_ostream* os)
     {
         byte[] bytes = Encoding.UTF8.GetBytes(FaultText(soap));
         fixed (byte* p = bytes) WriteChars(os, (sbyte*)p, bytes.Length);

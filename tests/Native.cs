@@ -26,9 +26,9 @@ internal sealed unsafe class Native : IDisposable
     }
 
     /// <summary>An empty std::string (capacity 15, inline).</summary>
-    internal std.bv* String(string text = "")
+    internal std.basic_string* String(string text = "")
     {
-        std.bv* s = (std.bv*)Zeroed(24);
+        std.basic_string* s = (std.basic_string*)Zeroed(24);
         *(int*)((byte*)s + 20) = 15;
         Module1.cdm(s, Text(text));
         return s;
@@ -36,9 +36,9 @@ internal sealed unsafe class Native : IDisposable
 
     internal static string Read(sbyte* text) => text == null ? null : new string(text);
 
-    internal static string Read(std.bv* s)
+    internal static string Read(std.basic_string* s)
     {
-        std.ob begin, end;
+        std._String_iterator begin, end;
         sbyte* first = *(sbyte**)Module1.cip(s, &begin);
         sbyte* last = *(sbyte**)Module1.cio(s, &end);
         return new string(first, 0, (int)(last - first));

@@ -81,18 +81,18 @@ public unsafe class ProxyTests
             Assert.Equal(FaultText, File.ReadAllText(path));
             File.Delete(path);
 
-            var buf = (std.of*)n.Zeroed(64);
-            Module1.ConstructStreamBuffer((std.ds*)buf);
+            var buf = (std.basic_stringbuf*)n.Zeroed(64);
+            Module1.ConstructStreamBuffer((std.basic_streambuf*)buf);
             *(int*)((byte*)buf + 60) = Module1.cld(buf, 2);
-            var os = (std.dq*)n.Zeroed(80);
-            Module1.ConstructOutputStream(os, (std.ds*)buf, false, 0);
+            var os = (std.basic_ostream*)n.Zeroed(80);
+            Module1.ConstructOutputStream(os, (std.basic_streambuf*)buf, false, 0);
             Module1.enc(c.Proxy, os);
             sbyte* block = **(sbyte***)((byte*)buf + 16);
             Module1.enc(c.Proxy, os);
             Assert.True(**(sbyte***)((byte*)buf + 16) != block);
-            Assert.Equal(FaultText + FaultText, new string(**(sbyte***)((byte*)buf + 16), 0, (int)(Module1.esi((std.ds*)buf) - **(sbyte***)((byte*)buf + 16))));
+            Assert.Equal(FaultText + FaultText, new string(**(sbyte***)((byte*)buf + 16), 0, (int)(Module1.esi((std.basic_streambuf*)buf) - **(sbyte***)((byte*)buf + 16))));
             Module1.ciq(buf);
-            Assert.True(Module1.esi((std.ds*)buf) == null);
+            Assert.True(Module1.esi((std.basic_streambuf*)buf) == null);
 
             sbyte* text = (sbyte*)n.Zeroed(200);
             Assert.True(Module1.ene(c.Proxy, text, 200u) == text);

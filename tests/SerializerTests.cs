@@ -32,7 +32,7 @@ public unsafe class SerializerTests
                 Assert.True(read != null, "error " + back.Soap->error);
                 Assert.Equal(2, read->count);
                 Assert.Equal("no", Native.Read(&read->more_data));
-                Assert.Equal(2u, Module1.cga((std.cq*)&read->users));
+                Assert.Equal(2u, Module1.cga((std.vector_configuration_setRequst*)&read->users));
                 var first = ((ns1__sdk_USCOREuser_USCOREt**)*(int*)&read->users)[0];
                 var second = ((ns1__sdk_USCOREuser_USCOREt**)*(int*)&read->users)[1];
                 Assert.True(first == second);
@@ -62,7 +62,7 @@ public unsafe class SerializerTests
             var result = response->getStatusResult;
             Assert.Equal(3, result->count);
             Assert.Equal(0u, Module1.cin(&result->more_data));
-            Assert.Equal(3u, Module1.cga((std.cq*)&result->status));
+            Assert.Equal(3u, Module1.cga((std.vector_configuration_setRequst*)&result->status));
             Assert.Equal("armed", Native.Read(&Status(result, 0)->status));
             Assert.True(Status(result, 1) == Status(result, 2));
             Assert.Equal("10:05", Native.Read(&Status(result, 1)->time_stmp));
@@ -87,7 +87,7 @@ public unsafe class SerializerTests
             var copy = (ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt*)Module1.soap_instantiate(c.Soap, 19, null, null, null);
             Module1.status_get_response_assign(copy, result);
             Assert.Equal(3, copy->count);
-            Assert.Equal(3u, Module1.cga((std.cq*)&copy->status));
+            Assert.Equal(3u, Module1.cga((std.vector_configuration_setRequst*)&copy->status));
             Assert.True(Status(copy, 0) == Status(result, 0));
 
             var status = (ns1__sdk_USCOREstatus_USCOREt*)Module1.soap_instantiate(c.Soap, 20, null, null, null);
@@ -97,8 +97,8 @@ public unsafe class SerializerTests
 
             Module1.status_get_response_soap_default(result, c.Soap);
             Assert.Equal(0, result->count);
-            Assert.Equal(0u, Module1.cga((std.cq*)&result->status));
-            Assert.Equal(3u, Module1.cga((std.cq*)&copy->status));
+            Assert.Equal(0u, Module1.cga((std.vector_configuration_setRequst*)&result->status));
+            Assert.Equal(3u, Module1.cga((std.vector_configuration_setRequst*)&copy->status));
 
             var remove = Module1.soap_new_std__string(c.Soap, -1);
             var request = (ns1__removeUser*)Module1.soap_instantiate(c.Soap, 122, null, null, null);

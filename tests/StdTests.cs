@@ -8,14 +8,14 @@ public unsafe class StdTests
     {
         using (var n = new Native())
         {
-            std.bv* s = n.String("bcd");
+            std.basic_string* s = n.String("bcd");
             Module1.cpr(s, 0u, n.Text("a"));
             Module1.cpr(s, 4u, n.Text(" and a text that no longer fits inline"));
             Assert.Equal("abcd and a text that no longer fits inline", Native.Read(s));
             Assert.Equal(42u, Module1.cin(s));
             Assert.True(Module1.cim(s) >= 42u);
 
-            std.bv* copy = n.String("short");
+            std.basic_string* copy = n.String("short");
             Module1.cdn(copy, s);
             Module1.cpr(s, 1u, s, 0u, 2u);
             Assert.Equal("aabbcd and a text that no longer fits inline", Native.Read(s));
@@ -32,18 +32,18 @@ public unsafe class StdTests
     {
         using (var n = new Native())
         {
-            std.bv* value = n.String("a value longer than sixteen");
-            std.bv* slots = (std.bv*)n.Zeroed(3 * 24);
+            std.basic_string* value = n.String("a value longer than sixteen");
+            std.basic_string* slots = (std.basic_string*)n.Zeroed(3 * 24);
             Module1.ecz(slots, 3u, value, null);
             for (int i = 0; i < 3; i++)
-                Assert.Equal("a value longer than sixteen", Native.Read((std.bv*)((byte*)slots + i * 24)));
+                Assert.Equal("a value longer than sixteen", Native.Read((std.basic_string*)((byte*)slots + i * 24)));
 
-            std.bv* target = (std.bv*)n.Zeroed(2 * 24);
+            std.basic_string* target = (std.basic_string*)n.Zeroed(2 * 24);
             Module1.ecz(target, 2u, n.String("old"), null);
             Module1.cdm(slots, n.Text("first"));
-            Module1.MoveBackward(slots, (std.bv*)((byte*)slots + 48), (std.bv*)((byte*)target + 48), default(std._General_ptr_iterator_tag));
+            Module1.MoveBackward(slots, (std.basic_string*)((byte*)slots + 48), (std.basic_string*)((byte*)target + 48), default(std._General_ptr_iterator_tag));
             Assert.Equal("first", Native.Read(target));
-            Assert.Equal("a value longer than sixteen", Native.Read((std.bv*)((byte*)target + 24)));
+            Assert.Equal("a value longer than sixteen", Native.Read((std.basic_string*)((byte*)target + 24)));
             Assert.Equal(0u, Module1.cin(slots));
         }
     }
@@ -53,7 +53,7 @@ public unsafe class StdTests
     {
         using (var n = new Native())
         {
-            var list = (std.cq*)n.Zeroed(12);
+            var list = (std.vector_configuration_setRequst*)n.Zeroed(12);
             Assert.True(Module1.cfz(list));
             var first = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)Module1.clu(null, 4u);
             var records = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)n.Zeroed(12);
@@ -86,13 +86,13 @@ public unsafe class StdTests
 
         using (var n = new Native())
         {
-            var buf = (std.of*)n.Zeroed(64);
+            var buf = (std.basic_stringbuf*)n.Zeroed(64);
             byte* b = (byte*)buf;
             foreach (int slot in new[] { 12, 16, 28, 32, 44, 48 }) *(int*)(b + slot) = (int)(b + slot - 8);
             var block = (sbyte*)Module1.bsp(32u, 1u, true);
-            Module1.esf((std.ds*)buf, (int)block, (int)block, (int)(block + 8));
-            Module1.esc((std.ds*)buf, (int)(block + 8), (int)(block + 32));
-            Assert.Equal((int)(block + 32), (int)Module1.ese((std.ds*)buf));
+            Module1.esf((std.basic_streambuf*)buf, (int)block, (int)block, (int)(block + 8));
+            Module1.esc((std.basic_streambuf*)buf, (int)(block + 8), (int)(block + 32));
+            Assert.Equal((int)(block + 32), (int)Module1.ese((std.basic_streambuf*)buf));
             *(int*)(b + 56) = 7;
             *(int*)(b + 60) = 1 | 4;
 
@@ -145,16 +145,16 @@ public unsafe class StdTests
 
             Module1.soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(null, 0, 0, list, 0u, PointerList(n, 7), 0u);
             Assert.Equal(storage, list[0]);
-            Assert.Equal(1u, Module1.cga((std.cq*)list));
-            Assert.Equal(3u, Module1.cgb((std.cq*)list));
+            Assert.Equal(1u, Module1.cga((std.vector_configuration_setRequst*)list));
+            Assert.Equal(3u, Module1.cgb((std.vector_configuration_setRequst*)list));
 
             Module1.soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(null, 0, 0, list, 0u, PointerList(n, 4, 5, 6, 8), 0u);
-            Assert.Equal(4u, Module1.cga((std.cq*)list));
+            Assert.Equal(4u, Module1.cga((std.vector_configuration_setRequst*)list));
             Assert.Equal(8, ((int*)list[0])[3]);
 
             Module1.soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(null, 0, 0, list, 0u, list, 0u);
-            Assert.Equal(4u, Module1.cga((std.cq*)list));
-            Module1.deleting_destructor_vector_user((std.cp*)list, 0u);
+            Assert.Equal(4u, Module1.cga((std.vector_configuration_setRequst*)list));
+            Module1.deleting_destructor_vector_user((std.vector_user*)list, 0u);
             Assert.Equal(0, list[0] | list[1] | list[2]);
         }
     }
@@ -169,18 +169,18 @@ public unsafe class StdTests
             int* s = (int*)&source->destinations;
             s[0] = (int)n.Zeroed(72);
             s[1] = s[2] = s[0] + 72;
-            Module1.ecz((std.bv*)s[0], 3u, n.String("a string that lives in a block"), null);
+            Module1.ecz((std.basic_string*)s[0], 3u, n.String("a string that lives in a block"), null);
 
             Module1.destination_list_assign(target, source);
-            Module1.cdm((std.bv*)s[0], n.Text("changed"));
+            Module1.cdm((std.basic_string*)s[0], n.Text("changed"));
             int* t = (int*)&target->destinations;
             Assert.Equal(3, (t[1] - t[0]) / 24);
-            Assert.Equal("a string that lives in a block", Native.Read((std.bv*)t[0]));
+            Assert.Equal("a string that lives in a block", Native.Read((std.basic_string*)t[0]));
 
             s[1] = s[0] + 24;
             Module1.destination_list_assign(target, source);
             Assert.Equal(1, (t[1] - t[0]) / 24);
-            Assert.Equal("changed", Native.Read((std.bv*)t[0]));
+            Assert.Equal("changed", Native.Read((std.basic_string*)t[0]));
             Module1.destination_list_assign(target, target);
             Assert.Equal(1, (t[1] - t[0]) / 24);
 
@@ -188,8 +188,8 @@ public unsafe class StdTests
             Assert.Equal(0, (t[1] - t[0]) / 24);
             Module1.deleting_destructor_vector_string(&target->destinations, 0u);
             Assert.Equal(0, t[0] | t[1] | t[2]);
-            Module1.bvk((std.bv*)s[0], 2u);
-            Assert.Equal("ch", Native.Read((std.bv*)s[0]));
+            Module1.bvk((std.basic_string*)s[0], 2u);
+            Assert.Equal("ch", Native.Read((std.basic_string*)s[0]));
         }
     }
 }
