@@ -17,8 +17,8 @@ internal static unsafe class Program
     private static string Text(std.basic_string* s)
     {
         std._String_iterator begin, end;
-        sbyte* first = *(sbyte**)Module1.cip(s, &begin);
-        return new string(first, 0, (int)(*(sbyte**)Module1.cio(s, &end) - first));
+        sbyte* first = *(sbyte**)Module1.StringBegin(s, &begin);
+        return new string(first, 0, (int)(*(sbyte**)Module1.StringEnd(s, &end) - first));
     }
 
     private static int Main(string[] args)
@@ -35,10 +35,10 @@ internal static unsafe class Program
         if (status != 0)
         {
             sbyte* text = stackalloc sbyte[1024];
-            Console.Write(new string(Module1.ene(proxy, text, 1024u)));
+            Console.Write(new string(Module1.SprintProxyFault(proxy, text, 1024u)));
         }
-        Module1.ems(proxy);
-        Module1.ena(proxy);
+        Module1.ReleaseProxyData(proxy);
+        Module1.ForceCloseProxySocket(proxy);
         if (args.Length > 0) close(soap->recvfd);
         Marshal.FreeHGlobal((IntPtr)proxy);
         return status == 0 ? 0 : 1;
@@ -72,12 +72,12 @@ internal static unsafe class Program
     {
         if (result == null) return 0;
         var list = (std.vector_configuration_setRequst*)&result->status;
-        Console.WriteLine("status: " + Module1.cga(list) + " of " + result->count + ", more data: " + Text(&result->more_data));
+        Console.WriteLine("status: " + Module1.Size(list) + " of " + result->count + ", more data: " + Text(&result->more_data));
         var items = *(ns1__sdk_USCOREstatus_USCOREt***)list;
-        for (uint i = 0; i < Module1.cga(list); i++)
+        for (uint i = 0; i < Module1.Size(list); i++)
             Console.WriteLine("  " + (items[i] == null ? "nil" : Text(&items[i]->time_stmp) + " " + Text(&items[i]->status)));
-        uint first = First((void**)items, Module1.cga(list));
-        if (first == Module1.cga(list)) return 0;
+        uint first = First((void**)items, Module1.Size(list));
+        if (first == Module1.Size(list)) return 0;
         var copy = (ns1__sdk_USCOREstatus_USCOREt*)Module1.soap_instantiate(soap, 20, null, null, null);
         Module1.status_assign(copy, items[first]);
         return Write(soap, () => Module1.status_soap_out(copy, soap, T("ns1:status"), 0, null));
@@ -87,12 +87,12 @@ internal static unsafe class Program
     {
         if (result == null) return 0;
         var list = (std.vector_configuration_setRequst*)&result->users;
-        Console.WriteLine("users: " + Module1.cga(list) + " of " + result->count);
+        Console.WriteLine("users: " + Module1.Size(list) + " of " + result->count);
         var items = *(ns1__sdk_USCOREuser_USCOREt***)list;
-        for (uint i = 0; i < Module1.cga(list); i++)
+        for (uint i = 0; i < Module1.Size(list); i++)
             Console.WriteLine("  " + (items[i] == null ? "nil" : Text(&items[i]->username) + " type " + items[i]->user_type + (items[i]->enabled ? "" : " (disabled)")));
-        uint first = First((void**)items, Module1.cga(list));
-        if (first == Module1.cga(list)) return 0;
+        uint first = First((void**)items, Module1.Size(list));
+        if (first == Module1.Size(list)) return 0;
         var copy = (ns1__sdk_USCOREuser_USCOREt*)Module1.soap_instantiate(soap, 29, null, null, null);
         Module1.UserAssign(copy, items[first]);
         return Write(soap, () => Module1.UserOut(copy, soap, T("ns1:user"), 0, null));

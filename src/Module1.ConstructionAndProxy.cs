@@ -92,18 +92,18 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Fills every element of [_First, _Last) by calling cdn with _Val. Elements are 24 bytes
+    /// Fills every element of [_First, _Last) by calling StringCopyAssign with _Val. Elements are 24 bytes
     /// apart, so the byte distance between the bounds must be a multiple of 24. Otherwise _First
     /// steps past _Last and the loop never stops.
     /// </summary>
     internal static unsafe void ekg(std.basic_string* _First, std.basic_string* _Last, std.basic_string* _Val, std.ax tag)
     {
-        // An empty range is left untouched and cdn is never called.
+        // An empty range is left untouched and StringCopyAssign is never called.
         if (_First != _Last)
         {
             do
             {
-                cdn(_First, _Val);
+                StringCopyAssign(_First, _Val);
                 // The element stride is 24 bytes. For example, four elements span 96 bytes.
                 _First = (std.basic_string*)((nint)_First + 24);
             }
@@ -179,12 +179,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Forwards to emk with the allocator reinterpreted as std.hg*. This only holds while the two
+    /// Forwards to ConstructString with the allocator reinterpreted as std.hg*. This only holds while the two
     /// allocator types share one layout.
     /// </summary>
     internal static unsafe void ekq(std.fj* allocator, std.basic_string* _Ptr, std.basic_string* value)
     {
-        emk((std.hg*)allocator, _Ptr, value);
+        ConstructString((std.hg*)allocator, _Ptr, value);
     }
 
     internal static unsafe ns1__sdk_USCOREstatus_USCOREt** ekr(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std.fm* _Al)
@@ -392,11 +392,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Allocator-aware construct step. The work is done by emk.
+    /// Allocator-aware construct step. The work is done by ConstructString.
     /// </summary>
     internal static unsafe void ely(std.hg* _Al, std.basic_string* _Ptr, std.basic_string* value)
     {
-        emk(_Al, _Ptr, value);
+        ConstructString(_Al, _Ptr, value);
     }
 
     internal static unsafe std._Really_trivial_ptr_iterator_tag* elz(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREstatus_USCOREt*** first, ns1__sdk_USCOREstatus_USCOREt*** last)
@@ -452,7 +452,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void emh(std.fj* allocator, std.basic_string* _Ptr, std.basic_string* value)
     {
-        emk((std.hg*)allocator, _Ptr, value);
+        ConstructString((std.hg*)allocator, _Ptr, value);
     }
 
     /// <summary>
@@ -464,11 +464,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Allocator-aware construct step. The work is done by emk.
+    /// Allocator-aware construct step. The work is done by ConstructString.
     /// </summary>
     internal static unsafe void emm(std.hg* _Al, std.basic_string* _Ptr, std.basic_string* value)
     {
-        emk(_Al, _Ptr, value);
+        ConstructString(_Al, _Ptr, value);
     }
 
     /// <summary>
@@ -476,7 +476,7 @@ internal partial class Module1
     /// from a previous response, such as a list built by the copy routines above, is invalid
     /// afterwards.
     /// </summary>
-    internal static unsafe void ems(sdkSOAPProxy* proxy)
+    internal static unsafe void ReleaseProxyData(sdkSOAPProxy* proxy)
     {
         // soap_delete runs before soap_end. gSOAP's usual cleanup order frees the deserialized
         // class instances first, then the temporary and string data they may point into.
@@ -485,62 +485,62 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Writes zero to the same field that emv reads, so emv returns null afterwards. Only the
+    /// Writes zero to the same field that GetProxyHeader reads, so GetProxyHeader returns null afterwards. Only the
     /// stored pointer is cleared here, and the header it pointed to is not freed.
     /// </summary>
-    internal static unsafe void emu(sdkSOAPProxy* proxy)
+    internal static unsafe void ClearProxyHeader(sdkSOAPProxy* proxy)
     {
         *(int*)((nint)proxy + 24500) = 0;
     }
 
-    internal static unsafe SOAP_ENV__Header* emv(sdkSOAPProxy* proxy)
+    internal static unsafe SOAP_ENV__Header* GetProxyHeader(sdkSOAPProxy* proxy)
     {
         // The header pointer is stored as a 32-bit value at offset 24500 of the proxy. This read
-        // and the write in emu must use the same offset.
+        // and the write in ClearProxyHeader must use the same offset.
         return (SOAP_ENV__Header*)*(int*)((nint)proxy + 24500);
     }
 
-    internal static unsafe SOAP_ENV__Fault* emw(sdkSOAPProxy* proxy)
+    internal static unsafe SOAP_ENV__Fault* GetProxyFault(sdkSOAPProxy* proxy)
     {
         // The fault pointer sits 4 bytes after the header pointer, at offset 24504. It can be null
         // when the last call returned no fault.
         return (SOAP_ENV__Fault*)*(int*)((nint)proxy + 24504);
     }
 
-    internal static unsafe sbyte* emx(sdkSOAPProxy* proxy)
+    internal static unsafe sbyte* GetProxyFaultString(sdkSOAPProxy* proxy)
     {
         // soap_faultstring returns the address of the slot that holds the fault string. The slot
         // is read here, so a null slot gives a null result rather than an empty string.
         return (sbyte*)*(int*)soap_faultstring((soap*)proxy);
     }
 
-    internal static unsafe sbyte* emy(sdkSOAPProxy* proxy)
+    internal static unsafe sbyte* GetProxyFaultDetail(sdkSOAPProxy* proxy)
     {
         // The fault detail is read through its slot in the same way as the fault string. It is
         // null when the fault has no detail element.
         return (sbyte*)*(int*)soap_faultdetail((soap*)proxy);
     }
 
-    internal static unsafe int emz(sdkSOAPProxy* proxy)
+    internal static unsafe int CloseProxySocket(sdkSOAPProxy* proxy)
     {
         // Closes the socket only when gSOAP's keep-alive state allows it, and returns gSOAP's
         // status code.
         return soap_closesock((soap*)proxy);
     }
 
-    internal static unsafe int ena(sdkSOAPProxy* proxy)
+    internal static unsafe int ForceCloseProxySocket(sdkSOAPProxy* proxy)
     {
         // Closes the socket whether or not keep-alive is active, and returns gSOAP's status code.
         return soap_force_closesock((soap*)proxy);
     }
 
-    internal static unsafe void enb(sdkSOAPProxy* proxy, _iobuf* file)
+    internal static unsafe void PrintProxyFault(sdkSOAPProxy* proxy, _iobuf* file)
     {
         // Writes the current fault to file. If the last call succeeded, gSOAP prints nothing.
         soap_print_fault((soap*)proxy, file);
     }
 
-    internal static unsafe void enc(sdkSOAPProxy* proxy, std.basic_ostream* stream)
+    internal static unsafe void StreamProxyFault(sdkSOAPProxy* proxy, std.basic_ostream* stream)
     {
         // Writes the current fault to the given C++ stream instead of a C file.
         soap_stream_fault((soap*)proxy, stream);
@@ -550,7 +550,7 @@ internal partial class Module1
     /// Formats the current fault into buf, which holds len bytes, and returns buf. The caller owns
     /// buf, and it must stay valid for as long as the returned pointer is used.
     /// </summary>
-    internal static unsafe sbyte* ene(sdkSOAPProxy* proxy, sbyte* buf, uint len)
+    internal static unsafe sbyte* SprintProxyFault(sdkSOAPProxy* proxy, sbyte* buf, uint len)
     {
         return soap_sprint_fault((soap*)proxy, buf, len);
     }
@@ -579,16 +579,16 @@ internal partial class Module1
         return FindSubstring(_String, _SubString);
     }
 
-    internal static unsafe tm* enf(long* _Time)
+    internal static unsafe tm* gmtime(long* _Time)
     {
         // Converts the time to UTC fields. The returned tm is shared static storage, so the next
         // call overwrites it.
         return _gmtime64(_Time);
     }
 
-    internal static unsafe long eng(tm* _Tm)
+    internal static unsafe long mktime(tm* _Tm)
     {
-        // The fields are read as local time, not UTC. A tm filled by enf and passed back here is
+        // The fields are read as local time, not UTC. A tm filled by gmtime and passed back here is
         // shifted by the local offset from UTC.
         return _mktime64(_Tm);
     }

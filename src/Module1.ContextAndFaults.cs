@@ -167,9 +167,9 @@ internal partial class Module1
         {
             uint count = (uint)(a[1] - a[0]) >> 2;
             uint capacity = count < 4U ? 4U : count + count / 2U;
-            var block = (int*)bsp(capacity, 4U, true);
+            var block = (int*)Allocate(capacity, 4U, true);
             memmove(block, (void*)a[0], count * 4U);
-            cew((std.vector_configuration_set_Result*)a);
+            Tidy((std.vector_configuration_set_Result*)a);
             a[0] = (int)block;
             a[1] = (int)(block + count);
             a[2] = (int)(block + capacity);
@@ -189,9 +189,9 @@ internal partial class Module1
         {
             uint count = (uint)(a[1] - a[0]) / 24U;
             uint capacity = count < 4U ? 4U : count + count / 2U;
-            var block = (byte*)bsp(capacity, 24U, true);
+            var block = (byte*)Allocate(capacity, 24U, true);
             memmove(block, (void*)a[0], count * 24U);
-            bsq((void*)a[0], (uint)(a[2] - a[0]) / 24U, 24U);
+            Deallocate((void*)a[0], (uint)(a[2] - a[0]) / 24U, 24U);
             a[0] = (int)block;
             a[1] = (int)(block + count * 24U);
             a[2] = (int)(block + capacity * 24U);
@@ -301,7 +301,7 @@ internal partial class Module1
         }
         if (soap->isNull != 0)
         {
-            bvk(s, 0U);
+            StringErase(s, 0U);
         }
         else if (soap->body != 0 && soap->href[0] == 0)
         {
@@ -311,7 +311,7 @@ internal partial class Module1
             {
                 return null;
             }
-            cdm(s, text);
+            StringAssignText(s, text);
         }
         else
         {

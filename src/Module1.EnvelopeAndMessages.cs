@@ -4,13 +4,13 @@ using std;
     {
         /// <summary>
         /// Copies one credentials record into another and returns the target so calls can be
-        /// chained. Strings go through cdn, so the target holds its own string values,
+        /// chained. Strings go through StringCopyAssign, so the target holds its own string values,
         /// while type is copied by value.
         /// </summary>
         internal static ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* AssignCredentials(ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* a, ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* A_0)
         {
-            cdn(&a->username, &A_0->username);
-            cdn(&a->password, &A_0->password);
+            StringCopyAssign(&a->username, &A_0->username);
+            StringCopyAssign(&a->password, &A_0->password);
             a->type = A_0->type;
             return a;
         }
@@ -217,7 +217,7 @@ using std;
             a->loginInfo = null;
             // The string is truncated in place to empty rather than replaced, so the string object
             // itself stays valid for reuse.
-            bvk(&a->savedDevice, 0u);
+            StringErase(&a->savedDevice, 0u);
         }
 
         internal static ns1__restoreFromRestorePoint* soap_get_ns1__restoreFromRestorePoint(soap* soap, ns1__restoreFromRestorePoint* p, sbyte* tag, sbyte* type)
@@ -239,7 +239,7 @@ using std;
             // loginInfo is a pointer and is copied as is, so both objects then refer to the same
             // credentials. Only the string member is assigned by value.
             a_p->loginInfo = a_q->loginInfo;
-            cdn(&a_p->savedDevice, &a_q->savedDevice);
+            StringCopyAssign(&a_p->savedDevice, &a_q->savedDevice);
         }
 
         /// <summary>
@@ -249,7 +249,7 @@ using std;
         internal static ns1__restoreFromRestorePoint* AssignRestoreFromRestorePoint(ns1__restoreFromRestorePoint* a, ns1__restoreFromRestorePoint* A_0)
         {
             a->loginInfo = A_0->loginInfo;
-            cdn(&a->savedDevice, &A_0->savedDevice);
+            StringCopyAssign(&a->savedDevice, &A_0->savedDevice);
             return a;
         }
 
@@ -295,7 +295,7 @@ using std;
         internal static void soap_default_ns1__removeRestorePoint(soap* soap, ns1__removeRestorePoint* a)
         {
             a->loginInfo = null;
-            bvk(&a->serial, 0u);
+            StringErase(&a->serial, 0u);
         }
 
         internal static ns1__removeRestorePoint* soap_get_ns1__removeRestorePoint(soap* soap, ns1__removeRestorePoint* p, sbyte* tag, sbyte* type)
@@ -317,13 +317,13 @@ using std;
             // The login pointer is shared between the two objects, not duplicated. The serial
             // string is assigned as a value.
             a_p->loginInfo = a_q->loginInfo;
-            cdn(&a_p->serial, &a_q->serial);
+            StringCopyAssign(&a_p->serial, &a_q->serial);
         }
 
         internal static ns1__removeRestorePoint* AssignRemoveRestorePoint(ns1__removeRestorePoint* a, ns1__removeRestorePoint* A_0)
         {
             a->loginInfo = A_0->loginInfo;
-            cdn(&a->serial, &A_0->serial);
+            StringCopyAssign(&a->serial, &A_0->serial);
             return a;
         }
 
@@ -343,7 +343,7 @@ using std;
         internal static void soap_default_ns1__createRestorePoint(soap* soap, ns1__createRestorePoint* a)
         {
             a->loginInfo = null;
-            bvk(&a->newRestorePoint, 0u);
+            StringErase(&a->newRestorePoint, 0u);
         }
 
         internal static ns1__createRestorePoint* soap_get_ns1__createRestorePoint(soap* soap, ns1__createRestorePoint* p, sbyte* tag, sbyte* type)
@@ -363,13 +363,13 @@ using std;
             ns1__createRestorePoint* a_p = (ns1__createRestorePoint*)p;
             ns1__createRestorePoint* a_q = (ns1__createRestorePoint*)q;
             a_p->loginInfo = a_q->loginInfo;
-            cdn(&a_p->newRestorePoint, &a_q->newRestorePoint);
+            StringCopyAssign(&a_p->newRestorePoint, &a_q->newRestorePoint);
         }
 
         internal static ns1__createRestorePoint* AssignCreateRestorePoint(ns1__createRestorePoint* a, ns1__createRestorePoint* A_0)
         {
             a->loginInfo = A_0->loginInfo;
-            cdn(&a->newRestorePoint, &A_0->newRestorePoint);
+            StringCopyAssign(&a->newRestorePoint, &A_0->newRestorePoint);
             return a;
         }
 
@@ -443,8 +443,8 @@ using std;
         internal static void soap_default_ns1__addNewContact(soap* soap, ns1__addNewContact* a)
         {
             a->loginInfo = null;
-            bvk(&a->newContact, 0u);
-            bvk(&a->savedDevice, 0u);
+            StringErase(&a->newContact, 0u);
+            StringErase(&a->savedDevice, 0u);
             // The overwrite flag defaults to false, so a request read without this element does
             // not replace an existing contact.
             a->overWriteExisting = false;
@@ -472,8 +472,8 @@ using std;
             // The login pointer is shared. Both strings are assigned by value, and the overwrite
             // flag is copied unchanged.
             a->loginInfo = A_0->loginInfo;
-            cdn(&a->newContact, &A_0->newContact);
-            cdn(&a->savedDevice, &A_0->savedDevice);
+            StringCopyAssign(&a->newContact, &A_0->newContact);
+            StringCopyAssign(&a->savedDevice, &A_0->savedDevice);
             a->overWriteExisting = A_0->overWriteExisting;
             return a;
         }
@@ -546,7 +546,7 @@ using std;
         internal static void soap_default_ns1__removeUser(soap* soap, ns1__removeUser* a)
         {
             a->loginInfo = null;
-            bvk(&a->serial, 0u);
+            StringErase(&a->serial, 0u);
         }
 
         internal static ns1__removeUser* soap_get_ns1__removeUser(soap* soap, ns1__removeUser* p, sbyte* tag, sbyte* type)
@@ -565,13 +565,13 @@ using std;
             ns1__removeUser* a_p = (ns1__removeUser*)p;
             ns1__removeUser* a_q = (ns1__removeUser*)q;
             a_p->loginInfo = a_q->loginInfo;
-            cdn(&a_p->serial, &a_q->serial);
+            StringCopyAssign(&a_p->serial, &a_q->serial);
         }
 
         internal static ns1__removeUser* AssignRemoveUser(ns1__removeUser* a, ns1__removeUser* A_0)
         {
             a->loginInfo = A_0->loginInfo;
-            cdn(&a->serial, &A_0->serial);
+            StringCopyAssign(&a->serial, &A_0->serial);
             return a;
         }
 

@@ -426,12 +426,12 @@ internal partial class Module1 {
         return ((void*)0);
     }
     /// <summary>
-    /// The helper dah always runs. The 56-byte block is freed only when bit 0 of flags is set, so a
+    /// The helper DestroyAddNewContact always runs. The 56-byte block is freed only when bit 0 of flags is set, so a
     /// caller that owns the storage can pass 0. The pointer is returned in both cases and must not
     /// be used after a free.
     /// </summary>
     internal static unsafe void* deleting_destructor_ns1__addNewContact(ns1__addNewContact* obj, UInt32 flags) {
-        dah(obj);
+        DestroyAddNewContact(obj);
         if ((flags & 1) != 0) {
             delete(obj, 56);
         }
@@ -442,7 +442,7 @@ internal partial class Module1 {
     /// happens only when flags bit 0 is set.
     /// </summary>
     internal static unsafe void* deleting_destructor_vector_restorePoint_data(std.vector_restorePoint_data* vector, UInt32 flags) {
-        dpm(vector);
+        DestroyVector(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
         }
@@ -452,7 +452,7 @@ internal partial class Module1 {
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
     internal static unsafe void* deleting_destructor_vector_contact(std.vector_contact* vector, UInt32 flags) {
-        dqf(vector);
+        DestroyVector(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
         }
@@ -462,7 +462,7 @@ internal partial class Module1 {
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
     internal static unsafe void* deleting_destructor_vector_task_perform_Result(std.vector_task_perform_Result* vector, UInt32 flags) {
-        cek(vector);
+        DestroyVector(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
         }
@@ -472,7 +472,7 @@ internal partial class Module1 {
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
     internal static unsafe void* deleting_destructor_vector_configuration_set_Result(std.vector_configuration_set_Result* vector, UInt32 flags) {
-        cew(vector);
+        Tidy(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
         }
@@ -482,7 +482,7 @@ internal partial class Module1 {
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
     internal static unsafe void* deleting_destructor_vector_configuration(std.vector_configuration* vector, UInt32 flags) {
-        cfi(vector);
+        Tidy(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
         }
@@ -492,7 +492,7 @@ internal partial class Module1 {
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
     internal static unsafe void* deleting_destructor_vector_user(std.vector_user* vector, UInt32 flags) {
-        drw(vector);
+        DestroyVector(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
         }
@@ -502,7 +502,7 @@ internal partial class Module1 {
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
     internal static unsafe void* deleting_destructor_vector_configuration_setRequst(std.vector_configuration_setRequst* vector, UInt32 flags) {
-        cfv(vector);
+        Tidy(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
         }
@@ -512,7 +512,7 @@ internal partial class Module1 {
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
     internal static unsafe void* deleting_destructor_vector_messages_incomming(std.vector_messages_incomming* vector, UInt32 flags) {
-        dsu(vector);
+        DestroyVector(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
         }
@@ -522,7 +522,7 @@ internal partial class Module1 {
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
     internal static unsafe void* deleting_destructor_vector_string(std.vector_string* vector, UInt32 flags) {
-        dto(vector);
+        Tidy(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
         }
@@ -532,7 +532,7 @@ internal partial class Module1 {
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
     internal static unsafe void* deleting_destructor_vector_status(std.vector_status* vector, UInt32 flags) {
-        cgj(vector);
+        Tidy(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
         }
@@ -542,7 +542,7 @@ internal partial class Module1 {
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
     internal static unsafe void* deleting_destructor_vector_generic_option(std.vector_generic_option* vector, UInt32 flags) {
-        cgw(vector);
+        Tidy(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
         }
@@ -552,7 +552,7 @@ internal partial class Module1 {
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
     internal static unsafe void* deleting_destructor_vector_task_request(std.vector_task_request* vector, UInt32 flags) {
-        chl(vector);
+        Tidy(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
         }
@@ -562,7 +562,7 @@ internal partial class Module1 {
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
     internal static unsafe void* deleting_destructor_vector_configuration_tagRequest(std.vector_configuration_tagRequest* vector, UInt32 flags) {
-        cia(vector);
+        Tidy(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
         }
@@ -655,11 +655,11 @@ internal partial class Module1 {
         return result;
     }
     /// <summary>
-    /// Resets the string through bvk with 0 instead of assigning a new object, so the existing
+    /// Resets the string through StringErase with 0 instead of assigning a new object, so the existing
     /// storage is reused.
     /// </summary>
     internal static unsafe void soap_default_std__string(soap* soap, std.basic_string* p) {
-        bvk(p, 0);
+        StringErase(p, 0);
     }
     internal static unsafe void soap_serialize_std__string(soap* soap, std.basic_string* a) {
     }
@@ -704,10 +704,10 @@ internal partial class Module1 {
     }
     /// <summary>
     /// Only p and q are used. The type ids, length and count arguments are ignored, and the string
-    /// contents are copied with cdn.
+    /// contents are copied with StringCopyAssign.
     /// </summary>
     internal static unsafe void soap_copy_std__string(soap* soap, Int32 st, Int32 tt, void* p, UInt32 len, void* q, UInt32 n) {
-        cdn(((std.basic_string*)p), ((std.basic_string*)q));
+        StringCopyAssign(((std.basic_string*)p), ((std.basic_string*)q));
     }
     /// <summary>
     /// Sets up a response bound to this soap context. The context pointer goes at offset 36, the
@@ -716,7 +716,7 @@ internal partial class Module1 {
     internal static unsafe void performTaskResponse_soap_default(_ns1__performTaskResponse* response, soap* soap) {
         (*(Int32*)(((Byte*)response) + 36)) = (Int32)soap;
         (*(Int32*)(((Byte*)response) + 4)) = 0;
-        bvk(((std.basic_string*)(((Byte*)response) + 8)), 0);
+        StringErase(((std.basic_string*)(((Byte*)response) + 8)), 0);
         (*(Int32*)(((Byte*)response) + 32)) = 0;
     }
     internal static unsafe Int32 performTaskResponse_soap_out(_ns1__performTaskResponse* response, soap* soap, SByte* tag, Int32 id, SByte* type) {
@@ -748,13 +748,13 @@ internal partial class Module1 {
         return result;
     }
     /// <summary>
-    /// Copies field by field so that the string at offset 8 goes through cdn rather than a raw byte
+    /// Copies field by field so that the string at offset 8 goes through StringCopyAssign rather than a raw byte
     /// copy. The context pointer at offset 36 is copied too, so the copy stays bound to the
     /// source's context.
     /// </summary>
     internal static unsafe void soap_copy__ns1__performTaskResponse(soap* soap, Int32 st, Int32 tt, void* p, UInt32 len, void* q, UInt32 n) {
         (*(Int32*)(((Byte*)p) + 4)) = (*(Int32*)(((Byte*)q) + 4));
-        cdn(((std.basic_string*)(((Byte*)p) + 8)), ((std.basic_string*)(((Byte*)q) + 8)));
+        StringCopyAssign(((std.basic_string*)(((Byte*)p) + 8)), ((std.basic_string*)(((Byte*)q) + 8)));
         (*(Int32*)(((Byte*)p) + 32)) = (*(Int32*)(((Byte*)q) + 32));
         (*(Int32*)(((Byte*)p) + 36)) = (*(Int32*)(((Byte*)q) + 36));
     }
@@ -764,7 +764,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe _ns1__performTaskResponse* performTaskResponse_assign(_ns1__performTaskResponse* target, _ns1__performTaskResponse* source) {
         (*(Int32*)(((Byte*)target) + 4)) = (*(Int32*)(((Byte*)source) + 4));
-        cdn(((std.basic_string*)(((Byte*)target) + 8)), ((std.basic_string*)(((Byte*)source) + 8)));
+        StringCopyAssign(((std.basic_string*)(((Byte*)target) + 8)), ((std.basic_string*)(((Byte*)source) + 8)));
         (*(Int32*)(((Byte*)target) + 32)) = (*(Int32*)(((Byte*)source) + 32));
         (*(Int32*)(((Byte*)target) + 36)) = (*(Int32*)(((Byte*)source) + 36));
         return target;
@@ -775,8 +775,8 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void version_soap_default(ns1__sdk_USCOREversion_USCOREt* version, soap* soap) {
         (*(Int32*)(((Byte*)version) + 52)) = (Int32)soap;
-        bvk(((std.basic_string*)(((Byte*)version) + 4)), 0);
-        bvk(((std.basic_string*)(((Byte*)version) + 28)), 0);
+        StringErase(((std.basic_string*)(((Byte*)version) + 4)), 0);
+        StringErase(((std.basic_string*)(((Byte*)version) + 28)), 0);
     }
     internal static unsafe void version_soap_serialize(ns1__sdk_USCOREversion_USCOREt* version, soap* soap) {
     }

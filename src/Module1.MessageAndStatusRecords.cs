@@ -44,7 +44,7 @@ return p;
 /// </summary>
 internal static unsafe void soap_copy_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 {
-ccr(&((ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt*)p)->configurations, &((ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt*)q)->configurations);
+AssignVector(&((ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt*)p)->configurations, &((ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt*)q)->configurations);
 ((ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt*)p)->soap = ((ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt*)q)->soap;
 }
 /// <summary>
@@ -53,20 +53,20 @@ ccr(&((ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt*)p)->conf
 /// </summary>
 internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* setRequst_list_assign(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* A_0)
 {
-ccr(&a->configurations, &A_0->configurations);
+AssignVector(&a->configurations, &A_0->configurations);
 a->soap = A_0->soap;
 return a;
 }
 /// <summary>
-/// Every string-like field is reset through bvk with 0 before use, so a record never goes out with
+/// Every string-like field is reset through StringErase with 0 before use, so a record never goes out with
 /// leftover content from memory that was reused.
 /// </summary>
 internal static unsafe void messages_incomming_soap_default(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* a, soap* A_0)
 {
 a->soap = A_0;
-bvk(&a->message_id, 0U);
-bvk(&a->time_stmp, 0U);
-bvk(&a->ret_address, 0U);
+StringErase(&a->message_id, 0U);
+StringErase(&a->time_stmp, 0U);
+StringErase(&a->ret_address, 0U);
 }
 /// <summary>
 /// Has no body because this record has no pointer or vector members to mark before output.
@@ -118,9 +118,9 @@ messages_incomming_assign((ns1__sdk_USCOREmessages_USCOREincomming_USCOREt*)p, (
 /// </summary>
 internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* messages_incomming_assign(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* a, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* A_0)
 {
-cdn(&a->message_id, &A_0->message_id);
-cdn(&a->time_stmp, &A_0->time_stmp);
-cdn(&a->ret_address, &A_0->ret_address);
+StringCopyAssign(&a->message_id, &A_0->message_id);
+StringCopyAssign(&a->time_stmp, &A_0->time_stmp);
+StringCopyAssign(&a->ret_address, &A_0->ret_address);
 a->soap = A_0->soap;
 return a;
 }
@@ -134,7 +134,7 @@ internal static unsafe void retrieve_response_soap_default(ns1__sdk_USCOREmessag
 {
 a->soap = A_0;
 a->count = 0;
-bvk(&a->more_data, 0U);
+StringErase(&a->more_data, 0U);
 *(int*)((byte*)&a->messages + 4) = *(int*)&a->messages;
 }
 /// <summary>
@@ -191,8 +191,8 @@ retrieve_response_assign((ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_
 internal static unsafe ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* retrieve_response_assign(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* a, ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* A_0)
 {
 a->count = A_0->count;
-cdn(&a->more_data, &A_0->more_data);
-dnm(&a->messages, &A_0->messages);
+StringCopyAssign(&a->more_data, &A_0->more_data);
+AssignVector(&a->messages, &A_0->messages);
 a->soap = A_0->soap;
 return a;
 }
@@ -245,12 +245,12 @@ return p;
 /// </summary>
 internal static unsafe void soap_copy_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 {
-ccz(&((ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt*)p)->generic_options, &((ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt*)q)->generic_options);
+AssignVector(&((ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt*)p)->generic_options, &((ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt*)q)->generic_options);
 ((ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt*)p)->soap = ((ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt*)q)->soap;
 }
 internal static unsafe ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* retrieve_option_list_assign(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* a, ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* A_0)
 {
-ccz(&a->generic_options, &A_0->generic_options);
+AssignVector(&a->generic_options, &A_0->generic_options);
 a->soap = A_0->soap;
 return a;
 }
@@ -262,7 +262,7 @@ internal static unsafe void send_response_soap_default(ns1__sdk_USCOREmessages_U
 {
 a->soap = A_0;
 a->mobile_message_id = 0;
-bvk(&a->message_id, 0U);
+StringErase(&a->message_id, 0U);
 a->access_cost = 0L;
 }
 /// <summary>
@@ -309,26 +309,26 @@ return p;
 internal static unsafe void soap_copy_ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 {
 ((ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt*)p)->mobile_message_id = ((ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt*)q)->mobile_message_id;
-cdn(&((ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt*)p)->message_id, &((ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt*)q)->message_id);
+StringCopyAssign(&((ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt*)p)->message_id, &((ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt*)q)->message_id);
 ((ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt*)p)->access_cost = ((ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt*)q)->access_cost;
 ((ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt*)p)->soap = ((ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt*)q)->soap;
 }
 internal static unsafe ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* send_response_assign(ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* a, ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* A_0)
 {
 a->mobile_message_id = A_0->mobile_message_id;
-cdn(&a->message_id, &A_0->message_id);
+StringCopyAssign(&a->message_id, &A_0->message_id);
 a->access_cost = A_0->access_cost;
 a->soap = A_0->soap;
 return a;
 }
 /// <summary>
-/// The destinations vector is reset through dnt, unlike the vector records above that copy a word
+/// The destinations vector is reset through Clear, unlike the vector records above that copy a word
 /// directly.
 /// </summary>
 internal static unsafe void destination_list_soap_default(ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* a, soap* A_0)
 {
 a->soap = A_0;
-dnt(&a->destinations);
+Clear(&a->destinations);
 }
 /// <summary>
 /// Each destination string in the vector is marked before output.
@@ -373,23 +373,23 @@ return p;
 /// </summary>
 internal static unsafe void soap_copy_ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 {
-dnz(&((ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt*)p)->destinations, &((ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt*)q)->destinations);
+AssignVector(&((ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt*)p)->destinations, &((ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt*)q)->destinations);
 ((ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt*)p)->soap = ((ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt*)q)->soap;
 }
 internal static unsafe ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* destination_list_assign(ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* a, ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* A_0)
 {
-dnz(&a->destinations, &A_0->destinations);
+AssignVector(&a->destinations, &A_0->destinations);
 a->soap = A_0->soap;
 return a;
 }
 /// <summary>
-/// Both the time stamp and status fields start from bvk with 0.
+/// Both the time stamp and status fields start from StringErase with 0.
 /// </summary>
 internal static unsafe void status_soap_default(ns1__sdk_USCOREstatus_USCOREt* a, soap* A_0)
 {
 a->soap = A_0;
-bvk(&a->time_stmp, 0U);
-bvk(&a->status, 0U);
+StringErase(&a->time_stmp, 0U);
+StringErase(&a->status, 0U);
 }
 /// <summary>
 /// No body, because a status record holds no vectors or pointers.
@@ -433,14 +433,14 @@ return p;
 /// </summary>
 internal static unsafe void soap_copy_ns1__sdk_USCOREstatus_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 {
-cdn(&((ns1__sdk_USCOREstatus_USCOREt*)p)->time_stmp, &((ns1__sdk_USCOREstatus_USCOREt*)q)->time_stmp);
-cdn(&((ns1__sdk_USCOREstatus_USCOREt*)p)->status, &((ns1__sdk_USCOREstatus_USCOREt*)q)->status);
+StringCopyAssign(&((ns1__sdk_USCOREstatus_USCOREt*)p)->time_stmp, &((ns1__sdk_USCOREstatus_USCOREt*)q)->time_stmp);
+StringCopyAssign(&((ns1__sdk_USCOREstatus_USCOREt*)p)->status, &((ns1__sdk_USCOREstatus_USCOREt*)q)->status);
 ((ns1__sdk_USCOREstatus_USCOREt*)p)->soap = ((ns1__sdk_USCOREstatus_USCOREt*)q)->soap;
 }
 internal static unsafe ns1__sdk_USCOREstatus_USCOREt* status_assign(ns1__sdk_USCOREstatus_USCOREt* a, ns1__sdk_USCOREstatus_USCOREt* A_0)
 {
-cdn(&a->time_stmp, &A_0->time_stmp);
-cdn(&a->status, &A_0->status);
+StringCopyAssign(&a->time_stmp, &A_0->time_stmp);
+StringCopyAssign(&a->status, &A_0->status);
 a->soap = A_0->soap;
 return a;
 }
@@ -452,7 +452,7 @@ internal static unsafe void status_get_response_soap_default(ns1__sdk_USCOREstat
 {
 a->soap = A_0;
 a->count = 0;
-bvk(&a->more_data, 0U);
+StringErase(&a->more_data, 0U);
 *(int*)((byte*)&a->status + 4) = *(int*)&a->status;
 }
 internal static unsafe void status_get_response_soap_serialize(ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* a, soap* A_0)
@@ -504,8 +504,8 @@ status_get_response_assign((ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOR
 internal static unsafe ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* status_get_response_assign(ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* a, ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* A_0)
 {
 a->count = A_0->count;
-cdn(&a->more_data, &A_0->more_data);
-doh(&a->status, &A_0->status);
+StringCopyAssign(&a->more_data, &A_0->more_data);
+AssignVector(&a->status, &A_0->status);
 a->soap = A_0->soap;
 return a;
 }
@@ -558,24 +558,24 @@ return p;
 /// </summary>
 internal static unsafe void soap_copy_ns1__sdk_USCOREstatus_USCORErequest_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 {
-ccz(&((ns1__sdk_USCOREstatus_USCORErequest_USCOREt*)p)->options, &((ns1__sdk_USCOREstatus_USCORErequest_USCOREt*)q)->options);
+AssignVector(&((ns1__sdk_USCOREstatus_USCORErequest_USCOREt*)p)->options, &((ns1__sdk_USCOREstatus_USCORErequest_USCOREt*)q)->options);
 ((ns1__sdk_USCOREstatus_USCORErequest_USCOREt*)p)->soap = ((ns1__sdk_USCOREstatus_USCORErequest_USCOREt*)q)->soap;
 }
 internal static unsafe ns1__sdk_USCOREstatus_USCORErequest_USCOREt* status_request_assign(ns1__sdk_USCOREstatus_USCORErequest_USCOREt* a, ns1__sdk_USCOREstatus_USCORErequest_USCOREt* A_0)
 {
-ccz(&a->options, &A_0->options);
+AssignVector(&a->options, &A_0->options);
 a->soap = A_0->soap;
 return a;
 }
 /// <summary>
-/// user_type and admin_user start at zero and page_url is reset through bvk, so an unfilled reply
+/// user_type and admin_user start at zero and page_url is reset through StringErase, so an unfilled reply
 /// carries no stale values.
 /// </summary>
 internal static unsafe void user_details_response_soap_default(ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* a, soap* A_0)
 {
 a->soap = A_0;
 a->user_type = 0;
-bvk(&a->page_url, 0U);
+StringErase(&a->page_url, 0U);
 a->admin_user = 0;
 }
 /// <summary>

@@ -569,7 +569,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		dle((std.vector_restorePoint_data*)p, (std.vector_restorePoint_data*)q);
+		AssignVector((std.vector_restorePoint_data*)p, (std.vector_restorePoint_data*)q);
 	}
 
 	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREcontact_USCOREt(soap* soap, std.vector_contact* p)
@@ -579,7 +579,7 @@ internal partial class Module1
 
 	internal static unsafe void soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREcontact_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		dlq((std.vector_contact*)p, (std.vector_contact*)q);
+		AssignVector((std.vector_contact*)p, (std.vector_contact*)q);
 	}
 
 	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap* soap, std.vector_task_perform_Result* p)
@@ -589,7 +589,7 @@ internal partial class Module1
 
 	internal static unsafe void soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		dly((std.vector_task_perform_Result*)p, (std.vector_task_perform_Result*)q);
+		AssignVector((std.vector_task_perform_Result*)p, (std.vector_task_perform_Result*)q);
 	}
 
 	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap* soap, std.vector_configuration_set_Result* p)
@@ -599,7 +599,7 @@ internal partial class Module1
 
 	internal static unsafe void soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		dme((std.vector_configuration_set_Result*)p, (std.vector_configuration_set_Result*)q);
+		AssignVector((std.vector_configuration_set_Result*)p, (std.vector_configuration_set_Result*)q);
 	}
 
 	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREt(soap* soap, std.vector_configuration* p)
@@ -609,7 +609,7 @@ internal partial class Module1
 
 	internal static unsafe void soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		dmk((std.vector_configuration*)p, (std.vector_configuration*)q);
+		AssignVector((std.vector_configuration*)p, (std.vector_configuration*)q);
 	}
 
 	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(soap* soap, std.vector_user* p)
@@ -619,7 +619,7 @@ internal partial class Module1
 
 	internal static unsafe void soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		dmu((std.vector_user*)p, (std.vector_user*)q);
+		AssignVector((std.vector_user*)p, (std.vector_user*)q);
 	}
 
 	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap* soap, std.vector_configuration_setRequst* p)
@@ -629,7 +629,7 @@ internal partial class Module1
 
 	internal static unsafe void soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		ccr((std.vector_configuration_setRequst*)p, (std.vector_configuration_setRequst*)q);
+		AssignVector((std.vector_configuration_setRequst*)p, (std.vector_configuration_setRequst*)q);
 	}
 
 	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap* soap, std.vector_messages_incomming* p)
@@ -639,21 +639,21 @@ internal partial class Module1
 
 	internal static unsafe void soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		dnm((std.vector_messages_incomming*)p, (std.vector_messages_incomming*)q);
+		AssignVector((std.vector_messages_incomming*)p, (std.vector_messages_incomming*)q);
 	}
 
 	/// <summary>
-	/// The string vector is reset through dnt instead of the end-equals-begin shortcut, because its
+	/// The string vector is reset through Clear instead of the end-equals-begin shortcut, because its
 	/// elements are objects rather than plain pointers.
 	/// </summary>
 	internal static unsafe void soap_default_std__vectorTemplateOfstd__string(soap* soap, std.vector_string* p)
 	{
-		dnt(p);
+		Clear(p);
 	}
 
 	internal static unsafe void soap_copy_std__vectorTemplateOfstd__string(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		dnz((std.vector_string*)p, (std.vector_string*)q);
+		AssignVector((std.vector_string*)p, (std.vector_string*)q);
 	}
 
 	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt(soap* soap, std.vector_status* p)
@@ -663,7 +663,7 @@ internal partial class Module1
 
 	internal static unsafe void soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		doh((std.vector_status*)p, (std.vector_status*)q);
+		AssignVector((std.vector_status*)p, (std.vector_status*)q);
 	}
 
 	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap* soap, std.vector_generic_option* p)
@@ -673,7 +673,7 @@ internal partial class Module1
 
 	internal static unsafe void soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		ccz((std.vector_generic_option*)p, (std.vector_generic_option*)q);
+		AssignVector((std.vector_generic_option*)p, (std.vector_generic_option*)q);
 	}
 
 	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, std.vector_task_request* p)
@@ -683,7 +683,7 @@ internal partial class Module1
 
 	internal static unsafe void soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		cdd((std.vector_task_request*)p, (std.vector_task_request*)q);
+		AssignVector((std.vector_task_request*)p, (std.vector_task_request*)q);
 	}
 
 	internal static unsafe void soap_default_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, std.vector_configuration_tagRequest* p)
@@ -693,7 +693,7 @@ internal partial class Module1
 
 	internal static unsafe void soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		cdh((std.vector_configuration_tagRequest*)p, (std.vector_configuration_tagRequest*)q);
+		AssignVector((std.vector_configuration_tagRequest*)p, (std.vector_configuration_tagRequest*)q);
 	}
 
 	/// <summary>
@@ -759,11 +759,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Releases the vector through dpm. The vector must not be used afterwards, including through
+	/// Releases the vector through DestroyVector. The vector must not be used afterwards, including through
 	/// iterators taken earlier.
 	/// </summary>
 	internal static unsafe void RestorePointVectorDestroy(std.vector_restorePoint_data* a)
 	{
-		dpm(a);
+		DestroyVector(a);
 	}
 }

@@ -198,7 +198,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Calls cdn once for each slot in [_First, _Last), always with the same _Val.
+    /// Calls StringCopyAssign once for each slot in [_First, _Last), always with the same _Val.
     /// </summary>
     internal unsafe static void FillRange(std.basic_string* _First, std.basic_string* _Last, std.basic_string* _Val)
     {
@@ -209,7 +209,7 @@ internal partial class Module1
         {
             do
             {
-                cdn(_Next, _Val);
+                StringCopyAssign(_Next, _Val);
                 // Each std.basic_string slot is 24 bytes. The distance from _First to _Last must be a
                 // multiple of 24, or _Next steps past _Last and the loop never stops. Three
                 // elements span 72 bytes.
@@ -234,8 +234,8 @@ internal partial class Module1
                 // original _Last is never touched.
                 _Last = (std.basic_string*)((byte*)_Last - 24);
                 _Dest = (std.basic_string*)((byte*)_Dest - 24);
-                // eug receives the destination slot first and the source slot second.
-                eug(_Dest, _Last);
+                // StringMoveAssign receives the destination slot first and the source slot second.
+                StringMoveAssign(_Dest, _Last);
             } while (_Last != _First);
         }
         return _Dest;

@@ -19,8 +19,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void soap_copy_ns1__sdk_USCOREversion_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
     {
-        cdn((std.basic_string*)((byte*)p + 4), (std.basic_string*)((byte*)q + 4));
-        cdn((std.basic_string*)((byte*)p + 28), (std.basic_string*)((byte*)q + 28));
+        StringCopyAssign((std.basic_string*)((byte*)p + 4), (std.basic_string*)((byte*)q + 4));
+        StringCopyAssign((std.basic_string*)((byte*)p + 28), (std.basic_string*)((byte*)q + 28));
         *(int*)((byte*)p + 52) = *(int*)((byte*)q + 52);
     }
 
@@ -30,8 +30,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREversion_USCOREt* VersionAssign(ns1__sdk_USCOREversion_USCOREt* target, ns1__sdk_USCOREversion_USCOREt* source)
     {
-        cdn((std.basic_string*)((byte*)target + 4), (std.basic_string*)((byte*)source + 4));
-        cdn((std.basic_string*)((byte*)target + 28), (std.basic_string*)((byte*)source + 28));
+        StringCopyAssign((std.basic_string*)((byte*)target + 4), (std.basic_string*)((byte*)source + 4));
+        StringCopyAssign((std.basic_string*)((byte*)target + 28), (std.basic_string*)((byte*)source + 28));
         *(int*)((byte*)target + 52) = *(int*)((byte*)source + 52);
         return target;
     }
@@ -45,11 +45,11 @@ internal partial class Module1
     internal static unsafe void RestorePointDataDefault(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt* self, soap* soap)
     {
         *(int*)((byte*)self + 104) = (int)soap;
-        bvk((std.basic_string*)((byte*)self + 4), 0u);
-        bvk((std.basic_string*)((byte*)self + 28), 0u);
-        bvk((std.basic_string*)((byte*)self + 52), 0u);
+        StringErase((std.basic_string*)((byte*)self + 4), 0u);
+        StringErase((std.basic_string*)((byte*)self + 28), 0u);
+        StringErase((std.basic_string*)((byte*)self + 52), 0u);
         *(sbyte*)((byte*)self + 76) = 0;
-        bvk((std.basic_string*)((byte*)self + 80), 0u);
+        StringErase((std.basic_string*)((byte*)self + 80), 0u);
     }
 
     /// <summary>
@@ -108,11 +108,11 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt* RestorePointDataAssign(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt* target, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt* source)
     {
-        cdn((std.basic_string*)((byte*)target + 4), (std.basic_string*)((byte*)source + 4));
-        cdn((std.basic_string*)((byte*)target + 28), (std.basic_string*)((byte*)source + 28));
-        cdn((std.basic_string*)((byte*)target + 52), (std.basic_string*)((byte*)source + 52));
+        StringCopyAssign((std.basic_string*)((byte*)target + 4), (std.basic_string*)((byte*)source + 4));
+        StringCopyAssign((std.basic_string*)((byte*)target + 28), (std.basic_string*)((byte*)source + 28));
+        StringCopyAssign((std.basic_string*)((byte*)target + 52), (std.basic_string*)((byte*)source + 52));
         *((byte*)target + 76) = *((byte*)source + 76);
-        cdn((std.basic_string*)((byte*)target + 80), (std.basic_string*)((byte*)source + 80));
+        StringCopyAssign((std.basic_string*)((byte*)target + 80), (std.basic_string*)((byte*)source + 80));
         *(int*)((byte*)target + 104) = *(int*)((byte*)source + 104);
         return target;
     }
@@ -120,14 +120,14 @@ internal partial class Module1
     /// <summary>
     /// Resets a restore point list response. Layout: an int at 4, a 24-byte field at 8, the list
     /// region from 32 to 44 that RestorePointListSerialize hands to the vector serializer, and the
-    /// soap context stored as a 4-byte int at 44. The list is not passed to bvk. Instead the word
+    /// soap context stored as a 4-byte int at 44. The list is not passed to StringErase. Instead the word
     /// at 36 is set equal to the word at 32, and the word at 32 is left as it was.
     /// </summary>
     internal static unsafe void RestorePointListDefault(ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt* self, soap* soap)
     {
         *(int*)((byte*)self + 44) = (int)soap;
         *(int*)((byte*)self + 4) = 0;
-        bvk((std.basic_string*)((byte*)self + 8), 0u);
+        StringErase((std.basic_string*)((byte*)self + 8), 0u);
         *(int*)((byte*)self + 32 + 4) = *(int*)((byte*)self + 32);
     }
 
@@ -175,15 +175,15 @@ internal partial class Module1
 
     /// <summary>
     /// Copies every field, including the soap slot at 44, so target ends up holding source's
-    /// context value rather than its own. The list at 32 goes through dle with the std.vector_restorePoint_data cast,
-    /// while ContactListAssign uses dlq with std.vector_contact. The cast has to match the element type of the
+    /// context value rather than its own. The list at 32 goes through AssignVector with the std.vector_restorePoint_data cast,
+    /// while ContactListAssign uses AssignVector with std.vector_contact. The cast has to match the element type of the
     /// list.
     /// </summary>
     internal static unsafe ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt* RestorePointListAssign(ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt* target, ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt* source)
     {
         *(int*)((byte*)target + 4) = *(int*)((byte*)source + 4);
-        cdn((std.basic_string*)((byte*)target + 8), (std.basic_string*)((byte*)source + 8));
-        dle((std.vector_restorePoint_data*)((byte*)target + 32), (std.vector_restorePoint_data*)((byte*)source + 32));
+        StringCopyAssign((std.basic_string*)((byte*)target + 8), (std.basic_string*)((byte*)source + 8));
+        AssignVector((std.vector_restorePoint_data*)((byte*)target + 32), (std.vector_restorePoint_data*)((byte*)source + 32));
         *(int*)((byte*)target + 44) = *(int*)((byte*)source + 44);
         return target;
     }
@@ -196,7 +196,7 @@ internal partial class Module1
     {
         *(int*)((byte*)self + 32) = (int)soap;
         *(int*)((byte*)self + 4) = 0;
-        bvk((std.basic_string*)((byte*)self + 8), 0u);
+        StringErase((std.basic_string*)((byte*)self + 8), 0u);
     }
 
     /// <summary>
@@ -244,14 +244,14 @@ internal partial class Module1
     internal static unsafe void soap_copy_ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
     {
         *(int*)((byte*)p + 4) = *(int*)((byte*)q + 4);
-        cdn((std.basic_string*)((byte*)p + 8), (std.basic_string*)((byte*)q + 8));
+        StringCopyAssign((std.basic_string*)((byte*)p + 8), (std.basic_string*)((byte*)q + 8));
         *(int*)((byte*)p + 32) = *(int*)((byte*)q + 32);
     }
 
     internal static unsafe ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt* RestorePointChangeAssign(ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt* target, ns1__sdk_USCORErestorePoint_USCOREadd_USCOREremove_USCORErestore_USCOREResponse_USCOREt* source)
     {
         *(int*)((byte*)target + 4) = *(int*)((byte*)source + 4);
-        cdn((std.basic_string*)((byte*)target + 8), (std.basic_string*)((byte*)source + 8));
+        StringCopyAssign((std.basic_string*)((byte*)target + 8), (std.basic_string*)((byte*)source + 8));
         *(int*)((byte*)target + 32) = *(int*)((byte*)source + 32);
         return target;
     }
@@ -260,7 +260,7 @@ internal partial class Module1
     {
         *(int*)((byte*)self + 32) = (int)soap;
         *(int*)((byte*)self + 4) = 0;
-        bvk((std.basic_string*)((byte*)self + 8), 0u);
+        StringErase((std.basic_string*)((byte*)self + 8), 0u);
     }
 
     internal static unsafe void ContactChangeSerialize(ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt* self, soap* soap)
@@ -303,14 +303,14 @@ internal partial class Module1
     internal static unsafe void soap_copy_ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
     {
         *(int*)((byte*)p + 4) = *(int*)((byte*)q + 4);
-        cdn((std.basic_string*)((byte*)p + 8), (std.basic_string*)((byte*)q + 8));
+        StringCopyAssign((std.basic_string*)((byte*)p + 8), (std.basic_string*)((byte*)q + 8));
         *(int*)((byte*)p + 32) = *(int*)((byte*)q + 32);
     }
 
     internal static unsafe ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt* ContactChangeAssign(ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt* target, ns1__sdk_USCOREcontact_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt* source)
     {
         *(int*)((byte*)target + 4) = *(int*)((byte*)source + 4);
-        cdn((std.basic_string*)((byte*)target + 8), (std.basic_string*)((byte*)source + 8));
+        StringCopyAssign((std.basic_string*)((byte*)target + 8), (std.basic_string*)((byte*)source + 8));
         *(int*)((byte*)target + 32) = *(int*)((byte*)source + 32);
         return target;
     }
@@ -323,8 +323,8 @@ internal partial class Module1
     {
         *(int*)((byte*)self + 60) = (int)soap;
         *(int*)((byte*)self + 4) = 0;
-        bvk((std.basic_string*)((byte*)self + 8), 0u);
-        bvk((std.basic_string*)((byte*)self + 32), 0u);
+        StringErase((std.basic_string*)((byte*)self + 8), 0u);
+        StringErase((std.basic_string*)((byte*)self + 32), 0u);
         *(sbyte*)((byte*)self + 56) = 0;
     }
 
@@ -374,8 +374,8 @@ internal partial class Module1
     internal static unsafe ns1__sdk_USCOREcontact_USCOREt* ContactAssign(ns1__sdk_USCOREcontact_USCOREt* target, ns1__sdk_USCOREcontact_USCOREt* source)
     {
         *(int*)((byte*)target + 4) = *(int*)((byte*)source + 4);
-        cdn((std.basic_string*)((byte*)target + 8), (std.basic_string*)((byte*)source + 8));
-        cdn((std.basic_string*)((byte*)target + 32), (std.basic_string*)((byte*)source + 32));
+        StringCopyAssign((std.basic_string*)((byte*)target + 8), (std.basic_string*)((byte*)source + 8));
+        StringCopyAssign((std.basic_string*)((byte*)target + 32), (std.basic_string*)((byte*)source + 32));
         *((byte*)target + 56) = *((byte*)source + 56);
         *(int*)((byte*)target + 60) = *(int*)((byte*)source + 60);
         return target;
@@ -389,7 +389,7 @@ internal partial class Module1
     {
         *(int*)((byte*)self + 44) = (int)soap;
         *(int*)((byte*)self + 4) = 0;
-        bvk((std.basic_string*)((byte*)self + 8), 0u);
+        StringErase((std.basic_string*)((byte*)self + 8), 0u);
         *(int*)((byte*)self + 32 + 4) = *(int*)((byte*)self + 32);
     }
 
@@ -438,10 +438,10 @@ internal partial class Module1
     internal static unsafe ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt* ContactListAssign(ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt* target, ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt* source)
     {
         *(int*)((byte*)target + 4) = *(int*)((byte*)source + 4);
-        cdn((std.basic_string*)((byte*)target + 8), (std.basic_string*)((byte*)source + 8));
+        StringCopyAssign((std.basic_string*)((byte*)target + 8), (std.basic_string*)((byte*)source + 8));
         // Uses the std.vector_contact cast, which differs from the std.vector_restorePoint_data cast in RestorePointListAssign,
         // because the elements are contacts.
-        dlq((std.vector_contact*)((byte*)target + 32), (std.vector_contact*)((byte*)source + 32));
+        AssignVector((std.vector_contact*)((byte*)target + 32), (std.vector_contact*)((byte*)source + 32));
         *(int*)((byte*)target + 44) = *(int*)((byte*)source + 44);
         return target;
     }
@@ -455,7 +455,7 @@ internal partial class Module1
     {
         *(int*)((byte*)self + 36) = (int)soap;
         *(int*)((byte*)self + 4) = 0;
-        bvk((std.basic_string*)((byte*)self + 8), 0u);
+        StringErase((std.basic_string*)((byte*)self + 8), 0u);
         *(int*)((byte*)self + 32) = 0;
     }
 
@@ -499,7 +499,7 @@ internal partial class Module1
     internal static unsafe void soap_copy_ns1__sdk_USCOREmessages_USCOREstatus_USCOREresponse_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
     {
         *(int*)((byte*)p + 4) = *(int*)((byte*)q + 4);
-        cdn((std.basic_string*)((byte*)p + 8), (std.basic_string*)((byte*)q + 8));
+        StringCopyAssign((std.basic_string*)((byte*)p + 8), (std.basic_string*)((byte*)q + 8));
         *(int*)((byte*)p + 32) = *(int*)((byte*)q + 32);
         *(int*)((byte*)p + 36) = *(int*)((byte*)q + 36);
     }
@@ -510,7 +510,7 @@ internal partial class Module1
     internal static unsafe ns1__sdk_USCOREmessages_USCOREstatus_USCOREresponse_USCOREt* MessagesStatusAssign(ns1__sdk_USCOREmessages_USCOREstatus_USCOREresponse_USCOREt* target, ns1__sdk_USCOREmessages_USCOREstatus_USCOREresponse_USCOREt* source)
     {
         *(int*)((byte*)target + 4) = *(int*)((byte*)source + 4);
-        cdn((std.basic_string*)((byte*)target + 8), (std.basic_string*)((byte*)source + 8));
+        StringCopyAssign((std.basic_string*)((byte*)target + 8), (std.basic_string*)((byte*)source + 8));
         *(int*)((byte*)target + 32) = *(int*)((byte*)source + 32);
         *(int*)((byte*)target + 36) = *(int*)((byte*)source + 36);
         return target;
@@ -520,7 +520,7 @@ internal partial class Module1
     {
         *(int*)((byte*)self + 32) = (int)soap;
         *(int*)((byte*)self + 4) = 0;
-        bvk((std.basic_string*)((byte*)self + 8), 0u);
+        StringErase((std.basic_string*)((byte*)self + 8), 0u);
     }
 
     internal static unsafe void UserInfoUpdateSerialize(ns1__sdk_USCOREuser_USCOREbasic_USCOREinfo_USCOREupdateResponse_USCOREt* self, soap* soap)
@@ -563,7 +563,7 @@ internal partial class Module1
     internal static unsafe void soap_copy_ns1__sdk_USCOREuser_USCOREbasic_USCOREinfo_USCOREupdateResponse_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
     {
         *(int*)((byte*)p + 4) = *(int*)((byte*)q + 4);
-        cdn((std.basic_string*)((byte*)p + 8), (std.basic_string*)((byte*)q + 8));
+        StringCopyAssign((std.basic_string*)((byte*)p + 8), (std.basic_string*)((byte*)q + 8));
         *(int*)((byte*)p + 32) = *(int*)((byte*)q + 32);
     }
 
@@ -573,7 +573,7 @@ internal partial class Module1
     internal static unsafe ns1__sdk_USCOREuser_USCOREbasic_USCOREinfo_USCOREupdateResponse_USCOREt* UserInfoUpdateAssign(ns1__sdk_USCOREuser_USCOREbasic_USCOREinfo_USCOREupdateResponse_USCOREt* target, ns1__sdk_USCOREuser_USCOREbasic_USCOREinfo_USCOREupdateResponse_USCOREt* source)
     {
         *(int*)((byte*)target + 4) = *(int*)((byte*)source + 4);
-        cdn((std.basic_string*)((byte*)target + 8), (std.basic_string*)((byte*)source + 8));
+        StringCopyAssign((std.basic_string*)((byte*)target + 8), (std.basic_string*)((byte*)source + 8));
         *(int*)((byte*)target + 32) = *(int*)((byte*)source + 32);
         return target;
     }

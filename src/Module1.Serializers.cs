@@ -43,7 +43,7 @@ internal partial class Module1
         var p = (ns1__sdk_USCOREuser_USCOREcredentials_USCOREt*)soap_instantiate_block(soap, n, 56u, size, &deleting_destructor_ns1__sdk_USCOREuser_USCOREcredentials_USCOREt);
         for (int i = 0; p != null && i < (n < 0 ? 1 : n); i++)
         {
-            dke(p + i, soap);
+            CredentialsDefault(p + i, soap);
         }
         return p;
     }
@@ -107,7 +107,7 @@ internal partial class Module1
         var p = (ns1__sdk_USCOREconfiguration_USCOREt*)soap_instantiate_block(soap, n, 152u, size, &deleting_destructor_ns1__sdk_USCOREconfiguration_USCOREt);
         for (int i = 0; p != null && i < (n < 0 ? 1 : n); i++)
         {
-            djx(p + i, soap);
+            ConfigurationDefault(p + i, soap);
         }
         return p;
     }
@@ -156,7 +156,7 @@ internal partial class Module1
         var p = (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*)soap_instantiate_block(soap, n, 32u, size, &deleting_destructor_ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt);
         for (int i = 0; p != null && i < (n < 0 ? 1 : n); i++)
         {
-            djq(p + i, soap);
+            TagRequestDefault(p + i, soap);
         }
         return p;
     }
@@ -210,7 +210,7 @@ internal partial class Module1
         var p = (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*)soap_instantiate_block(soap, n, 60u, size, &deleting_destructor_ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt);
         for (int i = 0; p != null && i < (n < 0 ? 1 : n); i++)
         {
-            djj(p + i, soap);
+            ConfigurationSetResultDefault(p + i, soap);
         }
         return p;
     }
@@ -250,7 +250,7 @@ internal partial class Module1
     internal static unsafe void* deleting_destructor_ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt(void* obj, uint flags)
     {
         var a = (ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt*)obj;
-        cia(&a->tags);
+        Tidy(&a->tags);
         return deleting_destructor_plain(obj, flags);
     }
 
@@ -259,7 +259,7 @@ internal partial class Module1
         var p = (ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt*)soap_instantiate_block(soap, n, 20u, size, &deleting_destructor_ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt);
         for (int i = 0; p != null && i < (n < 0 ? 1 : n); i++)
         {
-            djc(p + i, soap);
+            ConfigurationRequestListDefault(p + i, soap);
         }
         return p;
     }
@@ -299,7 +299,7 @@ internal partial class Module1
     internal static unsafe void* deleting_destructor_ns1__sdk_USCOREtask_USCORErequestList_USCOREt(void* obj, uint flags)
     {
         var a = (ns1__sdk_USCOREtask_USCORErequestList_USCOREt*)obj;
-        chl(&a->tasks);
+        Tidy(&a->tasks);
         return deleting_destructor_plain(obj, flags);
     }
 
@@ -308,7 +308,7 @@ internal partial class Module1
         var p = (ns1__sdk_USCOREtask_USCORErequestList_USCOREt*)soap_instantiate_block(soap, n, 20u, size, &deleting_destructor_ns1__sdk_USCOREtask_USCORErequestList_USCOREt);
         for (int i = 0; p != null && i < (n < 0 ? 1 : n); i++)
         {
-            div(p + i, soap);
+            TaskRequestListDefault(p + i, soap);
         }
         return p;
     }
@@ -350,7 +350,7 @@ internal partial class Module1
     internal static unsafe void* deleting_destructor_ns1__sdk_USCOREtask_USCORErequest_USCOREt(void* obj, uint flags)
     {
         var a = (ns1__sdk_USCOREtask_USCORErequest_USCOREt*)obj;
-        cgw(&a->options);
+        Tidy(&a->options);
         return deleting_destructor_plain(obj, flags);
     }
 
@@ -359,7 +359,7 @@ internal partial class Module1
         var p = (ns1__sdk_USCOREtask_USCORErequest_USCOREt*)soap_instantiate_block(soap, n, 24u, size, &deleting_destructor_ns1__sdk_USCOREtask_USCORErequest_USCOREt);
         for (int i = 0; p != null && i < (n < 0 ? 1 : n); i++)
         {
-            dio(p + i, soap);
+            TaskRequestDefault(p + i, soap);
         }
         return p;
     }
@@ -412,7 +412,7 @@ internal partial class Module1
         var p = (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt*)soap_instantiate_block(soap, n, 40u, size, &deleting_destructor_ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt);
         for (int i = 0; p != null && i < (n < 0 ? 1 : n); i++)
         {
-            dig(p + i, soap);
+            TaskPerformResultDefault(p + i, soap);
         }
         return p;
     }
@@ -467,7 +467,7 @@ internal partial class Module1
         var p = (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*)soap_instantiate_block(soap, n, 80u, size, &deleting_destructor_ns1__sdk_USCOREgeneric_USCOREoption_USCOREt);
         for (int i = 0; p != null && i < (n < 0 ? 1 : n); i++)
         {
-            dhz(p + i, soap);
+            GenericOptionDefault(p + i, soap);
         }
         return p;
     }
@@ -560,7 +560,7 @@ internal partial class Module1
     internal static unsafe void* deleting_destructor_ns1__sdk_USCOREstatus_USCORErequest_USCOREt(void* obj, uint flags)
     {
         var a = (ns1__sdk_USCOREstatus_USCORErequest_USCOREt*)obj;
-        cgw(&a->options);
+        Tidy(&a->options);
         return deleting_destructor_plain(obj, flags);
     }
 
@@ -614,7 +614,7 @@ internal partial class Module1
     {
         var a = (ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt*)obj;
         StringDestroy(&a->more_data);
-        cgj(&a->status);
+        Tidy(&a->status);
         return deleting_destructor_plain(obj, flags);
     }
 
@@ -715,7 +715,7 @@ internal partial class Module1
     internal static unsafe void* deleting_destructor_ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt(void* obj, uint flags)
     {
         var a = (ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt*)obj;
-        dto(&a->destinations);
+        Tidy(&a->destinations);
         return deleting_destructor_plain(obj, flags);
     }
 
@@ -805,7 +805,7 @@ internal partial class Module1
     internal static unsafe void* deleting_destructor_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt(void* obj, uint flags)
     {
         var a = (ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt*)obj;
-        cgw(&a->generic_options);
+        Tidy(&a->generic_options);
         return deleting_destructor_plain(obj, flags);
     }
 
@@ -853,7 +853,7 @@ internal partial class Module1
     {
         var a = (ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt*)obj;
         StringDestroy(&a->more_data);
-        dsu(&a->messages);
+        DestroyVector(&a->messages);
         return deleting_destructor_plain(obj, flags);
     }
 
@@ -951,7 +951,7 @@ internal partial class Module1
     internal static unsafe void* deleting_destructor_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt(void* obj, uint flags)
     {
         var a = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt*)obj;
-        cfv(&a->configurations);
+        Tidy(&a->configurations);
         return deleting_destructor_plain(obj, flags);
     }
 
@@ -1057,7 +1057,7 @@ internal partial class Module1
     {
         var a = (ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt*)obj;
         StringDestroy(&a->more_data);
-        drw(&a->users);
+        DestroyVector(&a->users);
         return deleting_destructor_plain(obj, flags);
     }
 
@@ -1282,7 +1282,7 @@ internal partial class Module1
     {
         var a = (ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt*)obj;
         StringDestroy(&a->more_data);
-        cfi(&a->configurations);
+        Tidy(&a->configurations);
         return deleting_destructor_plain(obj, flags);
     }
 
@@ -1336,7 +1336,7 @@ internal partial class Module1
     {
         var a = (ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt*)obj;
         StringDestroy(&a->more_data);
-        cew(&a->results);
+        Tidy(&a->results);
         return deleting_destructor_plain(obj, flags);
     }
 
@@ -1390,7 +1390,7 @@ internal partial class Module1
     {
         var a = (ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt*)obj;
         StringDestroy(&a->more_data);
-        cek(&a->results);
+        DestroyVector(&a->results);
         return deleting_destructor_plain(obj, flags);
     }
 
@@ -1536,7 +1536,7 @@ internal partial class Module1
     {
         var a = (ns1__sdk_USCOREcontacts_USCOREgetList_USCOREResponse_USCOREt*)obj;
         StringDestroy(&a->more_data);
-        dqf(&a->contacts);
+        DestroyVector(&a->contacts);
         return deleting_destructor_plain(obj, flags);
     }
 
@@ -1748,7 +1748,7 @@ internal partial class Module1
     {
         var a = (ns1__sdk_USCORErestorePoint_USCORElist_USCOREResponse_USCOREt*)obj;
         StringDestroy(&a->more_data);
-        dpm(&a->restorePoints);
+        DestroyVector(&a->restorePoints);
         return deleting_destructor_plain(obj, flags);
     }
 
@@ -2029,7 +2029,7 @@ internal partial class Module1
     {
         if (soap_reference(soap, *a, 15) == 0)
         {
-            dih(*a, soap);
+            TaskPerformResultSerialize(*a, soap);
         }
     }
 
@@ -2078,7 +2078,7 @@ internal partial class Module1
     {
         if (soap_reference(soap, *a, 11) == 0)
         {
-            djk(*a, soap);
+            ConfigurationSetResultSerialize(*a, soap);
         }
     }
 
@@ -2127,7 +2127,7 @@ internal partial class Module1
     {
         if (soap_reference(soap, *a, 9) == 0)
         {
-            djy(*a, soap);
+            ConfigurationSerialize(*a, soap);
         }
     }
 
@@ -2377,7 +2377,7 @@ internal partial class Module1
     {
         if (soap_reference(soap, *a, 16) == 0)
         {
-            dia(*a, soap);
+            GenericOptionSerialize(*a, soap);
         }
     }
 
@@ -2426,7 +2426,7 @@ internal partial class Module1
     {
         if (soap_reference(soap, *a, 14) == 0)
         {
-            dip(*a, soap);
+            TaskRequestSerialize(*a, soap);
         }
     }
 
@@ -2475,7 +2475,7 @@ internal partial class Module1
     {
         if (soap_reference(soap, *a, 10) == 0)
         {
-            djr(*a, soap);
+            TagRequestSerialize(*a, soap);
         }
     }
 

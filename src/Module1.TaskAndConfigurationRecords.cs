@@ -5,7 +5,7 @@ internal static unsafe partial class Module1
 	/// reports pending independent (multi-ref) elements, even if the item itself was parsed, so the
 	/// caller cannot use a half-resolved object graph.
 	/// </summary>
-	internal static void* dhx(ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
+	internal static void* user_details_response_soap_get(ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
 	{
 		ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* ptr = soap_in_ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt(soap, tag, item, type);
 		if (ptr != null && soap_getindependent(soap) != 0)
@@ -36,9 +36,9 @@ internal static unsafe partial class Module1
 	internal static void soap_copy_ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
 		*(int*)((byte*)p + 4) = *(int*)((byte*)q + 4);
-		// The string at offset 8 goes through cdn rather than a raw int copy, so its buffer is
+		// The string at offset 8 goes through StringCopyAssign rather than a raw int copy, so its buffer is
 		// copied and not shared. The 24-byte string slot is why the next field starts at 32.
-		cdn((std.basic_string*)((byte*)p + 8), (std.basic_string*)((byte*)q + 8));
+		StringCopyAssign((std.basic_string*)((byte*)p + 8), (std.basic_string*)((byte*)q + 8));
 		*(int*)((byte*)p + 32) = *(int*)((byte*)q + 32);
 		*(int*)((byte*)p + 36) = *(int*)((byte*)q + 36);
 	}
@@ -46,10 +46,10 @@ internal static unsafe partial class Module1
 	/// <summary>
 	/// Field-by-field copy matching the callback above; it returns target so calls can be chained.
 	/// </summary>
-	internal static ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* dhy(ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* target, ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* source)
+	internal static ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* user_details_response_assign(ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* target, ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* source)
 	{
 		*(int*)((byte*)target + 4) = *(int*)((byte*)source + 4);
-		cdn((std.basic_string*)((byte*)target + 8), (std.basic_string*)((byte*)source + 8));
+		StringCopyAssign((std.basic_string*)((byte*)target + 8), (std.basic_string*)((byte*)source + 8));
 		*(int*)((byte*)target + 32) = *(int*)((byte*)source + 32);
 		*(int*)((byte*)target + 36) = *(int*)((byte*)source + 36);
 		return target;
@@ -60,28 +60,28 @@ internal static unsafe partial class Module1
 	/// slot, at 76. Three 24-byte string slots are then reset to empty at 4, 28 and 52, so 4 + 3 ×
 	/// 24 = 76.
 	/// </summary>
-	internal static void dhz(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* item, soap* soap)
+	internal static void GenericOptionDefault(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* item, soap* soap)
 	{
 		*(int*)((byte*)item + 76) = (int)soap;
-		// bvk with 0 leaves the string empty. It does not free an earlier buffer, so run this only
+		// StringErase with 0 leaves the string empty. It does not free an earlier buffer, so run this only
 		// on fresh storage.
-		bvk((std.basic_string*)((byte*)item + 4), 0u);
-		bvk((std.basic_string*)((byte*)item + 28), 0u);
-		bvk((std.basic_string*)((byte*)item + 52), 0u);
+		StringErase((std.basic_string*)((byte*)item + 4), 0u);
+		StringErase((std.basic_string*)((byte*)item + 28), 0u);
+		StringErase((std.basic_string*)((byte*)item + 52), 0u);
 	}
 
 	/// <summary>
 	/// Nothing to mark for serialization: the option holds only inline strings and no pointers to
 	/// other elements.
 	/// </summary>
-	internal static void dia(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* item, soap* soap)
+	internal static void GenericOptionSerialize(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* item, soap* soap)
 	{
 	}
 
 	/// <summary>
 	/// Writes the option under the given tag. A nonzero result is the runtime's error code.
 	/// </summary>
-	internal static int dib(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* item, soap* soap, sbyte* tag, int id, sbyte* type)
+	internal static int GenericOptionOut(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* item, soap* soap, sbyte* tag, int id, sbyte* type)
 	{
 		return soap_out_ns1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap, tag, id, item, type);
 	}
@@ -89,7 +89,7 @@ internal static unsafe partial class Module1
 	/// <summary>
 	/// Plain read with no independent-element check; the get variants below add that check.
 	/// </summary>
-	internal static void* dic(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
+	internal static void* GenericOptionIn(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
 	{
 		return soap_in_ns1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap, tag, item, type);
 	}
@@ -98,7 +98,7 @@ internal static unsafe partial class Module1
 	/// Returns null when independent elements are still pending, the same rule as the user-details
 	/// getter.
 	/// </summary>
-	internal static void* die(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
+	internal static void* GenericOptionGet(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
 	{
 		ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* ptr = soap_in_ns1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap, tag, item, type);
 		if (ptr != null && soap_getindependent(soap) != 0)
@@ -119,22 +119,22 @@ internal static unsafe partial class Module1
 	}
 
 	/// <summary>
-	/// Delegates to dif so that the callback and the direct copy cannot drift apart.
+	/// Delegates to GenericOptionAssign so that the callback and the direct copy cannot drift apart.
 	/// </summary>
 	internal static void soap_copy_ns1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		dif((ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*)p, (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*)q);
+		GenericOptionAssign((ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*)p, (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*)q);
 	}
 
 	/// <summary>
 	/// Copies the three strings by value, then the context slot at 76. The target ends up tied to
 	/// the same soap context as the source.
 	/// </summary>
-	internal static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* dif(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* target, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* source)
+	internal static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* GenericOptionAssign(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* target, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt* source)
 	{
-		cdn((std.basic_string*)((byte*)target + 4), (std.basic_string*)((byte*)source + 4));
-		cdn((std.basic_string*)((byte*)target + 28), (std.basic_string*)((byte*)source + 28));
-		cdn((std.basic_string*)((byte*)target + 52), (std.basic_string*)((byte*)source + 52));
+		StringCopyAssign((std.basic_string*)((byte*)target + 4), (std.basic_string*)((byte*)source + 4));
+		StringCopyAssign((std.basic_string*)((byte*)target + 28), (std.basic_string*)((byte*)source + 28));
+		StringCopyAssign((std.basic_string*)((byte*)target + 52), (std.basic_string*)((byte*)source + 52));
 		*(int*)((byte*)target + 76) = *(int*)((byte*)source + 76);
 		return target;
 	}
@@ -143,27 +143,27 @@ internal static unsafe partial class Module1
 	/// Sets defaults on a task result. The context goes in slot 36, the two integers at 4 and 8
 	/// become zero, and the string at 12 becomes empty (12 + 24 = 36).
 	/// </summary>
-	internal static void dig(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt* item, soap* soap)
+	internal static void TaskPerformResultDefault(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt* item, soap* soap)
 	{
 		*(int*)((byte*)item + 36) = (int)soap;
 		*(int*)((byte*)item + 4) = 0;
 		*(int*)((byte*)item + 8) = 0;
-		bvk((std.basic_string*)((byte*)item + 12), 0u);
+		StringErase((std.basic_string*)((byte*)item + 12), 0u);
 	}
 
 	/// <summary>
 	/// No pointer members, so there is nothing to mark before output.
 	/// </summary>
-	internal static void dih(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt* item, soap* soap)
+	internal static void TaskPerformResultSerialize(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt* item, soap* soap)
 	{
 	}
 
-	internal static int dii(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt* item, soap* soap, sbyte* tag, int id, sbyte* type)
+	internal static int TaskPerformResultOut(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt* item, soap* soap, sbyte* tag, int id, sbyte* type)
 	{
 		return soap_out_ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap, tag, id, item, type);
 	}
 
-	internal static void* dij(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
+	internal static void* TaskPerformResultIn(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
 	{
 		return soap_in_ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap, tag, item, type);
 	}
@@ -171,7 +171,7 @@ internal static unsafe partial class Module1
 	/// <summary>
 	/// Returns null when soap_getindependent reports pending independent elements.
 	/// </summary>
-	internal static void* dil(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
+	internal static void* TaskPerformResultGet(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
 	{
 		ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt* ptr = soap_in_ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap, tag, item, type);
 		if (ptr != null && soap_getindependent(soap) != 0)
@@ -193,13 +193,13 @@ internal static unsafe partial class Module1
 
 	/// <summary>
 	/// The callback ignores st, tt, len and n. The integers are copied raw and the string goes
-	/// through cdn.
+	/// through StringCopyAssign.
 	/// </summary>
 	internal static void soap_copy_ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
 		*(int*)((byte*)p + 4) = *(int*)((byte*)q + 4);
 		*(int*)((byte*)p + 8) = *(int*)((byte*)q + 8);
-		cdn((std.basic_string*)((byte*)p + 12), (std.basic_string*)((byte*)q + 12));
+		StringCopyAssign((std.basic_string*)((byte*)p + 12), (std.basic_string*)((byte*)q + 12));
 		*(int*)((byte*)p + 36) = *(int*)((byte*)q + 36);
 	}
 
@@ -207,11 +207,11 @@ internal static unsafe partial class Module1
 	/// Same field order as the callback above: two integers, the string at 12, then the context at
 	/// 36.
 	/// </summary>
-	internal static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt* din(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt* target, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt* source)
+	internal static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt* TaskPerformResultAssign(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt* target, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt* source)
 	{
 		*(int*)((byte*)target + 4) = *(int*)((byte*)source + 4);
 		*(int*)((byte*)target + 8) = *(int*)((byte*)source + 8);
-		cdn((std.basic_string*)((byte*)target + 12), (std.basic_string*)((byte*)source + 12));
+		StringCopyAssign((std.basic_string*)((byte*)target + 12), (std.basic_string*)((byte*)source + 12));
 		*(int*)((byte*)target + 36) = *(int*)((byte*)source + 36);
 		return target;
 	}
@@ -220,7 +220,7 @@ internal static unsafe partial class Module1
 	/// Sets defaults on a task request. The context goes in slot 20. The vector at 8 is made empty
 	/// by setting its end word (12) equal to its begin word (8); its storage is not released.
 	/// </summary>
-	internal static void dio(ns1__sdk_USCOREtask_USCORErequest_USCOREt* item, soap* soap)
+	internal static void TaskRequestDefault(ns1__sdk_USCOREtask_USCORErequest_USCOREt* item, soap* soap)
 	{
 		*(int*)((byte*)item + 20) = (int)soap;
 		*(int*)((byte*)item + 4) = 0;
@@ -231,17 +231,17 @@ internal static unsafe partial class Module1
 	/// Marks every option pointer held in the vector at offset 8, so that shared options are
 	/// numbered before output.
 	/// </summary>
-	internal static void dip(ns1__sdk_USCOREtask_USCORErequest_USCOREt* item, soap* soap)
+	internal static void TaskRequestSerialize(ns1__sdk_USCOREtask_USCORErequest_USCOREt* item, soap* soap)
 	{
 		soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap, (std.vector_generic_option*)((byte*)item + 8));
 	}
 
-	internal static int diq(ns1__sdk_USCOREtask_USCORErequest_USCOREt* item, soap* soap, sbyte* tag, int id, sbyte* type)
+	internal static int TaskRequestOut(ns1__sdk_USCOREtask_USCORErequest_USCOREt* item, soap* soap, sbyte* tag, int id, sbyte* type)
 	{
 		return soap_out_ns1__sdk_USCOREtask_USCORErequest_USCOREt(soap, tag, id, item, type);
 	}
 
-	internal static void* dir(ns1__sdk_USCOREtask_USCORErequest_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
+	internal static void* TaskRequestIn(ns1__sdk_USCOREtask_USCORErequest_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
 	{
 		return soap_in_ns1__sdk_USCOREtask_USCORErequest_USCOREt(soap, tag, item, type);
 	}
@@ -249,7 +249,7 @@ internal static unsafe partial class Module1
 	/// <summary>
 	/// Returns null when independent elements are still pending after the read.
 	/// </summary>
-	internal static void* dit(ns1__sdk_USCOREtask_USCORErequest_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
+	internal static void* TaskRequestGet(ns1__sdk_USCOREtask_USCORErequest_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
 	{
 		ns1__sdk_USCOREtask_USCORErequest_USCOREt* ptr = soap_in_ns1__sdk_USCOREtask_USCORErequest_USCOREt(soap, tag, item, type);
 		if (ptr != null && soap_getindependent(soap) != 0)
@@ -270,23 +270,23 @@ internal static unsafe partial class Module1
 	}
 
 	/// <summary>
-	/// The option vector is copied through ccz. The integer at 4 and the context at 20 are copied
+	/// The option vector is copied through AssignVector. The integer at 4 and the context at 20 are copied
 	/// raw.
 	/// </summary>
 	internal static void soap_copy_ns1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
 		*(int*)((byte*)p + 4) = *(int*)((byte*)q + 4);
-		ccz((std.vector_generic_option*)((byte*)p + 8), (std.vector_generic_option*)((byte*)q + 8));
+		AssignVector((std.vector_generic_option*)((byte*)p + 8), (std.vector_generic_option*)((byte*)q + 8));
 		*(int*)((byte*)p + 20) = *(int*)((byte*)q + 20);
 	}
 
 	/// <summary>
 	/// Direct version of the callback above; it returns target.
 	/// </summary>
-	internal static ns1__sdk_USCOREtask_USCORErequest_USCOREt* diu(ns1__sdk_USCOREtask_USCORErequest_USCOREt* target, ns1__sdk_USCOREtask_USCORErequest_USCOREt* source)
+	internal static ns1__sdk_USCOREtask_USCORErequest_USCOREt* TaskRequestAssign(ns1__sdk_USCOREtask_USCORErequest_USCOREt* target, ns1__sdk_USCOREtask_USCORErequest_USCOREt* source)
 	{
 		*(int*)((byte*)target + 4) = *(int*)((byte*)source + 4);
-		ccz((std.vector_generic_option*)((byte*)target + 8), (std.vector_generic_option*)((byte*)source + 8));
+		AssignVector((std.vector_generic_option*)((byte*)target + 8), (std.vector_generic_option*)((byte*)source + 8));
 		*(int*)((byte*)target + 20) = *(int*)((byte*)source + 20);
 		return target;
 	}
@@ -295,7 +295,7 @@ internal static unsafe partial class Module1
 	/// Sets defaults on a request list. The context goes in slot 16. The vector spans 4 to 16 and
 	/// is emptied by setting its end equal to its begin, with no release of storage.
 	/// </summary>
-	internal static void div(ns1__sdk_USCOREtask_USCORErequestList_USCOREt* item, soap* soap)
+	internal static void TaskRequestListDefault(ns1__sdk_USCOREtask_USCORErequestList_USCOREt* item, soap* soap)
 	{
 		*(int*)((byte*)item + 16) = (int)soap;
 		*(int*)((byte*)item + 4 + 4) = *(int*)((byte*)item + 4);
@@ -304,17 +304,17 @@ internal static unsafe partial class Module1
 	/// <summary>
 	/// Walks each task request held in the vector at 4, so that nested options are marked too.
 	/// </summary>
-	internal static void diw(ns1__sdk_USCOREtask_USCORErequestList_USCOREt* item, soap* soap)
+	internal static void TaskRequestListSerialize(ns1__sdk_USCOREtask_USCORErequestList_USCOREt* item, soap* soap)
 	{
 		soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap, (std.vector_task_request*)((byte*)item + 4));
 	}
 
-	internal static int dix(ns1__sdk_USCOREtask_USCORErequestList_USCOREt* item, soap* soap, sbyte* tag, int id, sbyte* type)
+	internal static int TaskRequestListOut(ns1__sdk_USCOREtask_USCORErequestList_USCOREt* item, soap* soap, sbyte* tag, int id, sbyte* type)
 	{
 		return soap_out_ns1__sdk_USCOREtask_USCORErequestList_USCOREt(soap, tag, id, item, type);
 	}
 
-	internal static void* diy(ns1__sdk_USCOREtask_USCORErequestList_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
+	internal static void* TaskRequestListIn(ns1__sdk_USCOREtask_USCORErequestList_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
 	{
 		return soap_in_ns1__sdk_USCOREtask_USCORErequestList_USCOREt(soap, tag, item, type);
 	}
@@ -322,7 +322,7 @@ internal static unsafe partial class Module1
 	/// <summary>
 	/// Returns null when the parser still has independent elements to resolve.
 	/// </summary>
-	internal static void* dja(ns1__sdk_USCOREtask_USCORErequestList_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
+	internal static void* TaskRequestListGet(ns1__sdk_USCOREtask_USCORErequestList_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
 	{
 		ns1__sdk_USCOREtask_USCORErequestList_USCOREt* ptr = soap_in_ns1__sdk_USCOREtask_USCORErequestList_USCOREt(soap, tag, item, type);
 		if (ptr != null && soap_getindependent(soap) != 0)
@@ -343,18 +343,18 @@ internal static unsafe partial class Module1
 	}
 
 	/// <summary>
-	/// The vector is copied with cdd and the context with a raw int copy. The unused arguments are
+	/// The vector is copied with AssignVector and the context with a raw int copy. The unused arguments are
 	/// there only for the runtime's callback shape.
 	/// </summary>
 	internal static void soap_copy_ns1__sdk_USCOREtask_USCORErequestList_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		cdd((std.vector_task_request*)((byte*)p + 4), (std.vector_task_request*)((byte*)q + 4));
+		AssignVector((std.vector_task_request*)((byte*)p + 4), (std.vector_task_request*)((byte*)q + 4));
 		*(int*)((byte*)p + 16) = *(int*)((byte*)q + 16);
 	}
 
-	internal static ns1__sdk_USCOREtask_USCORErequestList_USCOREt* djb(ns1__sdk_USCOREtask_USCORErequestList_USCOREt* target, ns1__sdk_USCOREtask_USCORErequestList_USCOREt* source)
+	internal static ns1__sdk_USCOREtask_USCORErequestList_USCOREt* TaskRequestListAssign(ns1__sdk_USCOREtask_USCORErequestList_USCOREt* target, ns1__sdk_USCOREtask_USCORErequestList_USCOREt* source)
 	{
-		cdd((std.vector_task_request*)((byte*)target + 4), (std.vector_task_request*)((byte*)source + 4));
+		AssignVector((std.vector_task_request*)((byte*)target + 4), (std.vector_task_request*)((byte*)source + 4));
 		*(int*)((byte*)target + 16) = *(int*)((byte*)source + 16);
 		return target;
 	}
@@ -363,7 +363,7 @@ internal static unsafe partial class Module1
 	/// Same layout rule as the task request list: context at 16, vector at 4 emptied by making its
 	/// end equal to its begin.
 	/// </summary>
-	internal static void djc(ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* item, soap* soap)
+	internal static void ConfigurationRequestListDefault(ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* item, soap* soap)
 	{
 		*(int*)((byte*)item + 16) = (int)soap;
 		*(int*)((byte*)item + 4 + 4) = *(int*)((byte*)item + 4);
@@ -372,17 +372,17 @@ internal static unsafe partial class Module1
 	/// <summary>
 	/// Marks each tag-request pointer in the vector at 4 before output.
 	/// </summary>
-	internal static void djd(ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* item, soap* soap)
+	internal static void ConfigurationRequestListSerialize(ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* item, soap* soap)
 	{
 		soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap, (std.vector_configuration_tagRequest*)((byte*)item + 4));
 	}
 
-	internal static int dje(ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* item, soap* soap, sbyte* tag, int id, sbyte* type)
+	internal static int ConfigurationRequestListOut(ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* item, soap* soap, sbyte* tag, int id, sbyte* type)
 	{
 		return soap_out_ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt(soap, tag, id, item, type);
 	}
 
-	internal static void* djf(ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
+	internal static void* ConfigurationRequestListIn(ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
 	{
 		return soap_in_ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt(soap, tag, item, type);
 	}
@@ -390,7 +390,7 @@ internal static unsafe partial class Module1
 	/// <summary>
 	/// Returns null when independent elements are pending.
 	/// </summary>
-	internal static void* djh(ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
+	internal static void* ConfigurationRequestListGet(ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
 	{
 		ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* ptr = soap_in_ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt(soap, tag, item, type);
 		if (ptr != null && soap_getindependent(soap) != 0)
@@ -411,17 +411,17 @@ internal static unsafe partial class Module1
 	}
 
 	/// <summary>
-	/// The vector is copied with cdh and the context at 16 is copied raw.
+	/// The vector is copied with AssignVector and the context at 16 is copied raw.
 	/// </summary>
 	internal static void soap_copy_ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		cdh((std.vector_configuration_tagRequest*)((byte*)p + 4), (std.vector_configuration_tagRequest*)((byte*)q + 4));
+		AssignVector((std.vector_configuration_tagRequest*)((byte*)p + 4), (std.vector_configuration_tagRequest*)((byte*)q + 4));
 		*(int*)((byte*)p + 16) = *(int*)((byte*)q + 16);
 	}
 
-	internal static ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* dji(ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* target, ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* source)
+	internal static ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* ConfigurationRequestListAssign(ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* target, ns1__sdk_USCOREconfiguration_USCORErequestList_USCOREt* source)
 	{
-		cdh((std.vector_configuration_tagRequest*)((byte*)target + 4), (std.vector_configuration_tagRequest*)((byte*)source + 4));
+		AssignVector((std.vector_configuration_tagRequest*)((byte*)target + 4), (std.vector_configuration_tagRequest*)((byte*)source + 4));
 		*(int*)((byte*)target + 16) = *(int*)((byte*)source + 16);
 		return target;
 	}
@@ -430,27 +430,27 @@ internal static unsafe partial class Module1
 	/// Sets defaults on a configuration-set result: context at 56, string at 4, integer at 28 set
 	/// to zero, string at 32 (32 + 24 = 56).
 	/// </summary>
-	internal static void djj(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* item, soap* soap)
+	internal static void ConfigurationSetResultDefault(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* item, soap* soap)
 	{
 		*(int*)((byte*)item + 56) = (int)soap;
-		bvk((std.basic_string*)((byte*)item + 4), 0u);
+		StringErase((std.basic_string*)((byte*)item + 4), 0u);
 		*(int*)((byte*)item + 28) = 0;
-		bvk((std.basic_string*)((byte*)item + 32), 0u);
+		StringErase((std.basic_string*)((byte*)item + 32), 0u);
 	}
 
 	/// <summary>
 	/// Only inline strings and an integer, so there is nothing to mark.
 	/// </summary>
-	internal static void djk(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* item, soap* soap)
+	internal static void ConfigurationSetResultSerialize(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* item, soap* soap)
 	{
 	}
 
-	internal static int djl(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* item, soap* soap, sbyte* tag, int id, sbyte* type)
+	internal static int ConfigurationSetResultOut(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* item, soap* soap, sbyte* tag, int id, sbyte* type)
 	{
 		return soap_out_ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap, tag, id, item, type);
 	}
 
-	internal static void* djm(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
+	internal static void* ConfigurationSetResultIn(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
 	{
 		return soap_in_ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap, tag, item, type);
 	}
@@ -458,7 +458,7 @@ internal static unsafe partial class Module1
 	/// <summary>
 	/// Returns null when independent elements remain after the read.
 	/// </summary>
-	internal static void* djo(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
+	internal static void* ConfigurationSetResultGet(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
 	{
 		ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* ptr = soap_in_ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap, tag, item, type);
 		if (ptr != null && soap_getindependent(soap) != 0)
@@ -479,18 +479,18 @@ internal static unsafe partial class Module1
 	}
 
 	/// <summary>
-	/// Delegates to djp so that a single copy routine defines the field order.
+	/// Delegates to ConfigurationSetResultAssign so that a single copy routine defines the field order.
 	/// </summary>
 	internal static void soap_copy_ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		djp((ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*)p, (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*)q);
+		ConfigurationSetResultAssign((ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*)p, (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*)q);
 	}
 
-	internal static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* djp(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* target, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* source)
+	internal static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* ConfigurationSetResultAssign(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* target, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt* source)
 	{
-		cdn((std.basic_string*)((byte*)target + 4), (std.basic_string*)((byte*)source + 4));
+		StringCopyAssign((std.basic_string*)((byte*)target + 4), (std.basic_string*)((byte*)source + 4));
 		*(int*)((byte*)target + 28) = *(int*)((byte*)source + 28);
-		cdn((std.basic_string*)((byte*)target + 32), (std.basic_string*)((byte*)source + 32));
+		StringCopyAssign((std.basic_string*)((byte*)target + 32), (std.basic_string*)((byte*)source + 32));
 		*(int*)((byte*)target + 56) = *(int*)((byte*)source + 56);
 		return target;
 	}
@@ -498,22 +498,22 @@ internal static unsafe partial class Module1
 	/// <summary>
 	/// The tag request holds one string at 4, so the context slot sits at 4 + 24 = 28.
 	/// </summary>
-	internal static void djq(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* item, soap* soap)
+	internal static void TagRequestDefault(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* item, soap* soap)
 	{
 		*(int*)((byte*)item + 28) = (int)soap;
-		bvk((std.basic_string*)((byte*)item + 4), 0u);
+		StringErase((std.basic_string*)((byte*)item + 4), 0u);
 	}
 
-	internal static void djr(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* item, soap* soap)
+	internal static void TagRequestSerialize(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* item, soap* soap)
 	{
 	}
 
-	internal static int djs(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* item, soap* soap, sbyte* tag, int id, sbyte* type)
+	internal static int TagRequestOut(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* item, soap* soap, sbyte* tag, int id, sbyte* type)
 	{
 		return soap_out_ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap, tag, id, item, type);
 	}
 
-	internal static void* djt(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
+	internal static void* TagRequestIn(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
 	{
 		return soap_in_ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap, tag, item, type);
 	}
@@ -521,7 +521,7 @@ internal static unsafe partial class Module1
 	/// <summary>
 	/// Returns null when independent elements are pending.
 	/// </summary>
-	internal static void* djv(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
+	internal static void* TagRequestGet(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
 	{
 		ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* ptr = soap_in_ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap, tag, item, type);
 		if (ptr != null && soap_getindependent(soap) != 0)
@@ -543,13 +543,13 @@ internal static unsafe partial class Module1
 
 	internal static void soap_copy_ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		cdn((std.basic_string*)((byte*)p + 4), (std.basic_string*)((byte*)q + 4));
+		StringCopyAssign((std.basic_string*)((byte*)p + 4), (std.basic_string*)((byte*)q + 4));
 		*(int*)((byte*)p + 28) = *(int*)((byte*)q + 28);
 	}
 
-	internal static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* djw(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* target, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* source)
+	internal static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* TagRequestAssign(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* target, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt* source)
 	{
-		cdn((std.basic_string*)((byte*)target + 4), (std.basic_string*)((byte*)source + 4));
+		StringCopyAssign((std.basic_string*)((byte*)target + 4), (std.basic_string*)((byte*)source + 4));
 		*(int*)((byte*)target + 28) = *(int*)((byte*)source + 28);
 		return target;
 	}
@@ -558,30 +558,30 @@ internal static unsafe partial class Module1
 	/// A configuration value has six 24-byte strings, from 4 to 124, so the context slot is at 4 +
 	/// 6 × 24 = 148.
 	/// </summary>
-	internal static void djx(ns1__sdk_USCOREconfiguration_USCOREt* item, soap* soap)
+	internal static void ConfigurationDefault(ns1__sdk_USCOREconfiguration_USCOREt* item, soap* soap)
 	{
 		*(int*)((byte*)item + 148) = (int)soap;
-		bvk((std.basic_string*)((byte*)item + 4), 0u);
-		bvk((std.basic_string*)((byte*)item + 28), 0u);
-		bvk((std.basic_string*)((byte*)item + 52), 0u);
-		bvk((std.basic_string*)((byte*)item + 76), 0u);
-		bvk((std.basic_string*)((byte*)item + 100), 0u);
-		bvk((std.basic_string*)((byte*)item + 124), 0u);
+		StringErase((std.basic_string*)((byte*)item + 4), 0u);
+		StringErase((std.basic_string*)((byte*)item + 28), 0u);
+		StringErase((std.basic_string*)((byte*)item + 52), 0u);
+		StringErase((std.basic_string*)((byte*)item + 76), 0u);
+		StringErase((std.basic_string*)((byte*)item + 100), 0u);
+		StringErase((std.basic_string*)((byte*)item + 124), 0u);
 	}
 
 	/// <summary>
 	/// No pointer members to mark.
 	/// </summary>
-	internal static void djy(ns1__sdk_USCOREconfiguration_USCOREt* item, soap* soap)
+	internal static void ConfigurationSerialize(ns1__sdk_USCOREconfiguration_USCOREt* item, soap* soap)
 	{
 	}
 
-	internal static int djz(ns1__sdk_USCOREconfiguration_USCOREt* item, soap* soap, sbyte* tag, int id, sbyte* type)
+	internal static int ConfigurationOut(ns1__sdk_USCOREconfiguration_USCOREt* item, soap* soap, sbyte* tag, int id, sbyte* type)
 	{
 		return soap_out_ns1__sdk_USCOREconfiguration_USCOREt(soap, tag, id, item, type);
 	}
 
-	internal static void* dka(ns1__sdk_USCOREconfiguration_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
+	internal static void* ConfigurationIn(ns1__sdk_USCOREconfiguration_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
 	{
 		return soap_in_ns1__sdk_USCOREconfiguration_USCOREt(soap, tag, item, type);
 	}
@@ -589,7 +589,7 @@ internal static unsafe partial class Module1
 	/// <summary>
 	/// Returns null when the parser reports pending independent elements.
 	/// </summary>
-	internal static void* dkc(ns1__sdk_USCOREconfiguration_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
+	internal static void* ConfigurationGet(ns1__sdk_USCOREconfiguration_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
 	{
 		ns1__sdk_USCOREconfiguration_USCOREt* ptr = soap_in_ns1__sdk_USCOREconfiguration_USCOREt(soap, tag, item, type);
 		if (ptr != null && soap_getindependent(soap) != 0)
@@ -610,24 +610,24 @@ internal static unsafe partial class Module1
 	}
 
 	/// <summary>
-	/// Delegates to dkd.
+	/// Delegates to ConfigurationAssign.
 	/// </summary>
 	internal static void soap_copy_ns1__sdk_USCOREconfiguration_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		dkd((ns1__sdk_USCOREconfiguration_USCOREt*)p, (ns1__sdk_USCOREconfiguration_USCOREt*)q);
+		ConfigurationAssign((ns1__sdk_USCOREconfiguration_USCOREt*)p, (ns1__sdk_USCOREconfiguration_USCOREt*)q);
 	}
 
 	/// <summary>
 	/// Copies all six strings by value, then the context slot at 148.
 	/// </summary>
-	internal static ns1__sdk_USCOREconfiguration_USCOREt* dkd(ns1__sdk_USCOREconfiguration_USCOREt* target, ns1__sdk_USCOREconfiguration_USCOREt* source)
+	internal static ns1__sdk_USCOREconfiguration_USCOREt* ConfigurationAssign(ns1__sdk_USCOREconfiguration_USCOREt* target, ns1__sdk_USCOREconfiguration_USCOREt* source)
 	{
-		cdn((std.basic_string*)((byte*)target + 4), (std.basic_string*)((byte*)source + 4));
-		cdn((std.basic_string*)((byte*)target + 28), (std.basic_string*)((byte*)source + 28));
-		cdn((std.basic_string*)((byte*)target + 52), (std.basic_string*)((byte*)source + 52));
-		cdn((std.basic_string*)((byte*)target + 76), (std.basic_string*)((byte*)source + 76));
-		cdn((std.basic_string*)((byte*)target + 100), (std.basic_string*)((byte*)source + 100));
-		cdn((std.basic_string*)((byte*)target + 124), (std.basic_string*)((byte*)source + 124));
+		StringCopyAssign((std.basic_string*)((byte*)target + 4), (std.basic_string*)((byte*)source + 4));
+		StringCopyAssign((std.basic_string*)((byte*)target + 28), (std.basic_string*)((byte*)source + 28));
+		StringCopyAssign((std.basic_string*)((byte*)target + 52), (std.basic_string*)((byte*)source + 52));
+		StringCopyAssign((std.basic_string*)((byte*)target + 76), (std.basic_string*)((byte*)source + 76));
+		StringCopyAssign((std.basic_string*)((byte*)target + 100), (std.basic_string*)((byte*)source + 100));
+		StringCopyAssign((std.basic_string*)((byte*)target + 124), (std.basic_string*)((byte*)source + 124));
 		*(int*)((byte*)target + 148) = *(int*)((byte*)source + 148);
 		return target;
 	}
@@ -635,26 +635,26 @@ internal static unsafe partial class Module1
 	/// <summary>
 	/// Credentials hold two strings, at 4 and 28, with the context slot at 52.
 	/// </summary>
-	internal static void dke(ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* item, soap* soap)
+	internal static void CredentialsDefault(ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* item, soap* soap)
 	{
 		*(int*)((byte*)item + 52) = (int)soap;
-		bvk((std.basic_string*)((byte*)item + 4), 0u);
-		bvk((std.basic_string*)((byte*)item + 28), 0u);
+		StringErase((std.basic_string*)((byte*)item + 4), 0u);
+		StringErase((std.basic_string*)((byte*)item + 28), 0u);
 	}
 
 	/// <summary>
 	/// No pointer members to mark.
 	/// </summary>
-	internal static void dkf(ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* item, soap* soap)
+	internal static void CredentialsSerialize(ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* item, soap* soap)
 	{
 	}
 
-	internal static int dkg(ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* item, soap* soap, sbyte* tag, int id, sbyte* type)
+	internal static int CredentialsOut(ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* item, soap* soap, sbyte* tag, int id, sbyte* type)
 	{
 		return soap_out_ns1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, tag, id, item, type);
 	}
 
-	internal static void* dkh(ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
+	internal static void* CredentialsIn(ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
 	{
 		return soap_in_ns1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, tag, item, type);
 	}
@@ -662,7 +662,7 @@ internal static unsafe partial class Module1
 	/// <summary>
 	/// Returns null when independent elements are pending after the read.
 	/// </summary>
-	internal static void* dkj(ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
+	internal static void* CredentialsGet(ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* item, soap* soap, sbyte* tag, sbyte* type)
 	{
 		ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* ptr = soap_in_ns1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, tag, item, type);
 		if (ptr != null && soap_getindependent(soap) != 0)
@@ -683,13 +683,13 @@ internal static unsafe partial class Module1
 	}
 
 	/// <summary>
-	/// Both strings are copied with cdn and the context slot at 52 is copied raw. The st, tt, len
+	/// Both strings are copied with StringCopyAssign and the context slot at 52 is copied raw. The st, tt, len
 	/// and n arguments are ignored.
 	/// </summary>
 	internal static void soap_copy_ns1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		cdn((std.basic_string*)((byte*)p + 4), (std.basic_string*)((byte*)q + 4));
-		cdn((std.basic_string*)((byte*)p + 28), (std.basic_string*)((byte*)q + 28));
+		StringCopyAssign((std.basic_string*)((byte*)p + 4), (std.basic_string*)((byte*)q + 4));
+		StringCopyAssign((std.basic_string*)((byte*)p + 28), (std.basic_string*)((byte*)q + 28));
 		*(int*)((byte*)p + 52) = *(int*)((byte*)q + 52);
 	}
 }

@@ -11,9 +11,9 @@ internal partial class Module1
 	{
 		*(soap**)((byte*)self + 44) = soap;
 		*(int*)((byte*)self + 4) = 0;
-		// Calls bvk with a zero length on the member at 8. This is the same reset used for every
+		// Calls StringErase with a zero length on the member at 8. This is the same reset used for every
 		// member of this kind in this file.
-		bvk((std.basic_string*)((byte*)self + 8), 0u);
+		StringErase((std.basic_string*)((byte*)self + 8), 0u);
 		*(int*)((byte*)self + 32 + 4) = *(int*)((byte*)self + 32);
 	}
 	/// <summary>
@@ -77,10 +77,10 @@ internal partial class Module1
 	internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt* TaskPerformResponseAssign(ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt* self, ns1__sdk_USCOREtask_USCOREperform_USCOREresponse_USCOREt* source)
 	{
 		*(int*)((byte*)self + 4) = *(int*)((byte*)source + 4);
-		// cdn copies the member at 8. The member at 32 has its own copier, dly, matched to its
+		// StringCopyAssign copies the member at 8. The member at 32 has its own copier, AssignVector, matched to its
 		// element type.
-		cdn((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)source + 8));
-		dly((std.vector_task_perform_Result*)((byte*)self + 32), (std.vector_task_perform_Result*)((byte*)source + 32));
+		StringCopyAssign((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)source + 8));
+		AssignVector((std.vector_task_perform_Result*)((byte*)self + 32), (std.vector_task_perform_Result*)((byte*)source + 32));
 		*(int*)((byte*)self + 44) = *(int*)((byte*)source + 44);
 		return self;
 	}
@@ -92,11 +92,11 @@ internal partial class Module1
 	{
 		*(soap**)((byte*)self + 44) = soap;
 		*(int*)((byte*)self + 4) = 0;
-		bvk((std.basic_string*)((byte*)self + 8), 0u);
+		StringErase((std.basic_string*)((byte*)self + 8), 0u);
 		*(int*)((byte*)self + 32 + 4) = *(int*)((byte*)self + 32);
 	}
 	/// <summary>
-	/// The member at 32 is passed as std.vector_configuration_set_Result here, so its copier in Assign must be dme, not dly.
+	/// The member at 32 is passed as std.vector_configuration_set_Result here, so Assign must copy it with the AssignVector of that type.
 	/// </summary>
 	internal static unsafe void SetSettingsResponseSerialize(ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt* self, soap* soap)
 	{
@@ -136,8 +136,8 @@ internal partial class Module1
 	internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt* SetSettingsResponseAssign(ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt* self, ns1__sdk_USCOREconfiguration_USCOREsetSettings_USCOREresponse_USCOREt* source)
 	{
 		*(int*)((byte*)self + 4) = *(int*)((byte*)source + 4);
-		cdn((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)source + 8));
-		dme((std.vector_configuration_set_Result*)((byte*)self + 32), (std.vector_configuration_set_Result*)((byte*)source + 32));
+		StringCopyAssign((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)source + 8));
+		AssignVector((std.vector_configuration_set_Result*)((byte*)self + 32), (std.vector_configuration_set_Result*)((byte*)source + 32));
 		*(int*)((byte*)self + 44) = *(int*)((byte*)source + 44);
 		return self;
 	}
@@ -149,7 +149,7 @@ internal partial class Module1
 	{
 		*(soap**)((byte*)self + 44) = soap;
 		*(int*)((byte*)self + 4) = 0;
-		bvk((std.basic_string*)((byte*)self + 8), 0u);
+		StringErase((std.basic_string*)((byte*)self + 8), 0u);
 		*(int*)((byte*)self + 32 + 4) = *(int*)((byte*)self + 32);
 	}
 	internal static unsafe void GetSettingsResponseSerialize(ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt* self, soap* soap)
@@ -184,14 +184,14 @@ internal partial class Module1
 		GetSettingsResponseAssign((ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt*)p, (ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt*)q);
 	}
 	/// <summary>
-	/// The member at 32 is std.vector_configuration and is copied with dmk. Each list-bearing reply pairs one type
+	/// The member at 32 is std.vector_configuration and is copied with AssignVector. Each list-bearing reply pairs one type
 	/// name with one copier.
 	/// </summary>
 	internal static unsafe ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt* GetSettingsResponseAssign(ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt* self, ns1__sdk_USCOREconfiguration_USCOREgetSettings_USCOREresponse_USCOREt* source)
 	{
 		*(int*)((byte*)self + 4) = *(int*)((byte*)source + 4);
-		cdn((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)source + 8));
-		dmk((std.vector_configuration*)((byte*)self + 32), (std.vector_configuration*)((byte*)source + 32));
+		StringCopyAssign((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)source + 8));
+		AssignVector((std.vector_configuration*)((byte*)self + 32), (std.vector_configuration*)((byte*)source + 32));
 		*(int*)((byte*)self + 44) = *(int*)((byte*)source + 44);
 		return self;
 	}
@@ -203,8 +203,8 @@ internal partial class Module1
 	{
 		*(soap**)((byte*)self + 56) = soap;
 		*(int*)((byte*)self + 4) = 0;
-		bvk((std.basic_string*)((byte*)self + 8), 0u);
-		bvk((std.basic_string*)((byte*)self + 32), 0u);
+		StringErase((std.basic_string*)((byte*)self + 8), 0u);
+		StringErase((std.basic_string*)((byte*)self + 32), 0u);
 	}
 	/// <summary>
 	/// Nothing in this reply is visited by the serialize pass, so this body stays empty.
@@ -242,10 +242,10 @@ internal partial class Module1
 	internal static unsafe ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt* DiagnoseLogGetResponseAssign(ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt* self, ns1__sdk_USCOREdiagnose_USCORElog_USCOREget_USCOREResponse_USCOREt* source)
 	{
 		*(int*)((byte*)self + 4) = *(int*)((byte*)source + 4);
-		cdn((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)source + 8));
+		StringCopyAssign((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)source + 8));
 		// Second member copied the same way as the first. The 24-byte stride (8 to 32) must agree
 		// with the member size assumed in Default.
-		cdn((std.basic_string*)((byte*)self + 32), (std.basic_string*)((byte*)source + 32));
+		StringCopyAssign((std.basic_string*)((byte*)self + 32), (std.basic_string*)((byte*)source + 32));
 		*(int*)((byte*)self + 56) = *(int*)((byte*)source + 56);
 		return self;
 	}
@@ -256,7 +256,7 @@ internal partial class Module1
 	{
 		*(soap**)((byte*)self + 32) = soap;
 		*(int*)((byte*)self + 4) = 0;
-		bvk((std.basic_string*)((byte*)self + 8), 0u);
+		StringErase((std.basic_string*)((byte*)self + 8), 0u);
 	}
 	internal static unsafe void UserChangeResponseSerialize(ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt* self, soap* soap)
 	{
@@ -291,13 +291,13 @@ internal partial class Module1
 	internal static unsafe void soap_copy_ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
 		*(int*)((byte*)p + 4) = *(int*)((byte*)q + 4);
-		cdn((std.basic_string*)((byte*)p + 8), (std.basic_string*)((byte*)q + 8));
+		StringCopyAssign((std.basic_string*)((byte*)p + 8), (std.basic_string*)((byte*)q + 8));
 		*(int*)((byte*)p + 32) = *(int*)((byte*)q + 32);
 	}
 	internal static unsafe ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt* UserChangeResponseAssign(ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt* self, ns1__sdk_USCOREuser_USCOREadd_USCOREmodify_USCOREremove_USCOREResponse_USCOREt* source)
 	{
 		*(int*)((byte*)self + 4) = *(int*)((byte*)source + 4);
-		cdn((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)source + 8));
+		StringCopyAssign((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)source + 8));
 		*(int*)((byte*)self + 32) = *(int*)((byte*)source + 32);
 		return self;
 	}
@@ -308,8 +308,8 @@ internal partial class Module1
 	internal static unsafe void UserDefault(ns1__sdk_USCOREuser_USCOREt* self, soap* soap)
 	{
 		*(soap**)((byte*)self + 68) = soap;
-		bvk((std.basic_string*)((byte*)self + 4), 0u);
-		bvk((std.basic_string*)((byte*)self + 28), 0u);
+		StringErase((std.basic_string*)((byte*)self + 4), 0u);
+		StringErase((std.basic_string*)((byte*)self + 28), 0u);
 		*(byte*)((byte*)self + 52) = 0;
 		*(int*)((byte*)self + 56) = 0;
 		*(byte*)((byte*)self + 60) = 0;
@@ -354,8 +354,8 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe ns1__sdk_USCOREuser_USCOREt* UserAssign(ns1__sdk_USCOREuser_USCOREt* self, ns1__sdk_USCOREuser_USCOREt* source)
 	{
-		cdn((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)source + 4));
-		cdn((std.basic_string*)((byte*)self + 28), (std.basic_string*)((byte*)source + 28));
+		StringCopyAssign((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)source + 4));
+		StringCopyAssign((std.basic_string*)((byte*)self + 28), (std.basic_string*)((byte*)source + 28));
 		*(sbyte*)((byte*)self + 52) = *(sbyte*)((byte*)source + 52);
 		*(int*)((byte*)self + 56) = *(int*)((byte*)source + 56);
 		*(sbyte*)((byte*)self + 60) = *(sbyte*)((byte*)source + 60);
@@ -373,7 +373,7 @@ internal partial class Module1
 	{
 		*(soap**)((byte*)self + 44) = soap;
 		*(int*)((byte*)self + 4) = 0;
-		bvk((std.basic_string*)((byte*)self + 8), 0u);
+		StringErase((std.basic_string*)((byte*)self + 8), 0u);
 		*(int*)((byte*)self + 32 + 4) = *(int*)((byte*)self + 32);
 	}
 	internal static unsafe void UserListResponseSerialize(ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt* self, soap* soap)
@@ -410,8 +410,8 @@ internal partial class Module1
 	internal static unsafe ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt* UserListResponseAssign(ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt* self, ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt* source)
 	{
 		*(int*)((byte*)self + 4) = *(int*)((byte*)source + 4);
-		cdn((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)source + 8));
-		dmu((std.vector_user*)((byte*)self + 32), (std.vector_user*)((byte*)source + 32));
+		StringCopyAssign((std.basic_string*)((byte*)self + 8), (std.basic_string*)((byte*)source + 8));
+		AssignVector((std.vector_user*)((byte*)self + 32), (std.vector_user*)((byte*)source + 32));
 		*(int*)((byte*)self + 44) = *(int*)((byte*)source + 44);
 		return self;
 	}
@@ -422,8 +422,8 @@ internal partial class Module1
 	internal static unsafe void SetRequestDefault(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt* self, soap* soap)
 	{
 		*(soap**)((byte*)self + 52) = soap;
-		bvk((std.basic_string*)((byte*)self + 4), 0u);
-		bvk((std.basic_string*)((byte*)self + 28), 0u);
+		StringErase((std.basic_string*)((byte*)self + 4), 0u);
+		StringErase((std.basic_string*)((byte*)self + 28), 0u);
 	}
 	internal static unsafe void SetRequestSerialize(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt* self, soap* soap)
 	{
@@ -456,14 +456,14 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void soap_copy_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap* soap, int st, int tt, void* p, uint len, void* q, uint n)
 	{
-		cdn((std.basic_string*)((byte*)p + 4), (std.basic_string*)((byte*)q + 4));
-		cdn((std.basic_string*)((byte*)p + 28), (std.basic_string*)((byte*)q + 28));
+		StringCopyAssign((std.basic_string*)((byte*)p + 4), (std.basic_string*)((byte*)q + 4));
+		StringCopyAssign((std.basic_string*)((byte*)p + 28), (std.basic_string*)((byte*)q + 28));
 		*(int*)((byte*)p + 52) = *(int*)((byte*)q + 52);
 	}
 	internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt* SetRequestAssign(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt* self, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt* source)
 	{
-		cdn((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)source + 4));
-		cdn((std.basic_string*)((byte*)self + 28), (std.basic_string*)((byte*)source + 28));
+		StringCopyAssign((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)source + 4));
+		StringCopyAssign((std.basic_string*)((byte*)self + 28), (std.basic_string*)((byte*)source + 28));
 		*(int*)((byte*)self + 52) = *(int*)((byte*)source + 52);
 		return self;
 	}

@@ -33,7 +33,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** cli(std.gn* a, uint _Count)
     {
-        return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)bsp(_Count, 4u, true);
+        return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)Allocate(_Count, 4u, true);
     }
 
     /// <summary>
@@ -61,7 +61,7 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** clm(std.gr* a, uint _Count)
     {
-        return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)bsp(_Count, 4u, true);
+        return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)Allocate(_Count, 4u, true);
     }
 
     internal static unsafe std.gr* cln(std.gr* a, std.gr* _Right)
@@ -86,7 +86,7 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** clq(std.gu* a, uint _Count)
     {
-        return (ns1__sdk_USCOREconfiguration_USCOREt**)bsp(_Count, 4u, true);
+        return (ns1__sdk_USCOREconfiguration_USCOREt**)Allocate(_Count, 4u, true);
     }
 
     internal static unsafe std.gu* clr(std.gu* a, std.gu* _Right)
@@ -111,7 +111,7 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** clu(std.ha* a, uint _Count)
     {
-        return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)bsp(_Count, 4u, true);
+        return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)Allocate(_Count, 4u, true);
     }
 
     internal static unsafe std.hi* clv(std.hh* a)
@@ -131,7 +131,7 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREstatus_USCOREt** clx(std.hj* a, uint _Count)
     {
-        return (ns1__sdk_USCOREstatus_USCOREt**)bsp(_Count, 4u, true);
+        return (ns1__sdk_USCOREstatus_USCOREt**)Allocate(_Count, 4u, true);
     }
 
     internal static unsafe std.hj* cly(std.hj* a, std.hj* _Right)
@@ -156,7 +156,7 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** cmb(std.hm* a, uint _Count)
     {
-        return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)bsp(_Count, 4u, true);
+        return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)Allocate(_Count, 4u, true);
     }
 
     internal static unsafe std.ho* cmc(std.hn* a)
@@ -176,7 +176,7 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** cme(std.hp* a, uint _Count)
     {
-        return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)bsp(_Count, 4u, true);
+        return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)Allocate(_Count, 4u, true);
     }
 
     internal static unsafe std.hr* cmf(std.hq* a)
@@ -196,7 +196,7 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** cmh(std.hs* a, uint _Count)
     {
-        return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)bsp(_Count, 4u, true);
+        return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)Allocate(_Count, 4u, true);
     }
 
     /// <summary>
@@ -300,7 +300,7 @@ internal partial class Module1
     /// Example: size 8 and a 10-character result writes 7 characters plus the terminator and
     /// returns 10.
     /// </summary>
-    internal static unsafe int cne(sbyte* str, uint size, sbyte* format, sbyte* arg1, uint arg2, sbyte* arg3)
+    internal static unsafe int FormatBounded(sbyte* str, uint size, sbyte* format, sbyte* arg1, uint arg2, sbyte* arg3)
     {
         int result = -1;
         // With size 0 the buffer is never touched and only the length is measured.
@@ -318,9 +318,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same contract as cne, for an int and a string argument.
+    /// Same contract as the one above, for an int and a string argument.
     /// </summary>
-    internal static unsafe int cnf(sbyte* str, uint size, sbyte* format, int arg1, sbyte* arg2)
+    internal static unsafe int FormatBounded(sbyte* str, uint size, sbyte* format, int arg1, sbyte* arg2)
     {
         int result = -1;
         if (size != 0)
@@ -696,7 +696,7 @@ internal partial class Module1
     /// _Ptr is read before any check, so it must be non-null and terminated. Example: "abc" gives
     /// 3. An empty string gives 0 without entering the loop.
     /// </summary>
-    internal static unsafe std.basic_string* cpr(std.basic_string* a, uint _Off, sbyte* _Ptr)
+    internal static unsafe std.basic_string* StringInsert(std.basic_string* a, uint _Off, sbyte* _Ptr)
     {
         uint num;
         if (*_Ptr != 0)
@@ -713,23 +713,23 @@ internal partial class Module1
         {
             num = 0u;
         }
-        return Module1.cpr(a, _Off, _Ptr, num);
+        return Module1.StringInsert(a, _Off, _Ptr, num);
     }
 
     /// <summary>
     /// Passes offset 0 and uint.MaxValue as the count. In the standard library's string convention,
     /// that count means through the end of _Right.
     /// </summary>
-    internal static unsafe std.basic_string* cpr(std.basic_string* a, uint _Off, std.basic_string* _Right)
+    internal static unsafe std.basic_string* StringInsert(std.basic_string* a, uint _Off, std.basic_string* _Right)
     {
-        return Module1.cpr(a, _Off, _Right, 0u, uint.MaxValue);
+        return Module1.StringInsert(a, _Off, _Right, 0u, uint.MaxValue);
     }
 
     /// <summary>
-    /// Uses the same length scan as cpr, then hands the pointer and length to bvl. _Ptr must be
+    /// Uses the same length scan as StringInsert, then hands the pointer and length to StringAssign. _Ptr must be
     /// non-null and terminated.
     /// </summary>
-    internal static unsafe std.basic_string* cdm(std.basic_string* a, sbyte* _Ptr)
+    internal static unsafe std.basic_string* StringAssignText(std.basic_string* a, sbyte* _Ptr)
     {
         sbyte* ptr;
         uint num;
@@ -747,7 +747,7 @@ internal partial class Module1
             while (*ptr != 0);
             num = (uint)(ptr - _Ptr);
         }
-        return Module1.bvl(a, _Ptr, num);
+        return Module1.StringAssign(a, _Ptr, num);
     }
 
     internal static unsafe std.ha* cps(std.ha* a)

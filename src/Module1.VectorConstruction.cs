@@ -94,13 +94,13 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Passes a default std.ax as an extra argument. Its type decides which ehr overload this
+        /// Passes a default std.ax as an extra argument. Its type decides which UninitializedFill overload this
         /// call binds to.
         /// </summary>
-        internal unsafe static void ecz(std.basic_string* _First, uint _Count, std.basic_string* _Pval, std.fj* _Al)
+        internal unsafe static void UninitializedFill(std.basic_string* _First, uint _Count, std.basic_string* _Pval, std.fj* _Al)
         {
             std.ax tag = default(std.ax);
-            ehr(_First, _Count, _Pval, _Al, tag);
+            UninitializedFill(_First, _Count, _Pval, _Al, tag);
         }
 
 
@@ -918,7 +918,7 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Copies one 24-byte std.basic_string at a time through cdn rather than with one memmove, so each
+        /// Copies one 24-byte std.basic_string at a time through StringCopyAssign rather than with one memmove, so each
         /// element goes through its own copy routine. This overload is the one picked by the
         /// _General_ptr_iterator_tag argument, which is never read.
         /// </summary>
@@ -930,7 +930,7 @@ using System.Runtime.InteropServices;
             {
                 do
                 {
-                    cdn(_Dest, _First);
+                    StringCopyAssign(_Dest, _First);
                     // Both pointers step by the 24-byte element size. _Last must lie a whole
                     // number of 24-byte steps past _First, or the != test never ends the loop. For
                     // example, two elements span 48 bytes, so after two passes _First equals _Last

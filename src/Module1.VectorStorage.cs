@@ -21,7 +21,7 @@ internal partial class Module1
 	/// null nothing was allocated, so a list that was only zeroed is left alone. The three words
 	/// are zeroed afterwards, so calling this twice frees once.
 	/// </summary>
-	internal unsafe static void cew(std.vector_configuration_set_Result* a)
+	internal unsafe static void Tidy(std.vector_configuration_set_Result* a)
 	{
 		uint first = (uint)(*(int*)a);
 		if (first != 0U)
@@ -29,7 +29,7 @@ internal partial class Module1
 			// The count comes from end of storage, not from last, so the whole allocated block
 			// goes back even when the list is partly filled. For example, first 0x1000 and end
 			// 0x1010 give 16 bytes >> 2 = 4 slots of 4 bytes.
-			bsq((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
+			Deallocate((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
 			*(int*)a = 0;
 			*(int*)((byte*)a + 4) = 0;
 			*(int*)((byte*)a + 8) = 0;
@@ -64,7 +64,7 @@ internal partial class Module1
 
 	internal unsafe static void cfb(std.ew* a, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, uint _Count)
 	{
-		bsq(_Ptr, _Count, 4U);
+		Deallocate(_Ptr, _Count, 4U);
 	}
 
 	internal unsafe static std.ew* cfc(std.ew* a, std.ew* b, std._Nil A_0)
@@ -115,12 +115,12 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void cfi(std.vector_configuration* a)
+	internal unsafe static void Tidy(std.vector_configuration* a)
 	{
 		uint first = (uint)(*(int*)a);
 		if (first != 0U)
 		{
-			bsq((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
+			Deallocate((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
 			*(int*)a = 0;
 			*(int*)((byte*)a + 4) = 0;
 			*(int*)((byte*)a + 8) = 0;
@@ -145,7 +145,7 @@ internal partial class Module1
 
 	internal unsafe static void cfn(std.fc* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, uint _Count)
 	{
-		bsq(_Ptr, _Count, 4U);
+		Deallocate(_Ptr, _Count, 4U);
 	}
 
 	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** cfo(std.ff* a)
@@ -203,12 +203,12 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void cfv(std.vector_configuration_setRequst* a)
+	internal unsafe static void Tidy(std.vector_configuration_setRequst* a)
 	{
 		uint first = (uint)(*(int*)a);
 		if (first != 0U)
 		{
-			bsq((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
+			Deallocate((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
 			*(int*)a = 0;
 			*(int*)((byte*)a + 4) = 0;
 			*(int*)((byte*)a + 8) = 0;
@@ -223,7 +223,7 @@ internal partial class Module1
 	/// Empties the list by moving last back to first. Storage and capacity stay, so a later release
 	/// still frees the full block.
 	/// </summary>
-	internal unsafe static void cfy(std.vector_configuration_setRequst* a)
+	internal unsafe static void Clear(std.vector_configuration_setRequst* a)
 	{
 		*(int*)((byte*)a + 4) = *(int*)a;
 	}
@@ -233,7 +233,7 @@ internal partial class Module1
 	/// no storage.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool cfz(std.vector_configuration_setRequst* a)
+	internal unsafe static bool Empty(std.vector_configuration_setRequst* a)
 	{
 		return unchecked((byte)(*(int*)a == *(int*)((byte*)a + 4) ? 1 : 0) != 0);
 	}
@@ -242,7 +242,7 @@ internal partial class Module1
 	/// The element count is (last - first) &gt;&gt; 2. For example, first 0x2000 and last 0x2008
 	/// give 2 pointers.
 	/// </summary>
-	internal unsafe static uint cga(std.vector_configuration_setRequst* a)
+	internal unsafe static uint Size(std.vector_configuration_setRequst* a)
 	{
 		return (uint)(*(int*)((byte*)a + 4) - *(int*)a >> 2);
 	}
@@ -251,14 +251,14 @@ internal partial class Module1
 	/// Capacity uses end of storage, so it is never below the element count while the three words
 	/// stay ordered.
 	/// </summary>
-	internal unsafe static uint cgb(std.vector_configuration_setRequst* a)
+	internal unsafe static uint Capacity(std.vector_configuration_setRequst* a)
 	{
 		return (uint)(*(int*)((byte*)a + 8) - *(int*)a >> 2);
 	}
 
 	internal unsafe static void cgc(std.fm* a, ns1__sdk_USCOREstatus_USCOREt** _Ptr, uint _Count)
 	{
-		bsq(_Ptr, _Count, 4U);
+		Deallocate(_Ptr, _Count, 4U);
 	}
 
 	internal unsafe static std.fm* cgd(std.fm* a, std.fm* b, std._Nil A_0)
@@ -305,12 +305,12 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void cgj(std.vector_status* a)
+	internal unsafe static void Tidy(std.vector_status* a)
 	{
 		uint first = (uint)(*(int*)a);
 		if (first != 0U)
 		{
-			bsq((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
+			Deallocate((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
 			*(int*)a = 0;
 			*(int*)((byte*)a + 4) = 0;
 			*(int*)((byte*)a + 8) = 0;
@@ -335,7 +335,7 @@ internal partial class Module1
 
 	internal unsafe static void cgo(std.fp* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, uint _Count)
 	{
-		bsq(_Ptr, _Count, 4U);
+		Deallocate(_Ptr, _Count, 4U);
 	}
 
 	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** cgp(std.fr* a)
@@ -389,12 +389,12 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void cgw(std.vector_generic_option* a)
+	internal unsafe static void Tidy(std.vector_generic_option* a)
 	{
 		uint first = (uint)(*(int*)a);
 		if (first != 0U)
 		{
-			bsq((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
+			Deallocate((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
 			*(int*)a = 0;
 			*(int*)((byte*)a + 4) = 0;
 			*(int*)((byte*)a + 8) = 0;
@@ -428,7 +428,7 @@ internal partial class Module1
 
 	internal unsafe static void chd(std.fs* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, uint _Count)
 	{
-		bsq(_Ptr, _Count, 4U);
+		Deallocate(_Ptr, _Count, 4U);
 	}
 
 	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** che(std.fu* a)
@@ -482,12 +482,12 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void chl(std.vector_task_request* a)
+	internal unsafe static void Tidy(std.vector_task_request* a)
 	{
 		uint first = (uint)(*(int*)a);
 		if (first != 0U)
 		{
-			bsq((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
+			Deallocate((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
 			*(int*)a = 0;
 			*(int*)((byte*)a + 4) = 0;
 			*(int*)((byte*)a + 8) = 0;
@@ -521,7 +521,7 @@ internal partial class Module1
 
 	internal unsafe static void chs(std.fv* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, uint _Count)
 	{
-		bsq(_Ptr, _Count, 4U);
+		Deallocate(_Ptr, _Count, 4U);
 	}
 
 	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** cht(std.fx* a)
@@ -575,12 +575,12 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void cia(std.vector_configuration_tagRequest* a)
+	internal unsafe static void Tidy(std.vector_configuration_tagRequest* a)
 	{
 		uint first = (uint)(*(int*)a);
 		if (first != 0U)
 		{
-			bsq((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
+			Deallocate((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
 			*(int*)a = 0;
 			*(int*)((byte*)a + 4) = 0;
 			*(int*)((byte*)a + 8) = 0;
@@ -632,7 +632,7 @@ internal partial class Module1
 	/// <summary>
 	/// The capacity word sits at +20 and decides where the characters live.
 	/// </summary>
-	internal unsafe static uint cim(std.basic_string* a)
+	internal unsafe static uint StringCapacity(std.basic_string* a)
 	{
 		return (uint)(*(int*)((byte*)a + 20));
 	}
@@ -640,7 +640,7 @@ internal partial class Module1
 	/// <summary>
 	/// The length word sits at +16 and counts characters, not bytes of storage.
 	/// </summary>
-	internal unsafe static uint cin(std.basic_string* a)
+	internal unsafe static uint StringSize(std.basic_string* a)
 	{
 		return (uint)(*(int*)((byte*)a + 16));
 	}
@@ -648,7 +648,7 @@ internal partial class Module1
 	/// <summary>
 	/// Builds the end iterator from the data start plus the size at +16.
 	/// </summary>
-	internal unsafe static std._String_iterator* cio(std.basic_string* a, std._String_iterator* b)
+	internal unsafe static std._String_iterator* StringEnd(std.basic_string* a, std._String_iterator* b)
 	{
 		sbyte* data;
 		// A capacity (+20) of 16 or more means the characters sit in a separate block whose
@@ -670,7 +670,7 @@ internal partial class Module1
 	/// Builds the begin iterator with the same inline-or-pointer choice as the end iterator. The
 	/// two must agree, or the range spans unrelated memory.
 	/// </summary>
-	internal unsafe static std._String_iterator* cip(std.basic_string* a, std._String_iterator* b)
+	internal unsafe static std._String_iterator* StringBegin(std.basic_string* a, std._String_iterator* b)
 	{
 		sbyte* data;
 		if ((uint)(*(int*)((byte*)a + 20)) >= 16U)
@@ -688,9 +688,9 @@ internal partial class Module1
 	/// <summary>
 	/// Offset 0 and a count of uint.MaxValue together take the whole of _Right.
 	/// </summary>
-	internal unsafe static std.basic_string* buu(std.basic_string* a, std.basic_string* _Right)
+	internal unsafe static std.basic_string* StringAssign(std.basic_string* a, std.basic_string* _Right)
 	{
-		return buu(a, _Right, 0U, uint.MaxValue);
+		return StringAssign(a, _Right, 0U, uint.MaxValue);
 	}
 
 	/// <summary>
@@ -698,30 +698,30 @@ internal partial class Module1
 	/// object. After that it resets the pointers, the word at +56 and the ownership bit. Clearing
 	/// the bit means a second call frees nothing.
 	/// </summary>
-	internal unsafe static void ciq(std.basic_stringbuf* a)
+	internal unsafe static void StringbufTidy(std.basic_stringbuf* a)
 	{
 		if ((*(int*)((byte*)a + 60) & 1) != 0)
 		{
 			sbyte* end;
 			// The end of the owned block depends on which pointer is non-null. If the wrong one is
-			// picked, the size passed to bsq is wrong.
-			if (esi((std.basic_streambuf*)a) != null)
+			// picked, the size passed to Deallocate is wrong.
+			if (pptr((std.basic_streambuf*)a) != null)
 			{
-				end = ese((std.basic_streambuf*)a);
+				end = epptr((std.basic_streambuf*)a);
 			}
 			else
 			{
-				end = esh((std.basic_streambuf*)a);
+				end = egptr((std.basic_streambuf*)a);
 			}
 			// The byte count runs from the block start to the chosen end. It is released with
 			// element size 1, because the block holds single bytes.
-			uint size = (uint)(int)((long)end - (long)esl((std.basic_streambuf*)a));
-			bsq((void*)esl((std.basic_streambuf*)a), size, 1U);
+			uint size = (uint)(int)((long)end - (long)eback((std.basic_streambuf*)a));
+			Deallocate((void*)eback((std.basic_streambuf*)a), size, 1U);
 		}
 		// The pointers are reset only after the size is taken from them. Swapping the order would
 		// release with a size of zero.
-		esf((std.basic_streambuf*)a, 0, 0, 0);
-		esc((std.basic_streambuf*)a, 0, 0);
+		setg((std.basic_streambuf*)a, 0, 0, 0);
+		setp((std.basic_streambuf*)a, 0, 0);
 		*(int*)((byte*)a + 56) = 0;
 		*(int*)((byte*)a + 60) = *(int*)((byte*)a + 60) & -2;
 	}
@@ -760,12 +760,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Requests _Count slots of 4 bytes each. The block must later be returned through bsq with its
+	/// Requests _Count slots of 4 bytes each. The block must later be returned through Deallocate with its
 	/// capacity count and the same size of 4.
 	/// </summary>
 	internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** ciy(std.eq* a, uint _Count)
 	{
-		return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)bsp(_Count, 4U, true);
+		return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)Allocate(_Count, 4U, true);
 	}
 
 	internal unsafe static std.gm* ciz(std.es* a)
@@ -789,7 +789,7 @@ internal partial class Module1
 
 	internal unsafe static void cjc(std.gn* a, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr, uint _Count)
 	{
-		bsq(_Ptr, _Count, 4U);
+		Deallocate(_Ptr, _Count, 4U);
 	}
 
 	internal unsafe static std.et* cjd(std.gp* a)
@@ -815,7 +815,7 @@ internal partial class Module1
 
 	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** cjg(std.et* a, uint _Count)
 	{
-		return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)bsp(_Count, 4U, true);
+		return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)Allocate(_Count, 4U, true);
 	}
 
 	internal unsafe static std.gq* cjh(std.ev* a)
@@ -835,7 +835,7 @@ internal partial class Module1
 
 	internal unsafe static void cjk(std.gr* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr, uint _Count)
 	{
-		bsq(_Ptr, _Count, 4U);
+		Deallocate(_Ptr, _Count, 4U);
 	}
 
 	internal unsafe static std.ew* cjl(std.gs* a)
@@ -861,7 +861,7 @@ internal partial class Module1
 
 	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** cjo(std.ew* a, uint _Count)
 	{
-		return (ns1__sdk_USCOREconfiguration_USCOREt**)bsp(_Count, 4U, true);
+		return (ns1__sdk_USCOREconfiguration_USCOREt**)Allocate(_Count, 4U, true);
 	}
 
 	internal unsafe static std.gt* cjp(std.ey* a)
@@ -881,7 +881,7 @@ internal partial class Module1
 
 	internal unsafe static void cjs(std.gu* a, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, uint _Count)
 	{
-		bsq(_Ptr, _Count, 4U);
+		Deallocate(_Ptr, _Count, 4U);
 	}
 
 	internal unsafe static std.fc* cjt(std.gy* a)
@@ -896,7 +896,7 @@ internal partial class Module1
 
 	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** cju(std.fc* a, uint _Count)
 	{
-		return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)bsp(_Count, 4U, true);
+		return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)Allocate(_Count, 4U, true);
 	}
 
 	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** eut(std.ff* a)
@@ -921,7 +921,7 @@ internal partial class Module1
 
 	internal unsafe static void cjy(std.ha* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, uint _Count)
 	{
-		bsq(_Ptr, _Count, 4U);
+		Deallocate(_Ptr, _Count, 4U);
 	}
 
 	internal unsafe static std.fm* cjz(std.hh* a)
@@ -947,7 +947,7 @@ internal partial class Module1
 
 	internal unsafe static ns1__sdk_USCOREstatus_USCOREt** ckc(std.fm* a, uint _Count)
 	{
-		return (ns1__sdk_USCOREstatus_USCOREt**)bsp(_Count, 4U, true);
+		return (ns1__sdk_USCOREstatus_USCOREt**)Allocate(_Count, 4U, true);
 	}
 
 	internal unsafe static std.hi* ckd(std.fo* a)
@@ -967,7 +967,7 @@ internal partial class Module1
 
 	internal unsafe static void ckg(std.hj* a, ns1__sdk_USCOREstatus_USCOREt** _Ptr, uint _Count)
 	{
-		bsq(_Ptr, _Count, 4U);
+		Deallocate(_Ptr, _Count, 4U);
 	}
 
 	internal unsafe static std.fp* ckh(std.hk* a)
@@ -982,7 +982,7 @@ internal partial class Module1
 
 	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** cki(std.fp* a, uint _Count)
 	{
-		return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)bsp(_Count, 4U, true);
+		return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)Allocate(_Count, 4U, true);
 	}
 
 	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** evb(std.fr* a)
@@ -1007,7 +1007,7 @@ internal partial class Module1
 
 	internal unsafe static void ckm(std.hm* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, uint _Count)
 	{
-		bsq(_Ptr, _Count, 4U);
+		Deallocate(_Ptr, _Count, 4U);
 	}
 
 	internal unsafe static std.fs* ckn(std.hn* a)
@@ -1022,7 +1022,7 @@ internal partial class Module1
 
 	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt** cko(std.fs* a, uint _Count)
 	{
-		return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)bsp(_Count, 4U, true);
+		return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)Allocate(_Count, 4U, true);
 	}
 
 	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** evf(std.fu* a)
@@ -1047,7 +1047,7 @@ internal partial class Module1
 
 	internal unsafe static void cks(std.hp* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, uint _Count)
 	{
-		bsq(_Ptr, _Count, 4U);
+		Deallocate(_Ptr, _Count, 4U);
 	}
 
 	internal unsafe static std.fv* ckt(std.hq* a)
@@ -1062,7 +1062,7 @@ internal partial class Module1
 
 	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** cku(std.fv* a, uint _Count)
 	{
-		return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)bsp(_Count, 4U, true);
+		return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)Allocate(_Count, 4U, true);
 	}
 
 	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** evj(std.fx* a)
@@ -1087,7 +1087,7 @@ internal partial class Module1
 
 	internal unsafe static void cky(std.hs* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, uint _Count)
 	{
-		bsq(_Ptr, _Count, 4U);
+		Deallocate(_Ptr, _Count, 4U);
 	}
 
 	internal unsafe static std._String_iterator* clb(std._String_iterator* a, sbyte* _Parg, std._Container_base0* _Pstring)
@@ -1111,7 +1111,7 @@ internal partial class Module1
 	/// bit 1 clear adds 4, and leaving bit 2 clear adds 2. Mode bit 8 adds 8, and mode bit 4 adds
 	/// 16. For example, mode 3 gives 0, mode 0 gives 6, and mode 12 gives 4 | 2 | 8 | 16 = 30.
 	/// </summary>
-	internal unsafe static int cld(std.basic_stringbuf* a, int _Mode)
+	internal unsafe static int StringbufGetState(std.basic_stringbuf* a, int _Mode)
 	{
 		checked
 		{

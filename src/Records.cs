@@ -10,7 +10,7 @@ internal unsafe struct ns1__sdk_USCOREuser_USCOREcredentials_USCOREt
 {
     [FieldOffset(4)] internal std.basic_string username;
     [FieldOffset(28)] internal std.basic_string password;
-    // The last word holds the owning context (dke, soap_copy); AssignCredentials reads it as type.
+    // The last word holds the owning context (CredentialsDefault, soap_copy); AssignCredentials reads it as type.
     [FieldOffset(52)] internal soap* soap;
     [FieldOffset(52)] internal int type;
 }

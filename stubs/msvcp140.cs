@@ -50,25 +50,25 @@ internal partial class Module1
     /// </summary>
     internal static unsafe long PutChars(std.basic_streambuf* p0, sbyte* p1, long p2)
     {
-        if (ese(p0) - esi(p0) < p2)
+        if (epptr(p0) - pptr(p0) < p2)
         {
             sbyte* oldFirst = **(sbyte***)((byte*)p0 + 16);
-            int used = (int)(esi(p0) - oldFirst);
-            int oldSize = (int)(ese(p0) - oldFirst);
+            int used = (int)(pptr(p0) - oldFirst);
+            int oldSize = (int)(epptr(p0) - oldFirst);
             int size = System.Math.Max(32, System.Math.Max(oldSize * 2, used + (int)p2));
-            var block = (sbyte*)bsp((uint)size, 1U, true);
+            var block = (sbyte*)Allocate((uint)size, 1U, true);
             memmove(block, oldFirst, (uint)used);
             if ((*(int*)((byte*)p0 + 60) & 1) != 0)
             {
-                bsq(oldFirst, (uint)oldSize, 1U);
+                Deallocate(oldFirst, (uint)oldSize, 1U);
             }
-            esc(p0, (int)block, (int)(block + size));
+            setp(p0, (int)block, (int)(block + size));
             **(int**)((byte*)p0 + 32) += used;
             **(int**)((byte*)p0 + 48) -= used;
-            esf(p0, (int)block, (int)block, (int)(block + used));
+            setg(p0, (int)block, (int)block, (int)(block + used));
             *(int*)((byte*)p0 + 60) |= 1;
         }
-        memmove(esi(p0), p1, (uint)p2);
+        memmove(pptr(p0), p1, (uint)p2);
         **(int**)((byte*)p0 + 32) += (int)p2;
         **(int**)((byte*)p0 + 48) -= (int)p2;
         return p2;

@@ -26,7 +26,7 @@ internal sealed unsafe class Context : IDisposable
 
     public void Dispose()
     {
-        Module1.ems(Proxy);
+        Module1.ReleaseProxyData(Proxy);
         close(Soap->recvfd);
         close(Soap->sendfd);
         Marshal.FreeHGlobal((IntPtr)Proxy);

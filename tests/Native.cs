@@ -30,7 +30,7 @@ internal sealed unsafe class Native : IDisposable
     {
         std.basic_string* s = (std.basic_string*)Zeroed(24);
         *(int*)((byte*)s + 20) = 15;
-        Module1.cdm(s, Text(text));
+        Module1.StringAssignText(s, Text(text));
         return s;
     }
 
@@ -39,8 +39,8 @@ internal sealed unsafe class Native : IDisposable
     internal static string Read(std.basic_string* s)
     {
         std._String_iterator begin, end;
-        sbyte* first = *(sbyte**)Module1.cip(s, &begin);
-        sbyte* last = *(sbyte**)Module1.cio(s, &end);
+        sbyte* first = *(sbyte**)Module1.StringBegin(s, &begin);
+        sbyte* last = *(sbyte**)Module1.StringEnd(s, &end);
         return new string(first, 0, (int)(last - first));
     }
 

@@ -27,14 +27,14 @@ public unsafe class ProxyTests
     {
         using (var c = new Context())
         {
-            Assert.True(Module1.emv(c.Proxy) == null);
+            Assert.True(Module1.GetProxyHeader(c.Proxy) == null);
             Module1.soap_header(c.Soap);
-            SOAP_ENV__Header* header = Module1.emv(c.Proxy);
+            SOAP_ENV__Header* header = Module1.GetProxyHeader(c.Proxy);
             Assert.True(header != null);
             Module1.soap_header(c.Soap);
-            Assert.True(Module1.emv(c.Proxy) == header);
-            Module1.emu(c.Proxy);
-            Assert.True(Module1.emv(c.Proxy) == null);
+            Assert.True(Module1.GetProxyHeader(c.Proxy) == header);
+            Module1.ClearProxyHeader(c.Proxy);
+            Assert.True(Module1.GetProxyHeader(c.Proxy) == null);
         }
     }
 
@@ -43,20 +43,20 @@ public unsafe class ProxyTests
     {
         using (var c = new Context())
         {
-            Assert.True(Module1.emw(c.Proxy) == null);
-            Assert.True(Module1.emx(c.Proxy) == null);
-            Assert.True(Module1.emy(c.Proxy) == null);
+            Assert.True(Module1.GetProxyFault(c.Proxy) == null);
+            Assert.True(Module1.GetProxyFaultString(c.Proxy) == null);
+            Assert.True(Module1.GetProxyFaultDetail(c.Proxy) == null);
         }
         using (var c = new Context(Fault11))
         {
             ReadFault(c);
-            Assert.True(Module1.emw(c.Proxy) == c.Soap->fault);
-            Assert.Equal("Device offline", Native.Read(Module1.emx(c.Proxy)));
-            Assert.Equal("serial 42", Native.Read(Module1.emy(c.Proxy)));
+            Assert.True(Module1.GetProxyFault(c.Proxy) == c.Soap->fault);
+            Assert.Equal("Device offline", Native.Read(Module1.GetProxyFaultString(c.Proxy)));
+            Assert.Equal("serial 42", Native.Read(Module1.GetProxyFaultDetail(c.Proxy)));
             Module1.soap_header(c.Soap);
-            Module1.ems(c.Proxy);
-            Assert.True(Module1.emw(c.Proxy) == null);
-            Assert.True(Module1.emv(c.Proxy) == null);
+            Module1.ReleaseProxyData(c.Proxy);
+            Assert.True(Module1.GetProxyFault(c.Proxy) == null);
+            Assert.True(Module1.GetProxyHeader(c.Proxy) == null);
         }
     }
 
@@ -70,34 +70,34 @@ public unsafe class ProxyTests
         {
             string path = Path.GetTempFileName();
             _iobuf* file = Module1.fopen(n.Text(path), n.Text("w"));
-            Module1.enb(c.Proxy, file);
+            Module1.PrintProxyFault(c.Proxy, file);
             fclose(file);
             Assert.Equal("", File.ReadAllText(path));
 
             ReadFault(c);
             file = Module1.fopen(n.Text(path), n.Text("w"));
-            Module1.enb(c.Proxy, file);
+            Module1.PrintProxyFault(c.Proxy, file);
             fclose(file);
             Assert.Equal(FaultText, File.ReadAllText(path));
             File.Delete(path);
 
             var buf = (std.basic_stringbuf*)n.Zeroed(64);
             Module1.ConstructStreamBuffer((std.basic_streambuf*)buf);
-            *(int*)((byte*)buf + 60) = Module1.cld(buf, 2);
+            *(int*)((byte*)buf + 60) = Module1.StringbufGetState(buf, 2);
             var os = (std.basic_ostream*)n.Zeroed(80);
             Module1.ConstructOutputStream(os, (std.basic_streambuf*)buf, false, 0);
-            Module1.enc(c.Proxy, os);
+            Module1.StreamProxyFault(c.Proxy, os);
             sbyte* block = **(sbyte***)((byte*)buf + 16);
-            Module1.enc(c.Proxy, os);
+            Module1.StreamProxyFault(c.Proxy, os);
             Assert.True(**(sbyte***)((byte*)buf + 16) != block);
-            Assert.Equal(FaultText + FaultText, new string(**(sbyte***)((byte*)buf + 16), 0, (int)(Module1.esi((std.basic_streambuf*)buf) - **(sbyte***)((byte*)buf + 16))));
-            Module1.ciq(buf);
-            Assert.True(Module1.esi((std.basic_streambuf*)buf) == null);
+            Assert.Equal(FaultText + FaultText, new string(**(sbyte***)((byte*)buf + 16), 0, (int)(Module1.pptr((std.basic_streambuf*)buf) - **(sbyte***)((byte*)buf + 16))));
+            Module1.StringbufTidy(buf);
+            Assert.True(Module1.pptr((std.basic_streambuf*)buf) == null);
 
             sbyte* text = (sbyte*)n.Zeroed(200);
-            Assert.True(Module1.ene(c.Proxy, text, 200u) == text);
+            Assert.True(Module1.SprintProxyFault(c.Proxy, text, 200u) == text);
             Assert.Equal(FaultText, Native.Read(text));
-            Module1.ene(c.Proxy, text, 10u);
+            Module1.SprintProxyFault(c.Proxy, text, 10u);
             Assert.Equal("SOAP 1.1 ", Native.Read(text));
         }
     }
@@ -118,9 +118,9 @@ public unsafe class ProxyTests
             released = 0;
             Module1.soap_link(c.Soap, (void*)1, -1, 4u, &CountRelease);
             Module1.soap_link(c.Soap, (void*)2, -1, 4u, &CountRelease);
-            Module1.ems(c.Proxy);
+            Module1.ReleaseProxyData(c.Proxy);
             Assert.Equal(2, released);
-            Module1.ems(c.Proxy);
+            Module1.ReleaseProxyData(c.Proxy);
             Assert.Equal(2, released);
         }
     }
@@ -130,9 +130,9 @@ public unsafe class ProxyTests
     {
         using (var c = new Context())
         {
-            Assert.Equal(0, Module1.emz(c.Proxy));
+            Assert.Equal(0, Module1.CloseProxySocket(c.Proxy));
             c.Soap->error = 7;
-            Assert.Equal(7, Module1.ena(c.Proxy));
+            Assert.Equal(7, Module1.ForceCloseProxySocket(c.Proxy));
             Assert.Equal(-1, c.Soap->socket);
         }
     }
@@ -156,7 +156,7 @@ public unsafe class ProxyTests
     public void TimeToUtcFieldsAndBack()
     {
         long t = 31536000L + 3600L * 5 + 61;
-        tm* fields = Module1.enf(&t);
+        tm* fields = Module1.gmtime(&t);
         Assert.Equal(71, fields->tm_year);
         Assert.Equal(0, fields->tm_mon);
         Assert.Equal(1, fields->tm_mday);
@@ -164,6 +164,6 @@ public unsafe class ProxyTests
         Assert.Equal(1, fields->tm_min);
         Assert.Equal(1, fields->tm_sec);
         long offset = (long)TimeZoneInfo.Local.GetUtcOffset(new DateTime(1971, 1, 1, 5, 1, 1)).TotalSeconds;
-        Assert.Equal(t - offset, Module1.eng(fields));
+        Assert.Equal(t - offset, Module1.mktime(fields));
     }
 }

@@ -13,9 +13,9 @@ public unsafe class SerializerTests
         {
             var response = Module1.soap_instantiate_ns1__sdk_USCOREuser_USCOREgetList_USCOREResponse_USCOREt(c.Soap, -1, null, null, null);
             response->count = 2;
-            Module1.cdm(&response->more_data, n.Text("no"));
+            Module1.StringAssignText(&response->more_data, n.Text("no"));
             var user = Module1.soap_instantiate_ns1__sdk_USCOREuser_USCOREt(c.Soap, -1, null, null, null);
-            Module1.cdm(&user->username, n.Text("anna & co"));
+            Module1.StringAssignText(&user->username, n.Text("anna & co"));
             user->user_type = 3;
             user->enabled = true;
             Module1.PointerListPush((int*)&response->users, (int)user);
@@ -32,7 +32,7 @@ public unsafe class SerializerTests
                 Assert.True(read != null, "error " + back.Soap->error);
                 Assert.Equal(2, read->count);
                 Assert.Equal("no", Native.Read(&read->more_data));
-                Assert.Equal(2u, Module1.cga((std.vector_configuration_setRequst*)&read->users));
+                Assert.Equal(2u, Module1.Size((std.vector_configuration_setRequst*)&read->users));
                 var first = ((ns1__sdk_USCOREuser_USCOREt**)*(int*)&read->users)[0];
                 var second = ((ns1__sdk_USCOREuser_USCOREt**)*(int*)&read->users)[1];
                 Assert.True(first == second);
@@ -61,8 +61,8 @@ public unsafe class SerializerTests
             Assert.True(response != null, "error " + c.Soap->error);
             var result = response->getStatusResult;
             Assert.Equal(3, result->count);
-            Assert.Equal(0u, Module1.cin(&result->more_data));
-            Assert.Equal(3u, Module1.cga((std.vector_configuration_setRequst*)&result->status));
+            Assert.Equal(0u, Module1.StringSize(&result->more_data));
+            Assert.Equal(3u, Module1.Size((std.vector_configuration_setRequst*)&result->status));
             Assert.Equal("armed", Native.Read(&Status(result, 0)->status));
             Assert.True(Status(result, 1) == Status(result, 2));
             Assert.Equal("10:05", Native.Read(&Status(result, 1)->time_stmp));
@@ -87,26 +87,26 @@ public unsafe class SerializerTests
             var copy = (ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt*)Module1.soap_instantiate(c.Soap, 19, null, null, null);
             Module1.status_get_response_assign(copy, result);
             Assert.Equal(3, copy->count);
-            Assert.Equal(3u, Module1.cga((std.vector_configuration_setRequst*)&copy->status));
+            Assert.Equal(3u, Module1.Size((std.vector_configuration_setRequst*)&copy->status));
             Assert.True(Status(copy, 0) == Status(result, 0));
 
             var status = (ns1__sdk_USCOREstatus_USCOREt*)Module1.soap_instantiate(c.Soap, 20, null, null, null);
             Module1.soap_copy_ns1__sdk_USCOREstatus_USCOREt(c.Soap, 20, 20, status, 0u, Status(result, 0), 0u);
-            Module1.cdm(&Status(result, 0)->status, n.Text("changed"));
+            Module1.StringAssignText(&Status(result, 0)->status, n.Text("changed"));
             Assert.Equal("armed", Native.Read(&status->status));
 
             Module1.status_get_response_soap_default(result, c.Soap);
             Assert.Equal(0, result->count);
-            Assert.Equal(0u, Module1.cga((std.vector_configuration_setRequst*)&result->status));
-            Assert.Equal(3u, Module1.cga((std.vector_configuration_setRequst*)&copy->status));
+            Assert.Equal(0u, Module1.Size((std.vector_configuration_setRequst*)&result->status));
+            Assert.Equal(3u, Module1.Size((std.vector_configuration_setRequst*)&copy->status));
 
             var remove = Module1.soap_new_std__string(c.Soap, -1);
             var request = (ns1__removeUser*)Module1.soap_instantiate(c.Soap, 122, null, null, null);
-            Module1.cdm(&request->serial, n.Text("S-2"));
+            Module1.StringAssignText(&request->serial, n.Text("S-2"));
             request->loginInfo = (ns1__sdk_USCOREuser_USCOREcredentials_USCOREt*)remove;
             Module1.soap_default_ns1__removeUser(c.Soap, request);
             Assert.True(request->loginInfo == null);
-            Assert.Equal(0u, Module1.cin(&request->serial));
+            Assert.Equal(0u, Module1.StringSize(&request->serial));
         }
     }
 
@@ -124,7 +124,7 @@ public unsafe class SerializerTests
             Assert.True(Module1.soap_instantiate(c.Soap, 46, null, null, null) == null);
             Assert.True(Module1.soap_instantiate(c.Soap, 7, null, null, null) == null);
             Assert.True(Module1.soap_instantiate(c.Soap, 172, null, null, null) == null);
-            Module1.ems(c.Proxy);
+            Module1.ReleaseProxyData(c.Proxy);
         }
     }
 
@@ -141,8 +141,8 @@ public unsafe class SerializerTests
             Assert.Equal(2, c.Soap->version);
             Assert.Equal("env:Sender", Native.Read(c.Soap->fault->SOAP_ENV__Code->value));
             Assert.Equal("ns1:BadSerial", Native.Read(c.Soap->fault->SOAP_ENV__Code->SOAP_ENV__Subcode->value));
-            Assert.Equal("No such device", Native.Read(Module1.emx(c.Proxy)));
-            Assert.Equal("<serial>42</serial>", Native.Read(Module1.emy(c.Proxy)));
+            Assert.Equal("No such device", Native.Read(Module1.GetProxyFaultString(c.Proxy)));
+            Assert.Equal("<serial>42</serial>", Native.Read(Module1.GetProxyFaultDetail(c.Proxy)));
 
             Module1.soap_serializefault(c.Soap);
             Assert.Equal(1, Module1.soap_reference(c.Soap, c.Soap->fault->SOAP_ENV__Code->SOAP_ENV__Subcode, 165));

@@ -9,21 +9,21 @@ public unsafe class StdTests
         using (var n = new Native())
         {
             std.basic_string* s = n.String("bcd");
-            Module1.cpr(s, 0u, n.Text("a"));
-            Module1.cpr(s, 4u, n.Text(" and a text that no longer fits inline"));
+            Module1.StringInsert(s, 0u, n.Text("a"));
+            Module1.StringInsert(s, 4u, n.Text(" and a text that no longer fits inline"));
             Assert.Equal("abcd and a text that no longer fits inline", Native.Read(s));
-            Assert.Equal(42u, Module1.cin(s));
-            Assert.True(Module1.cim(s) >= 42u);
+            Assert.Equal(42u, Module1.StringSize(s));
+            Assert.True(Module1.StringCapacity(s) >= 42u);
 
             std.basic_string* copy = n.String("short");
-            Module1.cdn(copy, s);
-            Module1.cpr(s, 1u, s, 0u, 2u);
+            Module1.StringCopyAssign(copy, s);
+            Module1.StringInsert(s, 1u, s, 0u, 2u);
             Assert.Equal("aabbcd and a text that no longer fits inline", Native.Read(s));
             Assert.Equal("abcd and a text that no longer fits inline", Native.Read(copy));
 
-            Module1.cdm(copy, n.Text("xy"));
+            Module1.StringAssignText(copy, n.Text("xy"));
             Assert.Equal("xy", Native.Read(copy));
-            Assert.Equal(2u, Module1.cin(copy));
+            Assert.Equal(2u, Module1.StringSize(copy));
         }
     }
 
@@ -34,17 +34,17 @@ public unsafe class StdTests
         {
             std.basic_string* value = n.String("a value longer than sixteen");
             std.basic_string* slots = (std.basic_string*)n.Zeroed(3 * 24);
-            Module1.ecz(slots, 3u, value, null);
+            Module1.UninitializedFill(slots, 3u, value, null);
             for (int i = 0; i < 3; i++)
                 Assert.Equal("a value longer than sixteen", Native.Read((std.basic_string*)((byte*)slots + i * 24)));
 
             std.basic_string* target = (std.basic_string*)n.Zeroed(2 * 24);
-            Module1.ecz(target, 2u, n.String("old"), null);
-            Module1.cdm(slots, n.Text("first"));
+            Module1.UninitializedFill(target, 2u, n.String("old"), null);
+            Module1.StringAssignText(slots, n.Text("first"));
             Module1.MoveBackward(slots, (std.basic_string*)((byte*)slots + 48), (std.basic_string*)((byte*)target + 48), default(std._General_ptr_iterator_tag));
             Assert.Equal("first", Native.Read(target));
             Assert.Equal("a value longer than sixteen", Native.Read((std.basic_string*)((byte*)target + 24)));
-            Assert.Equal(0u, Module1.cin(slots));
+            Assert.Equal(0u, Module1.StringSize(slots));
         }
     }
 
@@ -54,7 +54,7 @@ public unsafe class StdTests
         using (var n = new Native())
         {
             var list = (std.vector_configuration_setRequst*)n.Zeroed(12);
-            Assert.True(Module1.cfz(list));
+            Assert.True(Module1.Empty(list));
             var first = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)Module1.clu(null, 4u);
             var records = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)n.Zeroed(12);
             for (int i = 0; i < 3; i++) records[i] = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*)(0x1000 + i);
@@ -62,41 +62,41 @@ public unsafe class StdTests
             *(int*)list = (int)first;
             *(int*)((byte*)list + 4) = (int)last;
             *(int*)((byte*)list + 8) = (int)(first + 4);
-            Assert.Equal(3u, Module1.cga(list));
-            Assert.Equal(4u, Module1.cgb(list));
+            Assert.Equal(3u, Module1.Size(list));
+            Assert.Equal(4u, Module1.Capacity(list));
             Assert.Equal((int)records[2], (int)first[2]);
 
-            Module1.cfy(list);
-            Assert.True(Module1.cfz(list));
-            Assert.Equal(4u, Module1.cgb(list));
+            Module1.Clear(list);
+            Assert.True(Module1.Empty(list));
+            Assert.Equal(4u, Module1.Capacity(list));
 
-            Module1.cfv(list);
+            Module1.Tidy(list);
             Assert.Equal(0, *(int*)list);
             Assert.Equal(0, *(int*)((byte*)list + 8));
-            Module1.cfv(list);
+            Module1.Tidy(list);
         }
     }
 
     [Fact]
     public void StringbufModeAndRelease()
     {
-        Assert.Equal(0, Module1.cld(null, 3));
-        Assert.Equal(6, Module1.cld(null, 0));
-        Assert.Equal(30, Module1.cld(null, 12));
+        Assert.Equal(0, Module1.StringbufGetState(null, 3));
+        Assert.Equal(6, Module1.StringbufGetState(null, 0));
+        Assert.Equal(30, Module1.StringbufGetState(null, 12));
 
         using (var n = new Native())
         {
             var buf = (std.basic_stringbuf*)n.Zeroed(64);
             byte* b = (byte*)buf;
             foreach (int slot in new[] { 12, 16, 28, 32, 44, 48 }) *(int*)(b + slot) = (int)(b + slot - 8);
-            var block = (sbyte*)Module1.bsp(32u, 1u, true);
-            Module1.esf((std.basic_streambuf*)buf, (int)block, (int)block, (int)(block + 8));
-            Module1.esc((std.basic_streambuf*)buf, (int)(block + 8), (int)(block + 32));
-            Assert.Equal((int)(block + 32), (int)Module1.ese((std.basic_streambuf*)buf));
+            var block = (sbyte*)Module1.Allocate(32u, 1u, true);
+            Module1.setg((std.basic_streambuf*)buf, (int)block, (int)block, (int)(block + 8));
+            Module1.setp((std.basic_streambuf*)buf, (int)(block + 8), (int)(block + 32));
+            Assert.Equal((int)(block + 32), (int)Module1.epptr((std.basic_streambuf*)buf));
             *(int*)(b + 56) = 7;
             *(int*)(b + 60) = 1 | 4;
 
-            Module1.ciq(buf);
+            Module1.StringbufTidy(buf);
             Assert.Equal(0, *(int*)(b + 4));
             Assert.Equal(0, *(int*)(b + 8));
             Assert.Equal(0, *(int*)(b + 56));
@@ -111,14 +111,14 @@ public unsafe class StdTests
         {
             sbyte* format = n.Text("%s-%u-%s");
             sbyte* buffer = (sbyte*)n.Zeroed(16);
-            Assert.Equal(8, Module1.cne(buffer, 16u, format, n.Text("ab"), 42u, n.Text("cd")));
+            Assert.Equal(8, Module1.FormatBounded(buffer, 16u, format, n.Text("ab"), 42u, n.Text("cd")));
             Assert.Equal("ab-42-cd", Native.Read(buffer));
 
-            Assert.Equal(13, Module1.cne(buffer, 8u, format, n.Text("abcde"), 123u, n.Text("xyz")));
+            Assert.Equal(13, Module1.FormatBounded(buffer, 8u, format, n.Text("abcde"), 123u, n.Text("xyz")));
             Assert.Equal("abcde-1", Native.Read(buffer));
 
-            Assert.Equal(8, Module1.cnf(null, 0u, n.Text("%d:%s"), -12, n.Text("abcd")));
-            Assert.Equal(5, Module1.cnf(buffer, 16u, n.Text("%d:%s"), 7, n.Text("abc")));
+            Assert.Equal(8, Module1.FormatBounded(null, 0u, n.Text("%d:%s"), -12, n.Text("abcd")));
+            Assert.Equal(5, Module1.FormatBounded(buffer, 16u, n.Text("%d:%s"), 7, n.Text("abc")));
             Assert.Equal("7:abc", Native.Read(buffer));
         }
     }
@@ -145,15 +145,15 @@ public unsafe class StdTests
 
             Module1.soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(null, 0, 0, list, 0u, PointerList(n, 7), 0u);
             Assert.Equal(storage, list[0]);
-            Assert.Equal(1u, Module1.cga((std.vector_configuration_setRequst*)list));
-            Assert.Equal(3u, Module1.cgb((std.vector_configuration_setRequst*)list));
+            Assert.Equal(1u, Module1.Size((std.vector_configuration_setRequst*)list));
+            Assert.Equal(3u, Module1.Capacity((std.vector_configuration_setRequst*)list));
 
             Module1.soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(null, 0, 0, list, 0u, PointerList(n, 4, 5, 6, 8), 0u);
-            Assert.Equal(4u, Module1.cga((std.vector_configuration_setRequst*)list));
+            Assert.Equal(4u, Module1.Size((std.vector_configuration_setRequst*)list));
             Assert.Equal(8, ((int*)list[0])[3]);
 
             Module1.soap_copy_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(null, 0, 0, list, 0u, list, 0u);
-            Assert.Equal(4u, Module1.cga((std.vector_configuration_setRequst*)list));
+            Assert.Equal(4u, Module1.Size((std.vector_configuration_setRequst*)list));
             Module1.deleting_destructor_vector_user((std.vector_user*)list, 0u);
             Assert.Equal(0, list[0] | list[1] | list[2]);
         }
@@ -169,10 +169,10 @@ public unsafe class StdTests
             int* s = (int*)&source->destinations;
             s[0] = (int)n.Zeroed(72);
             s[1] = s[2] = s[0] + 72;
-            Module1.ecz((std.basic_string*)s[0], 3u, n.String("a string that lives in a block"), null);
+            Module1.UninitializedFill((std.basic_string*)s[0], 3u, n.String("a string that lives in a block"), null);
 
             Module1.destination_list_assign(target, source);
-            Module1.cdm((std.basic_string*)s[0], n.Text("changed"));
+            Module1.StringAssignText((std.basic_string*)s[0], n.Text("changed"));
             int* t = (int*)&target->destinations;
             Assert.Equal(3, (t[1] - t[0]) / 24);
             Assert.Equal("a string that lives in a block", Native.Read((std.basic_string*)t[0]));
@@ -188,7 +188,7 @@ public unsafe class StdTests
             Assert.Equal(0, (t[1] - t[0]) / 24);
             Module1.deleting_destructor_vector_string(&target->destinations, 0u);
             Assert.Equal(0, t[0] | t[1] | t[2]);
-            Module1.bvk((std.basic_string*)s[0], 2u);
+            Module1.StringErase((std.basic_string*)s[0], 2u);
             Assert.Equal("ch", Native.Read((std.basic_string*)s[0]));
         }
     }
