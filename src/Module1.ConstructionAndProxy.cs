@@ -3,7 +3,7 @@ using System;
 
 internal partial class Module1
 {
-    internal static unsafe void ejv(std.hj* allocator, ns1__sdk_USCOREstatus_USCOREt** _Ptr, ns1__sdk_USCOREstatus_USCOREt** value)
+    internal static unsafe void Construct(std.hj* allocator, ns1__sdk_USCOREstatus_USCOREt** _Ptr, ns1__sdk_USCOREstatus_USCOREt** value)
     {
         // A null slot is skipped without writing. Only the low 32 bits of the pointer are copied,
         // so this relies on 4-byte pointers.
@@ -13,7 +13,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ejw(std.hj* allocator, ns1__sdk_USCOREstatus_USCOREt** _Ptr, ns1__sdk_USCOREstatus_USCOREt** value)
+    internal static unsafe void Emplace(std.hj* allocator, ns1__sdk_USCOREstatus_USCOREt** _Ptr, ns1__sdk_USCOREstatus_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -21,7 +21,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** ejx(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest)
+    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** CopyMemmove(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest)
     {
         // The count is a byte distance, not an element count. With 32-bit pointers, a range of 3
         // entries gives 12, and the result is _Dest plus 12, one past the last copied slot.
@@ -34,16 +34,16 @@ internal partial class Module1
         return (ns1__sdk_USCOREstatus_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** ejy(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std.fm* _Al)
+    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** CopyRange(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std.fm* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        // Same bytewise copy as ejx. The allocator is ignored because moving raw pointers needs no
+        // Same bytewise copy as CopyMemmove. The allocator is ignored because moving raw pointers needs no
         // construction.
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREstatus_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe void ejz(std.hm* allocator, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** value)
+    internal static unsafe void Construct(std.hm* allocator, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -51,7 +51,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void eka(std.hm* allocator, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** value)
+    internal static unsafe void Emplace(std.hm* allocator, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -59,7 +59,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ekb(std.hp* allocator, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCORErequest_USCOREt** value)
+    internal static unsafe void Construct(std.hp* allocator, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCORErequest_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -67,7 +67,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ekc(std.hp* allocator, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCORErequest_USCOREt** value)
+    internal static unsafe void Emplace(std.hp* allocator, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCORErequest_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -75,7 +75,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ekd(std.hs* allocator, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** value)
+    internal static unsafe void Construct(std.hs* allocator, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -83,7 +83,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void eke(std.hs* allocator, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** value)
+    internal static unsafe void Emplace(std.hs* allocator, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -96,7 +96,7 @@ internal partial class Module1
     /// apart, so the byte distance between the bounds must be a multiple of 24. Otherwise _First
     /// steps past _Last and the loop never stops.
     /// </summary>
-    internal static unsafe void ekg(std.basic_string* _First, std.basic_string* _Last, std.basic_string* _Val, std.ax tag)
+    internal static unsafe void FillRange(std.basic_string* _First, std.basic_string* _Last, std.basic_string* _Val, std.ax tag)
     {
         // An empty range is left untouched and StringCopyAssign is never called.
         if (_First != _Last)
@@ -115,7 +115,7 @@ internal partial class Module1
     /// Bytewise copy of a restore-point pointer range. It returns the slot after the last copied
     /// entry.
     /// </summary>
-    internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** eki(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std.ek* _Al)
+    internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** MoveRange(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std.ek* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -125,42 +125,42 @@ internal partial class Module1
     /// <summary>
     /// Bytewise copy of a contact pointer range. It returns the slot after the last copied entry.
     /// </summary>
-    internal static unsafe ns1__sdk_USCOREcontact_USCOREt** ekj(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std.en* _Al)
+    internal static unsafe ns1__sdk_USCOREcontact_USCOREt** MoveRange(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std.en* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREcontact_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** ekk(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std.eq* _Al)
+    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** CopyRange(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std.eq* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** ekl(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std.et* _Al)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std.et* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** ekm(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std.ew* _Al)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std.ew* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREconfiguration_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREuser_USCOREt** ekn(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std.ez* _Al)
+    internal static unsafe ns1__sdk_USCOREuser_USCOREt** MoveRange(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std.ez* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREuser_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** eko(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest, std.fc* _Al)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest, std.fc* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -171,7 +171,7 @@ internal partial class Module1
     /// Bytewise copy of an incoming-message pointer range. It returns the slot after the last
     /// copied entry.
     /// </summary>
-    internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** ekp(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std.fg* _Al)
+    internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** MoveRange(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std.fg* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -182,33 +182,33 @@ internal partial class Module1
     /// Forwards to ConstructString with the allocator reinterpreted as std.hg*. This only holds while the two
     /// allocator types share one layout.
     /// </summary>
-    internal static unsafe void ekq(std.fj* allocator, std.basic_string* _Ptr, std.basic_string* value)
+    internal static unsafe void ConstructStringAt(std.fj* allocator, std.basic_string* _Ptr, std.basic_string* value)
     {
         ConstructString((std.hg*)allocator, _Ptr, value);
     }
 
-    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** ekr(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std.fm* _Al)
+    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** UninitializedMove(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std.fm* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREstatus_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** eks(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest, std.fp* _Al)
+    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** CopyRange(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest, std.fp* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** ekt(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest, std.fs* _Al)
+    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** CopyRange(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest, std.fs* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** eku(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest, std.fv* _Al)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest, std.fv* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -219,7 +219,7 @@ internal partial class Module1
     /// Relocation form chosen by the trivial-pointer tag. The iterator and move categories only
     /// select this overload and are not used in the body.
     /// </summary>
-    internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** ekv(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std.ek* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** MoveRangeUnchecked(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std.ek* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -229,54 +229,54 @@ internal partial class Module1
     /// <summary>
     /// Tag dispatch only. The tag is returned as given, and source is never read.
     /// </summary>
-    internal static unsafe std._Any_tag* ekw(std._Any_tag* tag, std.ay* source)
+    internal static unsafe std._Any_tag* MoveCategory(std._Any_tag* tag, std.ay* source)
     {
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCOREcontact_USCOREt** ekx(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std.en* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREcontact_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std.en* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREcontact_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** eky(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std.eq* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std.eq* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** ekz(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std.et* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std.et* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** ela(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std.ew* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std.ew* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREconfiguration_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREuser_USCOREt** elb(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std.ez* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREuser_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std.ez* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREuser_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** elc(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std.fg* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std.fg* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREmessages_USCOREincomming_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** ele(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std.fm* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std.fm* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -287,96 +287,96 @@ internal partial class Module1
     /// Tag dispatch only. The bounds are not inspected, because any range of raw pointers qualifies
     /// for the bytewise copy.
     /// </summary>
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* elh(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt*** first, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt*** last)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* MoveCategory(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt*** first, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt*** last)
     {
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** eli(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std.ek* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** CopyRangeUnchecked(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std.ek* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* elj(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREcontact_USCOREt*** first, ns1__sdk_USCOREcontact_USCOREt*** last)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* MoveCategory(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREcontact_USCOREt*** first, ns1__sdk_USCOREcontact_USCOREt*** last)
     {
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCOREcontact_USCOREt** elk(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std.en* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREcontact_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std.en* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREcontact_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* ell(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt*** first, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt*** last)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* CopyCategory(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt*** first, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt*** last)
     {
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** elm(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std.eq* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** UninitializedMoveUnchecked(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std.eq* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* eln(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*** first, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*** last)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* CopyCategory(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*** first, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*** last)
     {
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** elo(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std.et* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** UninitializedMoveUnchecked(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std.et* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* elp(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREconfiguration_USCOREt*** first, ns1__sdk_USCOREconfiguration_USCOREt*** last)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* CopyCategory(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREconfiguration_USCOREt*** first, ns1__sdk_USCOREconfiguration_USCOREt*** last)
     {
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** elq(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std.ew* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** UninitializedMoveUnchecked(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std.ew* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREconfiguration_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* elr(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREuser_USCOREt*** first, ns1__sdk_USCOREuser_USCOREt*** last)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* MoveCategory(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREuser_USCOREt*** first, ns1__sdk_USCOREuser_USCOREt*** last)
     {
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCOREuser_USCOREt** els(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std.ez* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREuser_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std.ez* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREuser_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* elt(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** first, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** last)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* MoveCategory(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** first, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** last)
     {
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** elu(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest, std.fc* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest, std.fc* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* elv(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt*** first, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt*** last)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* MoveCategory(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt*** first, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt*** last)
     {
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** elw(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std.fg* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std.fg* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -386,7 +386,7 @@ internal partial class Module1
     /// <summary>
     /// Returns its argument unchanged, so callers can pass the same object on by reference.
     /// </summary>
-    internal static unsafe std.basic_string* elx(std.basic_string* _Arg)
+    internal static unsafe std.basic_string* Forward(std.basic_string* _Arg)
     {
         return _Arg;
     }
@@ -394,53 +394,53 @@ internal partial class Module1
     /// <summary>
     /// Allocator-aware construct step. The work is done by ConstructString.
     /// </summary>
-    internal static unsafe void ely(std.hg* _Al, std.basic_string* _Ptr, std.basic_string* value)
+    internal static unsafe void EmplaceString(std.hg* _Al, std.basic_string* _Ptr, std.basic_string* value)
     {
         ConstructString(_Al, _Ptr, value);
     }
 
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* elz(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREstatus_USCOREt*** first, ns1__sdk_USCOREstatus_USCOREt*** last)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* CopyCategory(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREstatus_USCOREt*** first, ns1__sdk_USCOREstatus_USCOREt*** last)
     {
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** ema(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std.fm* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** UninitializedMoveUnchecked(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std.fm* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREstatus_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* emb(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** first, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** last)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* MoveCategory(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** first, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** last)
     {
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** emc(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest, std.fp* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest, std.fp* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* emd(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREtask_USCORErequest_USCOREt*** first, ns1__sdk_USCOREtask_USCORErequest_USCOREt*** last)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* MoveCategory(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREtask_USCORErequest_USCOREt*** first, ns1__sdk_USCOREtask_USCORErequest_USCOREt*** last)
     {
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** eme(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest, std.fs* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest, std.fs* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* emf(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** first, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** last)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* MoveCategory(std._Really_trivial_ptr_iterator_tag* tag, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** first, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** last)
     {
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** emg(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest, std.fv* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest, std.fv* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -448,17 +448,17 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same forwarding as ekq, with the allocator reinterpreted as std.hg*.
+    /// Same forwarding as ConstructStringAt, with the allocator reinterpreted as std.hg*.
     /// </summary>
-    internal static unsafe void emh(std.fj* allocator, std.basic_string* _Ptr, std.basic_string* value)
+    internal static unsafe void EmplaceString(std.fj* allocator, std.basic_string* _Ptr, std.basic_string* value)
     {
         ConstructString((std.hg*)allocator, _Ptr, value);
     }
 
     /// <summary>
-    /// Returns its argument unchanged, like elx.
+    /// Returns its argument unchanged, like Forward.
     /// </summary>
-    internal static unsafe std.basic_string* eml(std.basic_string* _Arg)
+    internal static unsafe std.basic_string* Move(std.basic_string* _Arg)
     {
         return _Arg;
     }
@@ -466,7 +466,7 @@ internal partial class Module1
     /// <summary>
     /// Allocator-aware construct step. The work is done by ConstructString.
     /// </summary>
-    internal static unsafe void emm(std.hg* _Al, std.basic_string* _Ptr, std.basic_string* value)
+    internal static unsafe void ConstructStringAt(std.hg* _Al, std.basic_string* _Ptr, std.basic_string* value)
     {
         ConstructString(_Al, _Ptr, value);
     }

@@ -4,14 +4,14 @@ internal partial class Module1
 {
     /// <summary>
     /// Returns the same address under another type, with no offset added. Both layouts must start
-    /// at the same address. ewd below does the same.
+    /// at the same address. GetValueConst below does the same.
     /// </summary>
-    internal static unsafe std.gm* clg(std.gl* a)
+    internal static unsafe std.gm* GetValue(std.gl* a)
     {
         return (std.gm*)a;
     }
 
-    internal static unsafe std.gm* ewd(std.gl* a)
+    internal static unsafe std.gm* GetValueConst(std.gl* a)
     {
         return (std.gm*)a;
     }
@@ -21,7 +21,7 @@ internal partial class Module1
     /// largest count of 4-byte entries whose byte total still fits in a uint. Neither argument is
     /// read, and the other size helpers in this file return the same constant.
     /// </summary>
-    internal static unsafe uint clh(std.eq* a, std._Nil nil)
+    internal static unsafe uint MaxSize(std.eq* a, std._Nil nil)
     {
         return 1073741823u;
     }
@@ -31,7 +31,7 @@ internal partial class Module1
     /// pointer only in a 32-bit process. The list argument is not read. The same pattern repeats
     /// for each record type below.
     /// </summary>
-    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** cli(std.gn* a, uint _Count)
+    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** Allocate(std.gn* a, uint _Count)
     {
         return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)Allocate(_Count, 4u, true);
     }
@@ -39,162 +39,162 @@ internal partial class Module1
     /// <summary>
     /// Returns the left operand as it is. Nothing is copied from _Right.
     /// </summary>
-    internal static unsafe std.gn* clj(std.gn* a, std.gn* _Right)
+    internal static unsafe std.gn* ConstructAllocator(std.gn* a, std.gn* _Right)
     {
         return a;
     }
 
-    internal static unsafe std.gq* clk(std.gp* a)
+    internal static unsafe std.gq* GetValue(std.gp* a)
     {
         return (std.gq*)a;
     }
 
-    internal static unsafe std.gq* ewe(std.gp* a)
+    internal static unsafe std.gq* GetValueConst(std.gp* a)
     {
         return (std.gq*)a;
     }
 
-    internal static unsafe uint cll(std.et* a, std._Nil nil)
+    internal static unsafe uint MaxSize(std.et* a, std._Nil nil)
     {
         return 1073741823u;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** clm(std.gr* a, uint _Count)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** Allocate(std.gr* a, uint _Count)
     {
         return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)Allocate(_Count, 4u, true);
     }
 
-    internal static unsafe std.gr* cln(std.gr* a, std.gr* _Right)
+    internal static unsafe std.gr* ConstructAllocator(std.gr* a, std.gr* _Right)
     {
         return a;
     }
 
-    internal static unsafe std.gt* clo(std.gs* a)
+    internal static unsafe std.gt* GetValue(std.gs* a)
     {
         return (std.gt*)a;
     }
 
-    internal static unsafe std.gt* ewf(std.gs* a)
+    internal static unsafe std.gt* GetValueConst(std.gs* a)
     {
         return (std.gt*)a;
     }
 
-    internal static unsafe uint clp(std.ew* a, std._Nil nil)
+    internal static unsafe uint MaxSize(std.ew* a, std._Nil nil)
     {
         return 1073741823u;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** clq(std.gu* a, uint _Count)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** Allocate(std.gu* a, uint _Count)
     {
         return (ns1__sdk_USCOREconfiguration_USCOREt**)Allocate(_Count, 4u, true);
     }
 
-    internal static unsafe std.gu* clr(std.gu* a, std.gu* _Right)
+    internal static unsafe std.gu* ConstructAllocator(std.gu* a, std.gu* _Right)
     {
         return a;
     }
 
-    internal static unsafe std.gz* cls(std.gy* a)
+    internal static unsafe std.gz* GetValue(std.gy* a)
     {
         return (std.gz*)a;
     }
 
-    internal static unsafe std.gz* ewg(std.gy* a)
+    internal static unsafe std.gz* GetValueConst(std.gy* a)
     {
         return (std.gz*)a;
     }
 
-    internal static unsafe uint clt(std.fc* a, std._Nil nil)
+    internal static unsafe uint MaxSize(std.fc* a, std._Nil nil)
     {
         return 1073741823u;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** clu(std.ha* a, uint _Count)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** Allocate(std.ha* a, uint _Count)
     {
         return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)Allocate(_Count, 4u, true);
     }
 
-    internal static unsafe std.hi* clv(std.hh* a)
+    internal static unsafe std.hi* GetValue(std.hh* a)
     {
         return (std.hi*)a;
     }
 
-    internal static unsafe std.hi* ewh(std.hh* a)
+    internal static unsafe std.hi* GetValueConst(std.hh* a)
     {
         return (std.hi*)a;
     }
 
-    internal static unsafe uint clw(std.fm* a, std._Nil nil)
+    internal static unsafe uint MaxSize(std.fm* a, std._Nil nil)
     {
         return 1073741823u;
     }
 
-    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** clx(std.hj* a, uint _Count)
+    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** Allocate(std.hj* a, uint _Count)
     {
         return (ns1__sdk_USCOREstatus_USCOREt**)Allocate(_Count, 4u, true);
     }
 
-    internal static unsafe std.hj* cly(std.hj* a, std.hj* _Right)
+    internal static unsafe std.hj* ConstructAllocator(std.hj* a, std.hj* _Right)
     {
         return a;
     }
 
-    internal static unsafe std.hl* clz(std.hk* a)
+    internal static unsafe std.hl* GetValue(std.hk* a)
     {
         return (std.hl*)a;
     }
 
-    internal static unsafe std.hl* ewi(std.hk* a)
+    internal static unsafe std.hl* GetValueConst(std.hk* a)
     {
         return (std.hl*)a;
     }
 
-    internal static unsafe uint cma(std.fp* a, std._Nil nil)
+    internal static unsafe uint MaxSize(std.fp* a, std._Nil nil)
     {
         return 1073741823u;
     }
 
-    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** cmb(std.hm* a, uint _Count)
+    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** Allocate(std.hm* a, uint _Count)
     {
         return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)Allocate(_Count, 4u, true);
     }
 
-    internal static unsafe std.ho* cmc(std.hn* a)
+    internal static unsafe std.ho* GetValue(std.hn* a)
     {
         return (std.ho*)a;
     }
 
-    internal static unsafe std.ho* ewj(std.hn* a)
+    internal static unsafe std.ho* GetValueConst(std.hn* a)
     {
         return (std.ho*)a;
     }
 
-    internal static unsafe uint cmd(std.fs* a, std._Nil nil)
+    internal static unsafe uint MaxSize(std.fs* a, std._Nil nil)
     {
         return 1073741823u;
     }
 
-    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** cme(std.hp* a, uint _Count)
+    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** Allocate(std.hp* a, uint _Count)
     {
         return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)Allocate(_Count, 4u, true);
     }
 
-    internal static unsafe std.hr* cmf(std.hq* a)
+    internal static unsafe std.hr* GetValue(std.hq* a)
     {
         return (std.hr*)a;
     }
 
-    internal static unsafe std.hr* ewk(std.hq* a)
+    internal static unsafe std.hr* GetValueConst(std.hq* a)
     {
         return (std.hr*)a;
     }
 
-    internal static unsafe uint cmg(std.fv* a, std._Nil nil)
+    internal static unsafe uint MaxSize(std.fv* a, std._Nil nil)
     {
         return 1073741823u;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** cmh(std.hs* a, uint _Count)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** Allocate(std.hs* a, uint _Count)
     {
         return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)Allocate(_Count, 4u, true);
     }
@@ -203,88 +203,88 @@ internal partial class Module1
     /// Stores the character pointer in the first word and returns the same object. The container
     /// argument is not read.
     /// </summary>
-    internal static unsafe std._String_const_iterator* cmi(std._String_const_iterator* a, sbyte* _Parg, std._Container_base0* _Pstring)
+    internal static unsafe std._String_const_iterator* ConstructIterator(std._String_const_iterator* a, sbyte* _Parg, std._Container_base0* _Pstring)
     {
         *(sbyte**)a = _Parg;
         return a;
     }
 
-    internal static unsafe uint cmj(std.gn* _Al)
+    internal static unsafe uint AllocatorMaxSize(std.gn* _Al)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint cmk(std.gr* _Al)
+    internal static unsafe uint AllocatorMaxSize(std.gr* _Al)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint cml(std.gu* _Al)
+    internal static unsafe uint AllocatorMaxSize(std.gu* _Al)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint cmm(std.ha* _Al)
+    internal static unsafe uint AllocatorMaxSize(std.ha* _Al)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint cmn(std.hj* _Al)
+    internal static unsafe uint AllocatorMaxSize(std.hj* _Al)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint cmo(std.hm* _Al)
+    internal static unsafe uint AllocatorMaxSize(std.hm* _Al)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint cmp(std.hp* _Al)
+    internal static unsafe uint AllocatorMaxSize(std.hp* _Al)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint cmq(std.hs* _Al)
+    internal static unsafe uint AllocatorMaxSize(std.hs* _Al)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint cmr(std.gn* a)
+    internal static unsafe uint MaxSize(std.gn* a)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint cms(std.gr* a)
+    internal static unsafe uint MaxSize(std.gr* a)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint cmt(std.gu* a)
+    internal static unsafe uint MaxSize(std.gu* a)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint cmu(std.ha* a)
+    internal static unsafe uint MaxSize(std.ha* a)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint cmv(std.hj* a)
+    internal static unsafe uint MaxSize(std.hj* a)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint cmw(std.hm* a)
+    internal static unsafe uint MaxSize(std.hm* a)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint cmx(std.hp* a)
+    internal static unsafe uint MaxSize(std.hp* a)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint cmy(std.hs* a)
+    internal static unsafe uint MaxSize(std.hs* a)
     {
         return 1073741823u;
     }
@@ -338,7 +338,7 @@ internal partial class Module1
     /// Clears three 4-byte words at offsets 0, 4 and 8. These offsets assume 32-bit pointers. The
     /// allocator argument is not read.
     /// </summary>
-    internal static unsafe std.es* cng(std.es* a, std.eq* _Al)
+    internal static unsafe std.es* ConstructEmpty(std.es* a, std.eq* _Al)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -346,7 +346,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.ev* cni(std.ev* a, std.et* _Al)
+    internal static unsafe std.ev* ConstructEmpty(std.ev* a, std.et* _Al)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -354,7 +354,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.ey* cnk(std.ey* a, std.ew* _Al)
+    internal static unsafe std.ey* ConstructEmpty(std.ey* a, std.ew* _Al)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -366,7 +366,7 @@ internal partial class Module1
     /// Always reports false. Neither argument is read.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool cnm(std.fc* _Left, std.fc* _Right)
+    internal static unsafe bool AllocatorsNotEqual(std.fc* _Left, std.fc* _Right)
     {
         return false;
     }
@@ -377,7 +377,7 @@ internal partial class Module1
     /// span 12 bytes, so the return is _Dest plus 12 bytes. An empty range copies nothing and
     /// returns _Dest. _Last must not lie below _First, or the unsigned byte count wraps.
     /// </summary>
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** cnn(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** CopyMemmove(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest)
     {
         // This is a byte count, not an element count, because both pointers are cast to byte*
         // first.
@@ -387,16 +387,16 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same copy as cnn. The first argument is not read.
+    /// Same copy as CopyMemmove. The first argument is not read.
     /// </summary>
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** cno(std.vector_configuration_setRequst* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** CopyToUninitialized(std.vector_configuration_setRequst* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
         Module1.memmove(_Ptr, _First, num);
         return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)((byte*)_Ptr + num);
     }
 
-    internal static unsafe std.fo* cnq(std.fo* a, std.fm* _Al)
+    internal static unsafe std.fo* ConstructEmpty(std.fo* a, std.fm* _Al)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -405,22 +405,22 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool cns(std.fp* _Left, std.fp* _Right)
+    internal static unsafe bool AllocatorsNotEqual(std.fp* _Left, std.fp* _Right)
     {
         return false;
     }
 
     /// <summary>
-    /// Same byte-wise copy as cnn, for option records.
+    /// Same byte-wise copy as CopyMemmove, for option records.
     /// </summary>
-    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** cnt(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest)
+    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** CopyMemmove(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
         Module1.memmove(_Dest, _First, num);
         return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)((byte*)_Dest + num);
     }
 
-    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** cnu(std.vector_generic_option* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr)
+    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** CopyToUninitialized(std.vector_generic_option* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
         Module1.memmove(_Ptr, _First, num);
@@ -428,22 +428,22 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool cnw(std.fs* _Left, std.fs* _Right)
+    internal static unsafe bool AllocatorsNotEqual(std.fs* _Left, std.fs* _Right)
     {
         return false;
     }
 
     /// <summary>
-    /// Same byte-wise copy as cnn, for task request records.
+    /// Same byte-wise copy as CopyMemmove, for task request records.
     /// </summary>
-    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** cnx(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest)
+    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** CopyMemmove(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
         Module1.memmove(_Dest, _First, num);
         return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)((byte*)_Dest + num);
     }
 
-    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** cny(std.vector_task_request* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr)
+    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** CopyToUninitialized(std.vector_task_request* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
         Module1.memmove(_Ptr, _First, num);
@@ -451,22 +451,22 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool coa(std.fv* _Left, std.fv* _Right)
+    internal static unsafe bool AllocatorsNotEqual(std.fv* _Left, std.fv* _Right)
     {
         return false;
     }
 
     /// <summary>
-    /// Same byte-wise copy as cnn, for tag request records.
+    /// Same byte-wise copy as CopyMemmove, for tag request records.
     /// </summary>
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** cob(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** CopyMemmove(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
         Module1.memmove(_Dest, _First, num);
         return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)((byte*)_Dest + num);
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** coc(std.vector_configuration_tagRequest* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** CopyToUninitialized(std.vector_configuration_tagRequest* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
         Module1.memmove(_Ptr, _First, num);
@@ -474,7 +474,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool coe(std.ga* _Left, std.ga* _Right)
+    internal static unsafe bool AllocatorsNotEqual(std.ga* _Left, std.ga* _Right)
     {
         return false;
     }
@@ -482,7 +482,7 @@ internal partial class Module1
     /// <summary>
     /// Returns a as it is. Nothing is taken from _Right.
     /// </summary>
-    internal static unsafe std.eq* cog(std.eq* a, std.gn* _Right)
+    internal static unsafe std.eq* ConstructAllocator(std.eq* a, std.gn* _Right)
     {
         return a;
     }
@@ -490,36 +490,36 @@ internal partial class Module1
     /// <summary>
     /// Leaves the range untouched, so no element is released here.
     /// </summary>
-    internal static unsafe void coh(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, std.eq* _Al)
+    internal static unsafe void DestroyRange(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, std.eq* _Al)
     {
     }
 
-    internal static unsafe std.et* coi(std.et* a, std.gr* _Right)
-    {
-        return a;
-    }
-
-    internal static unsafe void coj(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, std.et* _Al)
-    {
-    }
-
-    internal static unsafe std.ew* cok(std.ew* a, std.gu* _Right)
+    internal static unsafe std.et* ConstructAllocator(std.et* a, std.gr* _Right)
     {
         return a;
     }
 
-    internal static unsafe void col(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, std.ew* _Al)
+    internal static unsafe void DestroyRange(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, std.et* _Al)
     {
     }
 
-    internal static unsafe void com(std.fc* _Left, std.fc* _Right)
+    internal static unsafe std.ew* ConstructAllocator(std.ew* a, std.gu* _Right)
+    {
+        return a;
+    }
+
+    internal static unsafe void DestroyRange(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, std.ew* _Al)
+    {
+    }
+
+    internal static unsafe void SwapAllocators(std.fc* _Left, std.fc* _Right)
     {
     }
 
     /// <summary>
-    /// Clears the same three 4-byte words as cng. The tag only selects this overload.
+    /// Clears the same three 4-byte words as ConstructEmpty. The tag only selects this overload.
     /// </summary>
-    internal static unsafe std.gy* con(std.gy* a, std._Zero_then_variadic_args_t tag)
+    internal static unsafe std.gy* ConstructEmpty(std.gy* a, std._Zero_then_variadic_args_t tag)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -527,24 +527,24 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void coo(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, std.fc* _Al)
+    internal static unsafe void DestroyRange(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, std.fc* _Al)
     {
     }
 
-    internal static unsafe std.fm* cop(std.fm* a, std.hj* _Right)
+    internal static unsafe std.fm* ConstructAllocator(std.fm* a, std.hj* _Right)
     {
         return a;
     }
 
-    internal static unsafe void coq(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, std.fm* _Al)
+    internal static unsafe void DestroyRange(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, std.fm* _Al)
     {
     }
 
-    internal static unsafe void cor(std.fp* _Left, std.fp* _Right)
+    internal static unsafe void SwapAllocators(std.fp* _Left, std.fp* _Right)
     {
     }
 
-    internal static unsafe std.hk* cos(std.hk* a, std._Zero_then_variadic_args_t tag)
+    internal static unsafe std.hk* ConstructEmpty(std.hk* a, std._Zero_then_variadic_args_t tag)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -552,31 +552,15 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void cot(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, std.fp* _Al)
+    internal static unsafe void DestroyRange(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, std.fp* _Al)
     {
     }
 
-    internal static unsafe void cou(std.fs* _Left, std.fs* _Right)
+    internal static unsafe void SwapAllocators(std.fs* _Left, std.fs* _Right)
     {
     }
 
-    internal static unsafe std.hn* cov(std.hn* a, std._Zero_then_variadic_args_t tag)
-    {
-        *(int*)a = 0;
-        *(int*)((byte*)a + 4) = 0;
-        *(int*)((byte*)a + 8) = 0;
-        return a;
-    }
-
-    internal static unsafe void cow(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, std.fs* _Al)
-    {
-    }
-
-    internal static unsafe void cox(std.fv* _Left, std.fv* _Right)
-    {
-    }
-
-    internal static unsafe std.hq* coy(std.hq* a, std._Zero_then_variadic_args_t tag)
+    internal static unsafe std.hn* ConstructEmpty(std.hn* a, std._Zero_then_variadic_args_t tag)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -584,27 +568,43 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void coz(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, std.fv* _Al)
+    internal static unsafe void DestroyRange(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, std.fs* _Al)
     {
     }
 
-    internal static unsafe void cpa(std.ga* _Left, std.ga* _Right)
+    internal static unsafe void SwapAllocators(std.fv* _Left, std.fv* _Right)
     {
     }
 
-    internal static unsafe void cpb(std.ga* _Left, std.ga* _Right)
+    internal static unsafe std.hq* ConstructEmpty(std.hq* a, std._Zero_then_variadic_args_t tag)
+    {
+        *(int*)a = 0;
+        *(int*)((byte*)a + 4) = 0;
+        *(int*)((byte*)a + 8) = 0;
+        return a;
+    }
+
+    internal static unsafe void DestroyRange(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, std.fv* _Al)
     {
     }
 
-    internal static unsafe sbyte* cpc(sbyte* _Val)
+    internal static unsafe void SwapAllocators(std.ga* _Left, std.ga* _Right)
+    {
+    }
+
+    internal static unsafe void PropagateAllocator(std.ga* _Left, std.ga* _Right)
+    {
+    }
+
+    internal static unsafe sbyte* Unchecked(sbyte* _Val)
     {
         return _Val;
     }
 
     /// <summary>
-    /// Clears three 4-byte words at offsets 0, 4 and 8, as in cng.
+    /// Clears three 4-byte words at offsets 0, 4 and 8, as in ConstructEmpty.
     /// </summary>
-    internal static unsafe std.gm* cpd(std.gm* a)
+    internal static unsafe std.gm* ConstructEmpty(std.gm* a)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -612,7 +612,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.gq* cpe(std.gq* a)
+    internal static unsafe std.gq* ConstructEmpty(std.gq* a)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -620,7 +620,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.gt* cpf(std.gt* a)
+    internal static unsafe std.gt* ConstructEmpty(std.gt* a)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -628,7 +628,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.gz* cpg(std.gz* a)
+    internal static unsafe std.gz* ConstructEmpty(std.gz* a)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -639,20 +639,12 @@ internal partial class Module1
     /// <summary>
     /// Returns the argument and writes nothing.
     /// </summary>
-    internal static unsafe std.fc* cph(std.fc* a)
+    internal static unsafe std.fc* ConstructAllocator(std.fc* a)
     {
         return a;
     }
 
-    internal static unsafe std.hi* cpi(std.hi* a)
-    {
-        *(int*)a = 0;
-        *(int*)((byte*)a + 4) = 0;
-        *(int*)((byte*)a + 8) = 0;
-        return a;
-    }
-
-    internal static unsafe std.hl* cpj(std.hl* a)
+    internal static unsafe std.hi* ConstructEmpty(std.hi* a)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -660,12 +652,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.fp* cpk(std.fp* a)
-    {
-        return a;
-    }
-
-    internal static unsafe std.ho* cpl(std.ho* a)
+    internal static unsafe std.hl* ConstructEmpty(std.hl* a)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -673,12 +660,12 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.fs* cpm(std.fs* a)
+    internal static unsafe std.fp* ConstructAllocator(std.fp* a)
     {
         return a;
     }
 
-    internal static unsafe std.hr* cpn(std.hr* a)
+    internal static unsafe std.ho* ConstructEmpty(std.ho* a)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -686,7 +673,20 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.fv* cpo(std.fv* a)
+    internal static unsafe std.fs* ConstructAllocator(std.fs* a)
+    {
+        return a;
+    }
+
+    internal static unsafe std.hr* ConstructEmpty(std.hr* a)
+    {
+        *(int*)a = 0;
+        *(int*)((byte*)a + 4) = 0;
+        *(int*)((byte*)a + 8) = 0;
+        return a;
+    }
+
+    internal static unsafe std.fv* ConstructAllocator(std.fv* a)
     {
         return a;
     }
@@ -750,28 +750,28 @@ internal partial class Module1
         return Module1.StringAssign(a, _Ptr, num);
     }
 
-    internal static unsafe std.ha* cps(std.ha* a)
+    internal static unsafe std.ha* ConstructAllocator(std.ha* a)
     {
         return a;
     }
 
-    internal static unsafe std.hm* cpt(std.hm* a)
+    internal static unsafe std.hm* ConstructAllocator(std.hm* a)
     {
         return a;
     }
 
-    internal static unsafe std.hp* cpu(std.hp* a)
+    internal static unsafe std.hp* ConstructAllocator(std.hp* a)
     {
         return a;
     }
 
-    internal static unsafe std.hs* cpv(std.hs* a)
+    internal static unsafe std.hs* ConstructAllocator(std.hs* a)
     {
         return a;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool cpw(std._String_const_iterator* a, std._String_const_iterator* _Right)
+    internal static unsafe bool IteratorsEqual(std._String_const_iterator* a, std._String_const_iterator* _Right)
     {
         // True only when both hold the same address. The characters are not compared.
         return *(sbyte**)a == *(sbyte**)_Right;
@@ -782,20 +782,20 @@ internal partial class Module1
     /// Example: 0x1010 minus 0x1000 gives 16. The cast to int keeps the full address only in a
     /// 32-bit process.
     /// </summary>
-    internal static unsafe int cpx(std._String_const_iterator* a, std._String_const_iterator* _Right)
+    internal static unsafe int IteratorDifference(std._String_const_iterator* a, std._String_const_iterator* _Right)
     {
         return (int)*(sbyte**)a - (int)(*(sbyte**)_Right);
     }
 
     /// <summary>
-    /// Same subtraction as cpx, with the left side given as another iterator type.
+    /// Same subtraction as IteratorDifference, with the left side given as another iterator type.
     /// </summary>
-    internal static unsafe int cpy(std._String_iterator* a, std._String_const_iterator* _Right)
+    internal static unsafe int IteratorDifference(std._String_iterator* a, std._String_const_iterator* _Right)
     {
         return (int)*(sbyte**)a - (int)(*(sbyte**)_Right);
     }
 
-    internal static unsafe sbyte* cpz(std._String_iterator* a)
+    internal static unsafe sbyte* Unwrap(std._String_iterator* a)
     {
         return *(sbyte**)a;
     }
@@ -803,29 +803,29 @@ internal partial class Module1
     /// <summary>
     /// Does nothing, and neither argument is read.
     /// </summary>
-    internal static unsafe void cqa(std._String_const_iterator* a, std._String_const_iterator* _Right)
+    internal static unsafe void CheckCompatible(std._String_const_iterator* a, std._String_const_iterator* _Right)
     {
     }
 
-    internal static unsafe sbyte* cqb(std._String_const_iterator* a)
+    internal static unsafe sbyte* Unwrap(std._String_const_iterator* a)
     {
         return *(sbyte**)a;
     }
 
-    internal static unsafe std.basic_string* cqc(std.basic_string* _Arg)
+    internal static unsafe std.basic_string* Unchecked(std.basic_string* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.eq* cqd(std.eq* _Arg)
+    internal static unsafe std.eq* Move(std.eq* _Arg)
     {
         return _Arg;
     }
 
     /// <summary>
-    /// Clears the same three 4-byte words as cpd. The tag and _Val1 are not read.
+    /// Clears the same three 4-byte words as ConstructEmpty. The tag and _Val1 are not read.
     /// </summary>
-    internal static unsafe std.gl* cqe(std.gl* a, std._One_then_variadic_args_t tag, std.eq* _Val1)
+    internal static unsafe std.gl* ConstructEmpty(std.gl* a, std._One_then_variadic_args_t tag, std.eq* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -833,12 +833,12 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.et* cqg(std.et* _Arg)
+    internal static unsafe std.et* Move(std.et* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.gp* cqh(std.gp* a, std._One_then_variadic_args_t tag, std.et* _Val1)
+    internal static unsafe std.gp* ConstructEmpty(std.gp* a, std._One_then_variadic_args_t tag, std.et* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -846,12 +846,12 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.ew* cqj(std.ew* _Arg)
+    internal static unsafe std.ew* Move(std.ew* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.gs* cqk(std.gs* a, std._One_then_variadic_args_t tag, std.ew* _Val1)
+    internal static unsafe std.gs* ConstructEmpty(std.gs* a, std._One_then_variadic_args_t tag, std.ew* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -863,7 +863,7 @@ internal partial class Module1
     /// Always reports true. Neither argument is read.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool cqm(std.fc* _Left, std.fc* _Right)
+    internal static unsafe bool AllocatorsEqual(std.fc* _Left, std.fc* _Right)
     {
         return true;
     }
@@ -871,15 +871,15 @@ internal partial class Module1
     /// <summary>
     /// Returns the tag pointer as given. The range bounds are not read.
     /// </summary>
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* cqn(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** _Last)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* CopyCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** _Last)
     {
         return a;
     }
 
     /// <summary>
-    /// Same byte-wise memmove copy as cnn. The tag argument only selects this overload.
+    /// Same byte-wise memmove copy as CopyMemmove. The tag argument only selects this overload.
     /// </summary>
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** cqo(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
         Module1.memmove(_Dest, _First, num);
@@ -887,21 +887,21 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same copy as cnn. _Al is not read.
+    /// Same copy as CopyMemmove. _Al is not read.
     /// </summary>
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** cqp(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest, std.fc* _Al)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** UninitializedMove(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest, std.fc* _Al)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
         Module1.memmove(_Dest, _First, num);
         return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)((byte*)_Dest + num);
     }
 
-    internal static unsafe std.fm* cqr(std.fm* _Arg)
+    internal static unsafe std.fm* Move(std.fm* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.hh* cqs(std.hh* a, std._One_then_variadic_args_t tag, std.fm* _Val1)
+    internal static unsafe std.hh* ConstructEmpty(std.hh* a, std._One_then_variadic_args_t tag, std.fm* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -910,24 +910,24 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool cqu(std.fp* _Left, std.fp* _Right)
+    internal static unsafe bool AllocatorsEqual(std.fp* _Left, std.fp* _Right)
     {
         return true;
     }
 
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* cqv(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** _Last)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* CopyCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** _Last)
     {
         return a;
     }
 
-    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** cqw(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
+    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** CopyRange(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
         Module1.memmove(_Dest, _First, num);
         return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)((byte*)_Dest + num);
     }
 
-    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** cqx(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest, std.fp* _Al)
+    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** UninitializedMove(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest, std.fp* _Al)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
         Module1.memmove(_Dest, _First, num);
@@ -935,24 +935,24 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool cqz(std.fs* _Left, std.fs* _Right)
+    internal static unsafe bool AllocatorsEqual(std.fs* _Left, std.fs* _Right)
     {
         return true;
     }
 
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* cra(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt*** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt*** _Last)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* CopyCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt*** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt*** _Last)
     {
         return a;
     }
 
-    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** crb(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
+    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** CopyRange(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
         Module1.memmove(_Dest, _First, num);
         return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)((byte*)_Dest + num);
     }
 
-    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** crc(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest, std.fs* _Al)
+    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** UninitializedMove(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest, std.fs* _Al)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
         Module1.memmove(_Dest, _First, num);
@@ -960,24 +960,24 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool cre(std.fv* _Left, std.fv* _Right)
+    internal static unsafe bool AllocatorsEqual(std.fv* _Left, std.fv* _Right)
     {
         return true;
     }
 
-    internal static unsafe std._Really_trivial_ptr_iterator_tag* crf(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** _Last)
+    internal static unsafe std._Really_trivial_ptr_iterator_tag* CopyCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** _Last)
     {
         return a;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** crg(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
         Module1.memmove(_Dest, _First, num);
         return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)((byte*)_Dest + num);
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** crh(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest, std.fv* _Al)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** UninitializedMove(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest, std.fv* _Al)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
         Module1.memmove(_Dest, _First, num);
@@ -985,12 +985,12 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool crj(std.ga* _Left, std.ga* _Right)
+    internal static unsafe bool AllocatorsEqual(std.ga* _Left, std.ga* _Right)
     {
         return true;
     }
 
-    internal static unsafe std.gn* crk(std.gn* _Arg)
+    internal static unsafe std.gn* Forward(std.gn* _Arg)
     {
         return _Arg;
     }

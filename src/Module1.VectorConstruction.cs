@@ -17,7 +17,7 @@ using System.Runtime.InteropServices;
         /// the records they point at are neither copied nor freed. The first argument is never
         /// read.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** ect(std.vector_task_perform_Result* a, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr)
+        internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** CopyToUninitialized(std.vector_task_perform_Result* a, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr)
         {
             uint num;
             // This is a length in bytes: three 4-byte pointers give 12. _Last must not lie before
@@ -33,10 +33,10 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as ect, for configuration-set result pointers. The first argument
+        /// Same byte-range copy as CopyToUninitialized, for configuration-set result pointers. The first argument
         /// is not read.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** ecu(std.vector_configuration_set_Result* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr)
+        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** CopyToUninitialized(std.vector_configuration_set_Result* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -46,9 +46,9 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as ect, for configuration pointers.
+        /// Same byte-range copy as CopyToUninitialized, for configuration pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** ecv(std.vector_configuration* a, ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr)
+        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** CopyToUninitialized(std.vector_configuration* a, ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -58,9 +58,9 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as ect, for user pointers.
+        /// Same byte-range copy as CopyToUninitialized, for user pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREuser_USCOREt** ecw(std.vector_user* a, ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Ptr)
+        internal unsafe static ns1__sdk_USCOREuser_USCOREt** CopyToUninitialized(std.vector_user* a, ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Ptr)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -70,9 +70,9 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as ect, for configuration set-request pointers.
+        /// Same byte-range copy as CopyToUninitialized, for configuration set-request pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** ecx(std.vector_configuration_setRequst* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr)
+        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** MoveToUninitialized(std.vector_configuration_setRequst* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -82,9 +82,9 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as ect, for incoming-message pointers.
+        /// Same byte-range copy as CopyToUninitialized, for incoming-message pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** ecy(std.vector_messages_incomming* a, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Ptr)
+        internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** CopyToUninitialized(std.vector_messages_incomming* a, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Ptr)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -105,9 +105,9 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as ect, for status pointers.
+        /// Same byte-range copy as CopyToUninitialized, for status pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREstatus_USCOREt** eda(std.vector_status* a, ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Ptr)
+        internal unsafe static ns1__sdk_USCOREstatus_USCOREt** CopyToUninitialized(std.vector_status* a, ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Ptr)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -117,9 +117,9 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as ect, for generic-option pointers.
+        /// Same byte-range copy as CopyToUninitialized, for generic-option pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** edb(std.vector_generic_option* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr)
+        internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** MoveToUninitialized(std.vector_generic_option* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -129,9 +129,9 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as ect, for task-request pointers.
+        /// Same byte-range copy as CopyToUninitialized, for task-request pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt** edc(std.vector_task_request* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr)
+        internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt** MoveToUninitialized(std.vector_task_request* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -141,9 +141,9 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as ect, for configuration tag-request pointers.
+        /// Same byte-range copy as CopyToUninitialized, for configuration tag-request pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** edd(std.vector_configuration_tagRequest* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr)
+        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** MoveToUninitialized(std.vector_configuration_tagRequest* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -156,7 +156,7 @@ using System.Runtime.InteropServices;
         /// Clears three 32-bit fields at offsets 0, 4 and 8, so a must point to at least 12
         /// writable bytes. It returns a so the call can be used inside an expression.
         /// </summary>
-        internal unsafe static std.gg* ede(std.gg* a)
+        internal unsafe static std.gg* ConstructEmpty(std.gg* a)
         {
             *((int*)a) = 0;
             *((int*)((byte*)a + 4)) = 0;
@@ -169,16 +169,16 @@ using System.Runtime.InteropServices;
         /// Nothing is set up for std.ek; the pointer comes back unchanged. The other
         /// single-argument methods of this form behave the same way for their types.
         /// </summary>
-        internal unsafe static std.ek* edf(std.ek* a)
+        internal unsafe static std.ek* ConstructAllocator(std.ek* a)
         {
             return a;
         }
 
 
         /// <summary>
-        /// Same 12-byte zeroing as ede, for std.gj.
+        /// Same 12-byte zeroing as ConstructEmpty, for std.gj.
         /// </summary>
-        internal unsafe static std.gj* edg(std.gj* a)
+        internal unsafe static std.gj* ConstructEmpty(std.gj* a)
         {
             *((int*)a) = 0;
             *((int*)((byte*)a + 4)) = 0;
@@ -187,33 +187,33 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static std.en* edh(std.en* a)
+        internal unsafe static std.en* ConstructAllocator(std.en* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.eq* crw(std.eq* a)
+        internal unsafe static std.eq* ConstructAllocator(std.eq* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.et* crx(std.et* a)
+        internal unsafe static std.et* ConstructAllocator(std.et* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.ew* cry(std.ew* a)
+        internal unsafe static std.ew* ConstructAllocator(std.ew* a)
         {
             return a;
         }
 
         /// <summary>
-        /// Same 12-byte zeroing as ede, for std.gw.
+        /// Same 12-byte zeroing as ConstructEmpty, for std.gw.
         /// </summary>
-        internal unsafe static std.gw* edi(std.gw* a)
+        internal unsafe static std.gw* ConstructEmpty(std.gw* a)
         {
             *((int*)a) = 0;
             *((int*)((byte*)a + 4)) = 0;
@@ -222,16 +222,16 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static std.ez* edj(std.ez* a)
+        internal unsafe static std.ez* ConstructAllocator(std.ez* a)
         {
             return a;
         }
 
 
         /// <summary>
-        /// Same 12-byte zeroing as ede, for std.hc.
+        /// Same 12-byte zeroing as ConstructEmpty, for std.hc.
         /// </summary>
-        internal unsafe static std.hc* edk(std.hc* a)
+        internal unsafe static std.hc* ConstructEmpty(std.hc* a)
         {
             *((int*)a) = 0;
             *((int*)((byte*)a + 4)) = 0;
@@ -240,16 +240,16 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static std.fg* edl(std.fg* a)
+        internal unsafe static std.fg* ConstructAllocator(std.fg* a)
         {
             return a;
         }
 
 
         /// <summary>
-        /// Same 12-byte zeroing as ede, for std.hf.
+        /// Same 12-byte zeroing as ConstructEmpty, for std.hf.
         /// </summary>
-        internal unsafe static std.hf* edm(std.hf* a)
+        internal unsafe static std.hf* ConstructEmpty(std.hf* a)
         {
             *((int*)a) = 0;
             *((int*)((byte*)a + 4)) = 0;
@@ -258,73 +258,73 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static std.fj* edn(std.fj* a)
+        internal unsafe static std.fj* ConstructAllocator(std.fj* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.fm* crz(std.fm* a)
+        internal unsafe static std.fm* ConstructAllocator(std.fm* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.gh* edo(std.gh* a)
+        internal unsafe static std.gh* ConstructAllocator(std.gh* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.gk* edp(std.gk* a)
+        internal unsafe static std.gk* ConstructAllocator(std.gk* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.gn* clj(std.gn* a)
+        internal unsafe static std.gn* ConstructAllocator(std.gn* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.gr* cln(std.gr* a)
+        internal unsafe static std.gr* ConstructAllocator(std.gr* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.gu* clr(std.gu* a)
+        internal unsafe static std.gu* ConstructAllocator(std.gu* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.gx* edq(std.gx* a)
+        internal unsafe static std.gx* ConstructAllocator(std.gx* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.hd* edr(std.hd* a)
+        internal unsafe static std.hd* ConstructAllocator(std.hd* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.hg* eds(std.hg* a)
+        internal unsafe static std.hg* ConstructAllocator(std.hg* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.hj* cly(std.hj* a)
+        internal unsafe static std.hj* ConstructAllocator(std.hj* a)
         {
             return a;
         }
 
 
-        internal unsafe static ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** edt(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Arg)
+        internal unsafe static ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** Unchecked(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Arg)
         {
             return _Arg;
         }
@@ -334,7 +334,7 @@ using System.Runtime.InteropServices;
         /// Writes one element pointer into the slot at _Ptr. The copy is 4 bytes wide, which relies
         /// on pointers being 4 bytes, as in a 32-bit process. _Al is not read.
         /// </summary>
-        internal unsafe static void edu(std.gh* _Al, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Ptr, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** a)
+        internal unsafe static void Construct(std.gh* _Al, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Ptr, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** a)
         {
             // A null slot is skipped without writing. Whenever _Ptr is non-null, a must point to a
             // readable pointer.
@@ -345,16 +345,16 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** edv(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Arg)
+        internal unsafe static ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** Unwrap(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Arg)
         {
             return _Arg;
         }
 
 
         /// <summary>
-        /// Same single-pointer store as edu, including the null-slot skip.
+        /// Same single-pointer store as Construct, including the null-slot skip.
         /// </summary>
-        internal unsafe static void edw(std.gh* _Al, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Ptr, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** a)
+        internal unsafe static void Emplace(std.gh* _Al, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Ptr, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -368,7 +368,7 @@ using System.Runtime.InteropServices;
         /// result as a single byte.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        internal unsafe static bool edx(std.ek* _Left, std.ek* _Right)
+        internal unsafe static bool AllocatorsEqual(std.ek* _Left, std.ek* _Right)
         {
             return true;
         }
@@ -378,17 +378,17 @@ using System.Runtime.InteropServices;
         /// Returns a unchanged. The two pointer arguments are not read; their types only select
         /// this overload.
         /// </summary>
-        internal unsafe static std._Really_trivial_ptr_iterator_tag* edy(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt*** A_0, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt*** A_1)
+        internal unsafe static std._Really_trivial_ptr_iterator_tag* CopyCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt*** A_0, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt*** A_1)
         {
             return a;
         }
 
 
         /// <summary>
-        /// Same byte-range copy as ect, selected by the _Trivially_copyable_ptr_iterator_tag
+        /// Same byte-range copy as CopyToUninitialized, selected by the _Trivially_copyable_ptr_iterator_tag
         /// argument, which is not read.
         /// </summary>
-        internal unsafe static ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** edz(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
+        internal unsafe static ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** CopyRange(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -398,9 +398,9 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as ect. The std.ek argument is not read.
+        /// Same byte-range copy as CopyToUninitialized. The std.ek argument is not read.
         /// </summary>
-        internal unsafe static ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** eea(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std.ek* _Al)
+        internal unsafe static ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** CopyRange(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std.ek* _Al)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -409,16 +409,16 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static ns1__sdk_USCOREcontact_USCOREt** eeb(ns1__sdk_USCOREcontact_USCOREt** _Arg)
+        internal unsafe static ns1__sdk_USCOREcontact_USCOREt** Unchecked(ns1__sdk_USCOREcontact_USCOREt** _Arg)
         {
             return _Arg;
         }
 
 
         /// <summary>
-        /// Same 4-byte store as edu, for contact pointers; a null _Ptr writes nothing.
+        /// Same 4-byte store as Construct, for contact pointers; a null _Ptr writes nothing.
         /// </summary>
-        internal unsafe static void eec(std.gk* _Al, ns1__sdk_USCOREcontact_USCOREt** _Ptr, ns1__sdk_USCOREcontact_USCOREt** a)
+        internal unsafe static void Construct(std.gk* _Al, ns1__sdk_USCOREcontact_USCOREt** _Ptr, ns1__sdk_USCOREcontact_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -427,16 +427,16 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static ns1__sdk_USCOREcontact_USCOREt** eed(ns1__sdk_USCOREcontact_USCOREt** _Arg)
+        internal unsafe static ns1__sdk_USCOREcontact_USCOREt** Unwrap(ns1__sdk_USCOREcontact_USCOREt** _Arg)
         {
             return _Arg;
         }
 
 
         /// <summary>
-        /// Same 4-byte store as edu, for contact pointers.
+        /// Same 4-byte store as Construct, for contact pointers.
         /// </summary>
-        internal unsafe static void eee(std.gk* _Al, ns1__sdk_USCOREcontact_USCOREt** _Ptr, ns1__sdk_USCOREcontact_USCOREt** a)
+        internal unsafe static void Emplace(std.gk* _Al, ns1__sdk_USCOREcontact_USCOREt** _Ptr, ns1__sdk_USCOREcontact_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -446,25 +446,25 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Always true, like edx; neither argument is read.
+        /// Always true, like AllocatorsEqual; neither argument is read.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        internal unsafe static bool eef(std.en* _Left, std.en* _Right)
+        internal unsafe static bool AllocatorsEqual(std.en* _Left, std.en* _Right)
         {
             return true;
         }
 
 
-        internal unsafe static std._Really_trivial_ptr_iterator_tag* eeg(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREcontact_USCOREt*** A_0, ns1__sdk_USCOREcontact_USCOREt*** A_1)
+        internal unsafe static std._Really_trivial_ptr_iterator_tag* CopyCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREcontact_USCOREt*** A_0, ns1__sdk_USCOREcontact_USCOREt*** A_1)
         {
             return a;
         }
 
 
         /// <summary>
-        /// Same byte-range copy as ect, for contact pointers.
+        /// Same byte-range copy as CopyToUninitialized, for contact pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREcontact_USCOREt** eeh(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
+        internal unsafe static ns1__sdk_USCOREcontact_USCOREt** CopyRange(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -474,9 +474,9 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as ect. The std.en argument is not read.
+        /// Same byte-range copy as CopyToUninitialized. The std.en argument is not read.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREcontact_USCOREt** eei(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std.en* _Al)
+        internal unsafe static ns1__sdk_USCOREcontact_USCOREt** CopyRange(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std.en* _Al)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -485,16 +485,16 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** eej(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Arg)
+        internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** Unwrap(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Arg)
         {
             return _Arg;
         }
 
 
         /// <summary>
-        /// Same 4-byte store as edu, for task-result pointers.
+        /// Same 4-byte store as Construct, for task-result pointers.
         /// </summary>
-        internal unsafe static void eek(std.gn* _Al, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** a)
+        internal unsafe static void Construct(std.gn* _Al, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -503,16 +503,16 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** eel(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Arg)
+        internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** ToAddress(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Arg)
         {
             return _Arg;
         }
 
 
         /// <summary>
-        /// Same 4-byte store as edu, for task-result pointers.
+        /// Same 4-byte store as Construct, for task-result pointers.
         /// </summary>
-        internal unsafe static void eem(std.gn* _Al, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** a)
+        internal unsafe static void Emplace(std.gn* _Al, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -522,26 +522,26 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Always true, like edx.
+        /// Always true, like AllocatorsEqual.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        internal unsafe static bool een(std.eq* _Left, std.eq* _Right)
+        internal unsafe static bool AllocatorsEqual(std.eq* _Left, std.eq* _Right)
         {
             return true;
         }
 
 
 
-        internal unsafe static std._Really_trivial_ptr_iterator_tag* eeo(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt*** A_0, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt*** A_1)
+        internal unsafe static std._Really_trivial_ptr_iterator_tag* IteratorCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt*** A_0, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt*** A_1)
         {
             return a;
         }
 
 
         /// <summary>
-        /// Same byte-range copy as ect, for task-result pointers.
+        /// Same byte-range copy as CopyToUninitialized, for task-result pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** eep(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
+        internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** CopyRange(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -550,9 +550,9 @@ using System.Runtime.InteropServices;
         }
 
         /// <summary>
-        /// Same byte-range copy as ect. The std.eq argument is not read.
+        /// Same byte-range copy as CopyToUninitialized. The std.eq argument is not read.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** eeq(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std.eq* _Al)
+        internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** UninitializedMove(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std.eq* _Al)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -561,16 +561,16 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** eer(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Arg)
+        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** Unwrap(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Arg)
         {
             return _Arg;
         }
 
 
         /// <summary>
-        /// Same 4-byte store as edu, for configuration-set result pointers.
+        /// Same 4-byte store as Construct, for configuration-set result pointers.
         /// </summary>
-        internal unsafe static void ees(std.gr* _Al, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** a)
+        internal unsafe static void Construct(std.gr* _Al, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -579,16 +579,16 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** eet(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Arg)
+        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** ToAddress(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Arg)
         {
             return _Arg;
         }
 
 
         /// <summary>
-        /// Same 4-byte store as edu, for configuration-set result pointers.
+        /// Same 4-byte store as Construct, for configuration-set result pointers.
         /// </summary>
-        internal unsafe static void eeu(std.gr* _Al, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** a)
+        internal unsafe static void Emplace(std.gr* _Al, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -598,16 +598,16 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Always true, like edx.
+        /// Always true, like AllocatorsEqual.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        internal unsafe static bool eev(std.et* _Left, std.et* _Right)
+        internal unsafe static bool AllocatorsEqual(std.et* _Left, std.et* _Right)
         {
             return true;
         }
 
 
-        internal unsafe static std._Really_trivial_ptr_iterator_tag* eew(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*** A_0, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*** A_1)
+        internal unsafe static std._Really_trivial_ptr_iterator_tag* IteratorCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*** A_0, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*** A_1)
         {
             return a;
         }
@@ -615,9 +615,9 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as ect, for configuration-set result pointers.
+        /// Same byte-range copy as CopyToUninitialized, for configuration-set result pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** eex(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
+        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -627,9 +627,9 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as ect. The std.et argument is not read.
+        /// Same byte-range copy as CopyToUninitialized. The std.et argument is not read.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** eey(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std.et* _Al)
+        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** UninitializedMove(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std.et* _Al)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -638,16 +638,16 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** eez(ns1__sdk_USCOREconfiguration_USCOREt** _Arg)
+        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** Unwrap(ns1__sdk_USCOREconfiguration_USCOREt** _Arg)
         {
             return _Arg;
         }
 
 
         /// <summary>
-        /// Same 4-byte store as edu, for configuration pointers.
+        /// Same 4-byte store as Construct, for configuration pointers.
         /// </summary>
-        internal unsafe static void efa(std.gu* _Al, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREt** a)
+        internal unsafe static void Construct(std.gu* _Al, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -656,16 +656,16 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** efb(ns1__sdk_USCOREconfiguration_USCOREt** _Arg)
+        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** ToAddress(ns1__sdk_USCOREconfiguration_USCOREt** _Arg)
         {
             return _Arg;
         }
 
 
         /// <summary>
-        /// Same 4-byte store as edu, for configuration pointers.
+        /// Same 4-byte store as Construct, for configuration pointers.
         /// </summary>
-        internal unsafe static void efc(std.gu* _Al, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREt** a)
+        internal unsafe static void Emplace(std.gu* _Al, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -675,16 +675,16 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Always true, like edx.
+        /// Always true, like AllocatorsEqual.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        internal unsafe static bool efd(std.ew* _Left, std.ew* _Right)
+        internal unsafe static bool AllocatorsEqual(std.ew* _Left, std.ew* _Right)
         {
             return true;
         }
 
 
-        internal unsafe static std._Really_trivial_ptr_iterator_tag* efe(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREconfiguration_USCOREt*** A_0, ns1__sdk_USCOREconfiguration_USCOREt*** A_1)
+        internal unsafe static std._Really_trivial_ptr_iterator_tag* IteratorCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREconfiguration_USCOREt*** A_0, ns1__sdk_USCOREconfiguration_USCOREt*** A_1)
         {
             return a;
         }
@@ -692,9 +692,9 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as ect, for configuration pointers.
+        /// Same byte-range copy as CopyToUninitialized, for configuration pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** eff(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
+        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -704,9 +704,9 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as ect. The std.ew argument is not read.
+        /// Same byte-range copy as CopyToUninitialized. The std.ew argument is not read.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** efg(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std.ew* _Al)
+        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** UninitializedMove(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std.ew* _Al)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -715,16 +715,16 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static ns1__sdk_USCOREuser_USCOREt** efh(ns1__sdk_USCOREuser_USCOREt** _Arg)
+        internal unsafe static ns1__sdk_USCOREuser_USCOREt** Unchecked(ns1__sdk_USCOREuser_USCOREt** _Arg)
         {
             return _Arg;
         }
 
 
         /// <summary>
-        /// Same 4-byte store as edu, for user pointers.
+        /// Same 4-byte store as Construct, for user pointers.
         /// </summary>
-        internal unsafe static void efi(std.gx* _Al, ns1__sdk_USCOREuser_USCOREt** _Ptr, ns1__sdk_USCOREuser_USCOREt** a)
+        internal unsafe static void Construct(std.gx* _Al, ns1__sdk_USCOREuser_USCOREt** _Ptr, ns1__sdk_USCOREuser_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -733,16 +733,16 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static ns1__sdk_USCOREuser_USCOREt** efj(ns1__sdk_USCOREuser_USCOREt** _Arg)
+        internal unsafe static ns1__sdk_USCOREuser_USCOREt** Unwrap(ns1__sdk_USCOREuser_USCOREt** _Arg)
         {
             return _Arg;
         }
 
 
         /// <summary>
-        /// Same 4-byte store as edu, for user pointers.
+        /// Same 4-byte store as Construct, for user pointers.
         /// </summary>
-        internal unsafe static void efk(std.gx* _Al, ns1__sdk_USCOREuser_USCOREt** _Ptr, ns1__sdk_USCOREuser_USCOREt** a)
+        internal unsafe static void Emplace(std.gx* _Al, ns1__sdk_USCOREuser_USCOREt** _Ptr, ns1__sdk_USCOREuser_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -752,16 +752,16 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Always true, like edx.
+        /// Always true, like AllocatorsEqual.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        internal unsafe static bool efl(std.ez* _Left, std.ez* _Right)
+        internal unsafe static bool AllocatorsEqual(std.ez* _Left, std.ez* _Right)
         {
             return true;
         }
 
 
-        internal unsafe static std._Really_trivial_ptr_iterator_tag* efm(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREuser_USCOREt*** A_0, ns1__sdk_USCOREuser_USCOREt*** A_1)
+        internal unsafe static std._Really_trivial_ptr_iterator_tag* CopyCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREuser_USCOREt*** A_0, ns1__sdk_USCOREuser_USCOREt*** A_1)
         {
             return a;
         }
@@ -770,9 +770,9 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as ect, for user pointers.
+        /// Same byte-range copy as CopyToUninitialized, for user pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREuser_USCOREt** efn(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
+        internal unsafe static ns1__sdk_USCOREuser_USCOREt** CopyRange(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -782,9 +782,9 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as ect. The std.ez argument is not read.
+        /// Same byte-range copy as CopyToUninitialized. The std.ez argument is not read.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREuser_USCOREt** efo(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std.ez* _Al)
+        internal unsafe static ns1__sdk_USCOREuser_USCOREt** CopyRange(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std.ez* _Al)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -793,16 +793,16 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** efp(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Arg)
+        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** Unwrap(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Arg)
         {
             return _Arg;
         }
 
 
         /// <summary>
-        /// Same 4-byte store as edu, for configuration set-request pointers.
+        /// Same 4-byte store as Construct, for configuration set-request pointers.
         /// </summary>
-        internal unsafe static void efq(std.ha* _Al, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** a)
+        internal unsafe static void Construct(std.ha* _Al, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -811,16 +811,16 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** efr(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Arg)
+        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** ToAddress(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Arg)
         {
             return _Arg;
         }
 
 
         /// <summary>
-        /// Same 4-byte store as edu, for configuration set-request pointers.
+        /// Same 4-byte store as Construct, for configuration set-request pointers.
         /// </summary>
-        internal unsafe static void efs(std.ha* _Al, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** a)
+        internal unsafe static void Emplace(std.ha* _Al, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -829,16 +829,16 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** eft(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Arg)
+        internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** Unchecked(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Arg)
         {
             return _Arg;
         }
 
 
         /// <summary>
-        /// Same 4-byte store as edu, for incoming-message pointers.
+        /// Same 4-byte store as Construct, for incoming-message pointers.
         /// </summary>
-        internal unsafe static void efu(std.hd* _Al, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Ptr, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** a)
+        internal unsafe static void Construct(std.hd* _Al, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Ptr, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -847,16 +847,16 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** efv(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Arg)
+        internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** Unwrap(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Arg)
         {
             return _Arg;
         }
 
 
         /// <summary>
-        /// Same 4-byte store as edu, for incoming-message pointers.
+        /// Same 4-byte store as Construct, for incoming-message pointers.
         /// </summary>
-        internal unsafe static void efw(std.hd* _Al, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Ptr, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** a)
+        internal unsafe static void Emplace(std.hd* _Al, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Ptr, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -866,17 +866,17 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Always true, like edx.
+        /// Always true, like AllocatorsEqual.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        internal unsafe static bool efx(std.fg* _Left, std.fg* _Right)
+        internal unsafe static bool AllocatorsEqual(std.fg* _Left, std.fg* _Right)
         {
             return true;
         }
 
 
 
-        internal unsafe static std._Really_trivial_ptr_iterator_tag* efy(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt*** A_0, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt*** A_1)
+        internal unsafe static std._Really_trivial_ptr_iterator_tag* CopyCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt*** A_0, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt*** A_1)
         {
             return a;
         }
@@ -884,9 +884,9 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as ect, for incoming-message pointers.
+        /// Same byte-range copy as CopyToUninitialized, for incoming-message pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** efz(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
+        internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** CopyRange(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -896,9 +896,9 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as ect. The std.fg argument is not read.
+        /// Same byte-range copy as CopyToUninitialized. The std.fg argument is not read.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** ega(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std.fg* _Al)
+        internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** CopyRange(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std.fg* _Al)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -908,10 +908,10 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Always true, like edx. Nothing from the two std.fj arguments is compared.
+        /// Always true, like AllocatorsEqual. Nothing from the two std.fj arguments is compared.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        internal unsafe static bool egb(std.fj* _Left, std.fj* _Right)
+        internal unsafe static bool AllocatorsEqual(std.fj* _Left, std.fj* _Right)
         {
             return true;
         }
@@ -922,7 +922,7 @@ using System.Runtime.InteropServices;
         /// element goes through its own copy routine. This overload is the one picked by the
         /// _General_ptr_iterator_tag argument, which is never read.
         /// </summary>
-        internal unsafe static std.basic_string* egd(std.basic_string* _First, std.basic_string* _Last, std.basic_string* _Dest, std._General_ptr_iterator_tag __unnamed003)
+        internal unsafe static std.basic_string* CopyRange(std.basic_string* _First, std.basic_string* _Last, std.basic_string* _Dest, std._General_ptr_iterator_tag __unnamed003)
         {
             // An empty range copies nothing and returns _Dest unchanged. Without this test the
             // do/while would run once even when _First equals _Last.
@@ -946,16 +946,16 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static ns1__sdk_USCOREstatus_USCOREt** egf(ns1__sdk_USCOREstatus_USCOREt** _Arg)
+        internal unsafe static ns1__sdk_USCOREstatus_USCOREt** Unwrap(ns1__sdk_USCOREstatus_USCOREt** _Arg)
         {
             return _Arg;
         }
 
 
         /// <summary>
-        /// Same 4-byte store as edu, for status pointers.
+        /// Same 4-byte store as Construct, for status pointers.
         /// </summary>
-        internal unsafe static void egg(std.hj* _Al, ns1__sdk_USCOREstatus_USCOREt** _Ptr, ns1__sdk_USCOREstatus_USCOREt** a)
+        internal unsafe static void ConstructStatus(std.hj* _Al, ns1__sdk_USCOREstatus_USCOREt** _Ptr, ns1__sdk_USCOREstatus_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -964,16 +964,16 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static ns1__sdk_USCOREstatus_USCOREt** egh(ns1__sdk_USCOREstatus_USCOREt** _Arg)
+        internal unsafe static ns1__sdk_USCOREstatus_USCOREt** ToAddress(ns1__sdk_USCOREstatus_USCOREt** _Arg)
         {
             return _Arg;
         }
 
 
         /// <summary>
-        /// Same 4-byte store as edu, for status pointers.
+        /// Same 4-byte store as Construct, for status pointers.
         /// </summary>
-        internal unsafe static void egi(std.hj* _Al, ns1__sdk_USCOREstatus_USCOREt** _Ptr, ns1__sdk_USCOREstatus_USCOREt** a)
+        internal unsafe static void EmplaceStatus(std.hj* _Al, ns1__sdk_USCOREstatus_USCOREt** _Ptr, ns1__sdk_USCOREstatus_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -983,18 +983,18 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Always true, like edx.
+        /// Always true, like AllocatorsEqual.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        internal unsafe static bool egj(std.fm* _Left, std.fm* _Right)
+        internal unsafe static bool AllocatorsEqual(std.fm* _Left, std.fm* _Right)
         {
             return true;
         }
 
         /// <summary>
-        /// Returns a unchanged, like edy. The status pointer arguments only select this overload.
+        /// Returns a unchanged, like CopyCategory. The status pointer arguments only select this overload.
         /// </summary>
-        internal unsafe static std._Really_trivial_ptr_iterator_tag* egk(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREstatus_USCOREt*** A_0, ns1__sdk_USCOREstatus_USCOREt*** A_1)
+        internal unsafe static std._Really_trivial_ptr_iterator_tag* IteratorCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREstatus_USCOREt*** A_0, ns1__sdk_USCOREstatus_USCOREt*** A_1)
         {
             return a;
         }

@@ -2,17 +2,17 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-	internal unsafe static std.et* ceu(std.ev* a)
+	internal unsafe static std.et* GetAllocator(std.ev* a)
 	{
 		return (std.et*)a;
 	}
 
-	internal unsafe static std.et* euo(std.ev* a)
+	internal unsafe static std.et* GetAllocatorConst(std.ev* a)
 	{
 		return (std.et*)a;
 	}
 
-	internal unsafe static void cev(std.ev* a)
+	internal unsafe static void Destroy(std.ev* a)
 	{
 	}
 
@@ -39,7 +39,7 @@ internal partial class Module1
 	/// <summary>
 	/// Does nothing. The records the stored pointers refer to are not released by this call.
 	/// </summary>
-	internal unsafe static void cex(std.vector_configuration_set_Result* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last)
+	internal unsafe static void OrphanRange(std.vector_configuration_set_Result* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last)
 	{
 	}
 
@@ -47,7 +47,7 @@ internal partial class Module1
 	/// Copies the last pointer out as an end iterator. It stops being valid once the list is
 	/// released or reallocated.
 	/// </summary>
-	internal unsafe static std.vector_configuration_set_Result_iterator* cez(std.vector_configuration_set_Result* a, std.vector_configuration_set_Result_iterator* b)
+	internal unsafe static std.vector_configuration_set_Result_iterator* End(std.vector_configuration_set_Result* a, std.vector_configuration_set_Result_iterator* b)
 	{
 		*(int*)b = *(int*)((byte*)a + 4);
 		return b;
@@ -56,18 +56,18 @@ internal partial class Module1
 	/// <summary>
 	/// Copies the first pointer out as a begin iterator. It is zero for a list with no storage.
 	/// </summary>
-	internal unsafe static std.vector_configuration_set_Result_iterator* cfa(std.vector_configuration_set_Result* a, std.vector_configuration_set_Result_iterator* b)
+	internal unsafe static std.vector_configuration_set_Result_iterator* Begin(std.vector_configuration_set_Result* a, std.vector_configuration_set_Result_iterator* b)
 	{
 		*(int*)b = *(int*)a;
 		return b;
 	}
 
-	internal unsafe static void cfb(std.ew* a, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std.ew* a, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static std.ew* cfc(std.ew* a, std.ew* b, std._Nil A_0)
+	internal unsafe static std.ew* SelectAllocator(std.ew* a, std.ew* b, std._Nil A_0)
 	{
 		return b;
 	}
@@ -76,42 +76,42 @@ internal partial class Module1
 	/// The end-of-storage slot is at +8, last is at +4 and first is at +0. Accessors with different
 	/// names return the same slot and can be used interchangeably.
 	/// </summary>
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** cfd(std.ey* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** EndSlot(std.ey* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREt***)((byte*)a + 8);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** cfe(std.ey* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** LastSlot(std.ey* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREt***)((byte*)a + 4);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** euq(std.ey* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** LastSlotConst(std.ey* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREt***)((byte*)a + 4);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** cff(std.ey* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** FirstSlot(std.ey* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREt***)a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** eur(std.ey* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** FirstSlotConst(std.ey* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREt***)a;
 	}
 
-	internal unsafe static std.ew* cfg(std.ey* a)
+	internal unsafe static std.ew* GetAllocator(std.ey* a)
 	{
 		return (std.ew*)a;
 	}
 
-	internal unsafe static std.ew* eus(std.ey* a)
+	internal unsafe static std.ew* GetAllocatorConst(std.ey* a)
 	{
 		return (std.ew*)a;
 	}
 
-	internal unsafe static void cfh(std.ey* a)
+	internal unsafe static void Destroy(std.ey* a)
 	{
 	}
 
@@ -127,67 +127,67 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void cfj(std.vector_configuration* a, ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last)
+	internal unsafe static void OrphanRange(std.vector_configuration* a, ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last)
 	{
 	}
 
-	internal unsafe static std.vector_configuration_iterator* cfl(std.vector_configuration* a, std.vector_configuration_iterator* b)
+	internal unsafe static std.vector_configuration_iterator* End(std.vector_configuration* a, std.vector_configuration_iterator* b)
 	{
 		*(int*)b = *(int*)((byte*)a + 4);
 		return b;
 	}
 
-	internal unsafe static std.vector_configuration_iterator* cfm(std.vector_configuration* a, std.vector_configuration_iterator* b)
+	internal unsafe static std.vector_configuration_iterator* Begin(std.vector_configuration* a, std.vector_configuration_iterator* b)
 	{
 		*(int*)b = *(int*)a;
 		return b;
 	}
 
-	internal unsafe static void cfn(std.fc* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std.fc* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** cfo(std.ff* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** EndSlot(std.ff* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt***)((byte*)a + 8);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** cfp(std.ff* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** LastSlot(std.ff* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt***)((byte*)a + 4);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** euu(std.ff* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** LastSlotConst(std.ff* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt***)((byte*)a + 4);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** cfq(std.ff* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** FirstSlot(std.ff* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt***)a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** euv(std.ff* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** FirstSlotConst(std.ff* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt***)a;
 	}
 
-	internal unsafe static std.fc* cfr(std.ff* a)
+	internal unsafe static std.fc* GetAllocator(std.ff* a)
 	{
 		return (std.fc*)a;
 	}
 
-	internal unsafe static std.fc* euw(std.ff* a)
+	internal unsafe static std.fc* GetAllocatorConst(std.ff* a)
 	{
 		return (std.fc*)a;
 	}
 
-	internal unsafe static void cfs(std.ff* a)
+	internal unsafe static void Destroy(std.ff* a)
 	{
 	}
 
-	internal unsafe static void cft(std.ff* a, std.fc* _Al)
+	internal unsafe static void AllocProxy(std.ff* a, std.fc* _Al)
 	{
 	}
 
@@ -195,7 +195,7 @@ internal partial class Module1
 	/// Three zero words are the empty state. The empty test then reports true, and the release
 	/// routine skips it.
 	/// </summary>
-	internal unsafe static std.ff* cfu(std.ff* a)
+	internal unsafe static std.ff* ConstructEmpty(std.ff* a)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
@@ -215,7 +215,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void cfw(std.vector_configuration_setRequst* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last)
+	internal unsafe static void OrphanRange(std.vector_configuration_setRequst* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last)
 	{
 	}
 
@@ -256,52 +256,52 @@ internal partial class Module1
 		return (uint)(*(int*)((byte*)a + 8) - *(int*)a >> 2);
 	}
 
-	internal unsafe static void cgc(std.fm* a, ns1__sdk_USCOREstatus_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std.fm* a, ns1__sdk_USCOREstatus_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static std.fm* cgd(std.fm* a, std.fm* b, std._Nil A_0)
+	internal unsafe static std.fm* SelectAllocator(std.fm* a, std.fm* b, std._Nil A_0)
 	{
 		return b;
 	}
 
-	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** cge(std.fo* a)
+	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** EndSlot(std.fo* a)
 	{
 		return (ns1__sdk_USCOREstatus_USCOREt***)((byte*)a + 8);
 	}
 
-	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** cgf(std.fo* a)
+	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** LastSlot(std.fo* a)
 	{
 		return (ns1__sdk_USCOREstatus_USCOREt***)((byte*)a + 4);
 	}
 
-	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** euy(std.fo* a)
+	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** LastSlotConst(std.fo* a)
 	{
 		return (ns1__sdk_USCOREstatus_USCOREt***)((byte*)a + 4);
 	}
 
-	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** cgg(std.fo* a)
+	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** FirstSlot(std.fo* a)
 	{
 		return (ns1__sdk_USCOREstatus_USCOREt***)a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** euz(std.fo* a)
+	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** FirstSlotConst(std.fo* a)
 	{
 		return (ns1__sdk_USCOREstatus_USCOREt***)a;
 	}
 
-	internal unsafe static std.fm* cgh(std.fo* a)
+	internal unsafe static std.fm* GetAllocator(std.fo* a)
 	{
 		return (std.fm*)a;
 	}
 
-	internal unsafe static std.fm* eva(std.fo* a)
+	internal unsafe static std.fm* GetAllocatorConst(std.fo* a)
 	{
 		return (std.fm*)a;
 	}
 
-	internal unsafe static void cgi(std.fo* a)
+	internal unsafe static void Destroy(std.fo* a)
 	{
 	}
 
@@ -317,71 +317,71 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void cgk(std.vector_status* a, ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last)
+	internal unsafe static void OrphanRange(std.vector_status* a, ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last)
 	{
 	}
 
-	internal unsafe static std.vector_status_iterator* cgm(std.vector_status* a, std.vector_status_iterator* b)
+	internal unsafe static std.vector_status_iterator* End(std.vector_status* a, std.vector_status_iterator* b)
 	{
 		*(int*)b = *(int*)((byte*)a + 4);
 		return b;
 	}
 
-	internal unsafe static std.vector_status_iterator* cgn(std.vector_status* a, std.vector_status_iterator* b)
+	internal unsafe static std.vector_status_iterator* Begin(std.vector_status* a, std.vector_status_iterator* b)
 	{
 		*(int*)b = *(int*)a;
 		return b;
 	}
 
-	internal unsafe static void cgo(std.fp* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std.fp* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** cgp(std.fr* a)
+	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** EndSlot(std.fr* a)
 	{
 		return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt***)((byte*)a + 8);
 	}
 
-	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** cgq(std.fr* a)
+	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** LastSlot(std.fr* a)
 	{
 		return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt***)((byte*)a + 4);
 	}
 
-	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** evc(std.fr* a)
+	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** LastSlotConst(std.fr* a)
 	{
 		return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt***)((byte*)a + 4);
 	}
 
-	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** cgr(std.fr* a)
+	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** FirstSlot(std.fr* a)
 	{
 		return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt***)a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** evd(std.fr* a)
+	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** FirstSlotConst(std.fr* a)
 	{
 		return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt***)a;
 	}
 
-	internal unsafe static std.fp* cgs(std.fr* a)
+	internal unsafe static std.fp* GetAllocator(std.fr* a)
 	{
 		return (std.fp*)a;
 	}
 
-	internal unsafe static std.fp* eve(std.fr* a)
+	internal unsafe static std.fp* GetAllocatorConst(std.fr* a)
 	{
 		return (std.fp*)a;
 	}
 
-	internal unsafe static void cgt(std.fr* a)
+	internal unsafe static void Destroy(std.fr* a)
 	{
 	}
 
-	internal unsafe static void cgu(std.fr* a, std.fp* _Al)
+	internal unsafe static void AllocProxy(std.fr* a, std.fp* _Al)
 	{
 	}
 
-	internal unsafe static std.fr* cgv(std.fr* a)
+	internal unsafe static std.fr* ConstructEmpty(std.fr* a)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
@@ -401,80 +401,80 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void cgx(std.vector_generic_option* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last)
+	internal unsafe static void OrphanRange(std.vector_generic_option* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last)
 	{
 	}
 
-	internal unsafe static void cgz(std.vector_generic_option* a)
+	internal unsafe static void Clear(std.vector_generic_option* a)
 	{
 		*(int*)((byte*)a + 4) = *(int*)a;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool cha(std.vector_generic_option* a)
+	internal unsafe static bool Empty(std.vector_generic_option* a)
 	{
 		return unchecked((byte)(*(int*)a == *(int*)((byte*)a + 4) ? 1 : 0) != 0);
 	}
 
-	internal unsafe static uint chb(std.vector_generic_option* a)
+	internal unsafe static uint Size(std.vector_generic_option* a)
 	{
 		return (uint)(*(int*)((byte*)a + 4) - *(int*)a >> 2);
 	}
 
-	internal unsafe static uint chc(std.vector_generic_option* a)
+	internal unsafe static uint Capacity(std.vector_generic_option* a)
 	{
 		return (uint)(*(int*)((byte*)a + 8) - *(int*)a >> 2);
 	}
 
-	internal unsafe static void chd(std.fs* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std.fs* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** che(std.fu* a)
+	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** EndSlot(std.fu* a)
 	{
 		return (ns1__sdk_USCOREtask_USCORErequest_USCOREt***)((byte*)a + 8);
 	}
 
-	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** chf(std.fu* a)
+	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** LastSlot(std.fu* a)
 	{
 		return (ns1__sdk_USCOREtask_USCORErequest_USCOREt***)((byte*)a + 4);
 	}
 
-	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** evg(std.fu* a)
+	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** LastSlotConst(std.fu* a)
 	{
 		return (ns1__sdk_USCOREtask_USCORErequest_USCOREt***)((byte*)a + 4);
 	}
 
-	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** chg(std.fu* a)
+	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** FirstSlot(std.fu* a)
 	{
 		return (ns1__sdk_USCOREtask_USCORErequest_USCOREt***)a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** evh(std.fu* a)
+	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** FirstSlotConst(std.fu* a)
 	{
 		return (ns1__sdk_USCOREtask_USCORErequest_USCOREt***)a;
 	}
 
-	internal unsafe static std.fs* chh(std.fu* a)
+	internal unsafe static std.fs* GetAllocator(std.fu* a)
 	{
 		return (std.fs*)a;
 	}
 
-	internal unsafe static std.fs* evi(std.fu* a)
+	internal unsafe static std.fs* GetAllocatorConst(std.fu* a)
 	{
 		return (std.fs*)a;
 	}
 
-	internal unsafe static void chi(std.fu* a)
+	internal unsafe static void Destroy(std.fu* a)
 	{
 	}
 
-	internal unsafe static void chj(std.fu* a, std.fs* _Al)
+	internal unsafe static void AllocProxy(std.fu* a, std.fs* _Al)
 	{
 	}
 
-	internal unsafe static std.fu* chk(std.fu* a)
+	internal unsafe static std.fu* ConstructEmpty(std.fu* a)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
@@ -494,80 +494,80 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void chm(std.vector_task_request* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last)
+	internal unsafe static void OrphanRange(std.vector_task_request* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last)
 	{
 	}
 
-	internal unsafe static void cho(std.vector_task_request* a)
+	internal unsafe static void Clear(std.vector_task_request* a)
 	{
 		*(int*)((byte*)a + 4) = *(int*)a;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool chp(std.vector_task_request* a)
+	internal unsafe static bool Empty(std.vector_task_request* a)
 	{
 		return unchecked((byte)(*(int*)a == *(int*)((byte*)a + 4) ? 1 : 0) != 0);
 	}
 
-	internal unsafe static uint chq(std.vector_task_request* a)
+	internal unsafe static uint Size(std.vector_task_request* a)
 	{
 		return (uint)(*(int*)((byte*)a + 4) - *(int*)a >> 2);
 	}
 
-	internal unsafe static uint chr(std.vector_task_request* a)
+	internal unsafe static uint Capacity(std.vector_task_request* a)
 	{
 		return (uint)(*(int*)((byte*)a + 8) - *(int*)a >> 2);
 	}
 
-	internal unsafe static void chs(std.fv* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std.fv* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** cht(std.fx* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** EndSlot(std.fx* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt***)((byte*)a + 8);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** chu(std.fx* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** LastSlot(std.fx* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt***)((byte*)a + 4);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** evk(std.fx* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** LastSlotConst(std.fx* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt***)((byte*)a + 4);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** chv(std.fx* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** FirstSlot(std.fx* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt***)a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** evl(std.fx* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** FirstSlotConst(std.fx* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt***)a;
 	}
 
-	internal unsafe static std.fv* chw(std.fx* a)
+	internal unsafe static std.fv* GetAllocator(std.fx* a)
 	{
 		return (std.fv*)a;
 	}
 
-	internal unsafe static std.fv* evm(std.fx* a)
+	internal unsafe static std.fv* GetAllocatorConst(std.fx* a)
 	{
 		return (std.fv*)a;
 	}
 
-	internal unsafe static void chx(std.fx* a)
+	internal unsafe static void Destroy(std.fx* a)
 	{
 	}
 
-	internal unsafe static void chy(std.fx* a, std.fv* _Al)
+	internal unsafe static void AllocProxy(std.fx* a, std.fv* _Al)
 	{
 	}
 
-	internal unsafe static std.fx* chz(std.fx* a)
+	internal unsafe static std.fx* ConstructEmpty(std.fx* a)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
@@ -587,27 +587,27 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void cib(std.vector_configuration_tagRequest* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last)
+	internal unsafe static void OrphanRange(std.vector_configuration_tagRequest* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last)
 	{
 	}
 
-	internal unsafe static void cid(std.vector_configuration_tagRequest* a)
+	internal unsafe static void Clear(std.vector_configuration_tagRequest* a)
 	{
 		*(int*)((byte*)a + 4) = *(int*)a;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool cie(std.vector_configuration_tagRequest* a)
+	internal unsafe static bool Empty(std.vector_configuration_tagRequest* a)
 	{
 		return unchecked((byte)(*(int*)a == *(int*)((byte*)a + 4) ? 1 : 0) != 0);
 	}
 
-	internal unsafe static uint cif(std.vector_configuration_tagRequest* a)
+	internal unsafe static uint Size(std.vector_configuration_tagRequest* a)
 	{
 		return (uint)(*(int*)((byte*)a + 4) - *(int*)a >> 2);
 	}
 
-	internal unsafe static uint cig(std.vector_configuration_tagRequest* a)
+	internal unsafe static uint Capacity(std.vector_configuration_tagRequest* a)
 	{
 		return (uint)(*(int*)((byte*)a + 8) - *(int*)a >> 2);
 	}
@@ -616,16 +616,16 @@ internal partial class Module1
 	/// Any nonzero byte at +4 counts as true.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool cih(std.basic_ostream.sentry* a)
+	internal unsafe static bool SentryOk(std.basic_ostream.sentry* a)
 	{
 		return *((byte*)a + 4) != 0;
 	}
 
-	internal unsafe static void cik(std._String_val* a, std.ga* _Al)
+	internal unsafe static void AllocProxy(std._String_val* a, std.ga* _Al)
 	{
 	}
 
-	internal unsafe static void cil(std._String_val* a, std.ga* _Al)
+	internal unsafe static void FreeProxy(std._String_val* a, std.ga* _Al)
 	{
 	}
 
@@ -729,17 +729,17 @@ internal partial class Module1
 	/// <summary>
 	/// Adds the two 64-bit fields at +8 and +0 to give one combined position.
 	/// </summary>
-	internal unsafe static long cit(std.fpos* a)
+	internal unsafe static long ToStreamoff(std.fpos* a)
 	{
 		return *(long*)((byte*)a + 8) + *(long*)a;
 	}
 
-	internal unsafe static std.eq* civ(std.gl* a)
+	internal unsafe static std.eq* GetAllocator(std.gl* a)
 	{
 		return (std.eq*)a;
 	}
 
-	internal unsafe static std.eq* evn(std.gl* a)
+	internal unsafe static std.eq* GetAllocatorConst(std.gl* a)
 	{
 		return (std.eq*)a;
 	}
@@ -748,13 +748,13 @@ internal partial class Module1
 	/// The iterator holds only the raw element pointer. The container argument is ignored, so no
 	/// ownership or bounds check goes with it.
 	/// </summary>
-	internal unsafe static std.vector_task_perform_Result_iterator* ciw(std.vector_task_perform_Result_iterator* a, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std.vector_task_perform_Result_iterator* ConstructIterator(std.vector_task_perform_Result_iterator* a, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
 	}
 
-	internal unsafe static std.gn* cix(std.gn* a, std.gn* _Al)
+	internal unsafe static std.gn* AssignAllocator(std.gn* a, std.gn* _Al)
 	{
 		return a;
 	}
@@ -763,17 +763,17 @@ internal partial class Module1
 	/// Requests _Count slots of 4 bytes each. The block must later be returned through Deallocate with its
 	/// capacity count and the same size of 4.
 	/// </summary>
-	internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** ciy(std.eq* a, uint _Count)
+	internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** Allocate(std.eq* a, uint _Count)
 	{
 		return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)Allocate(_Count, 4U, true);
 	}
 
-	internal unsafe static std.gm* ciz(std.es* a)
+	internal unsafe static std.gm* GetValue(std.es* a)
 	{
 		return (std.gm*)a;
 	}
 
-	internal unsafe static std.gm* evo(std.es* a)
+	internal unsafe static std.gm* GetValueConst(std.es* a)
 	{
 		return (std.gm*)a;
 	}
@@ -782,326 +782,326 @@ internal partial class Module1
 	/// This is the upper limit on the element count. 1073741823 is 0xFFFFFFFF / 4 rounded down, so
 	/// count * 4 bytes still fits in 32 bits: 1073741823 * 4 = 4294967292.
 	/// </summary>
-	internal unsafe static uint cjb(std.vector_task_perform_Result* a)
+	internal unsafe static uint MaxSize(std.vector_task_perform_Result* a)
 	{
 		return 1073741823U;
 	}
 
-	internal unsafe static void cjc(std.gn* a, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std.gn* a, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static std.et* cjd(std.gp* a)
+	internal unsafe static std.et* GetAllocator(std.gp* a)
 	{
 		return (std.et*)a;
 	}
 
-	internal unsafe static std.et* evp(std.gp* a)
+	internal unsafe static std.et* GetAllocatorConst(std.gp* a)
 	{
 		return (std.et*)a;
 	}
 
-	internal unsafe static std.vector_configuration_set_Result_iterator* cje(std.vector_configuration_set_Result_iterator* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std.vector_configuration_set_Result_iterator* ConstructIterator(std.vector_configuration_set_Result_iterator* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
 	}
 
-	internal unsafe static std.gr* cjf(std.gr* a, std.gr* _Al)
+	internal unsafe static std.gr* AssignAllocator(std.gr* a, std.gr* _Al)
 	{
 		return a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** cjg(std.et* a, uint _Count)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** Allocate(std.et* a, uint _Count)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)Allocate(_Count, 4U, true);
 	}
 
-	internal unsafe static std.gq* cjh(std.ev* a)
+	internal unsafe static std.gq* GetValue(std.ev* a)
 	{
 		return (std.gq*)a;
 	}
 
-	internal unsafe static std.gq* evq(std.ev* a)
+	internal unsafe static std.gq* GetValueConst(std.ev* a)
 	{
 		return (std.gq*)a;
 	}
 
-	internal unsafe static uint cjj(std.vector_configuration_set_Result* a)
+	internal unsafe static uint MaxSize(std.vector_configuration_set_Result* a)
 	{
 		return 1073741823U;
 	}
 
-	internal unsafe static void cjk(std.gr* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std.gr* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static std.ew* cjl(std.gs* a)
+	internal unsafe static std.ew* GetAllocator(std.gs* a)
 	{
 		return (std.ew*)a;
 	}
 
-	internal unsafe static std.ew* evr(std.gs* a)
+	internal unsafe static std.ew* GetAllocatorConst(std.gs* a)
 	{
 		return (std.ew*)a;
 	}
 
-	internal unsafe static std.vector_configuration_iterator* cjm(std.vector_configuration_iterator* a, ns1__sdk_USCOREconfiguration_USCOREt** _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std.vector_configuration_iterator* ConstructIterator(std.vector_configuration_iterator* a, ns1__sdk_USCOREconfiguration_USCOREt** _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
 	}
 
-	internal unsafe static std.gu* cjn(std.gu* a, std.gu* _Al)
+	internal unsafe static std.gu* AssignAllocator(std.gu* a, std.gu* _Al)
 	{
 		return a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** cjo(std.ew* a, uint _Count)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** Allocate(std.ew* a, uint _Count)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREt**)Allocate(_Count, 4U, true);
 	}
 
-	internal unsafe static std.gt* cjp(std.ey* a)
+	internal unsafe static std.gt* GetValue(std.ey* a)
 	{
 		return (std.gt*)a;
 	}
 
-	internal unsafe static std.gt* evs(std.ey* a)
+	internal unsafe static std.gt* GetValueConst(std.ey* a)
 	{
 		return (std.gt*)a;
 	}
 
-	internal unsafe static uint cjr(std.vector_configuration* a)
+	internal unsafe static uint MaxSize(std.vector_configuration* a)
 	{
 		return 1073741823U;
 	}
 
-	internal unsafe static void cjs(std.gu* a, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std.gu* a, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static std.fc* cjt(std.gy* a)
+	internal unsafe static std.fc* GetAllocator(std.gy* a)
 	{
 		return (std.fc*)a;
 	}
 
-	internal unsafe static std.fc* evt(std.gy* a)
+	internal unsafe static std.fc* GetAllocatorConst(std.gy* a)
 	{
 		return (std.fc*)a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** cju(std.fc* a, uint _Count)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** Allocate(std.fc* a, uint _Count)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)Allocate(_Count, 4U, true);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** eut(std.ff* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** EndSlotConst(std.ff* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt***)((byte*)a + 8);
 	}
 
-	internal unsafe static std.gz* cjv(std.ff* a)
+	internal unsafe static std.gz* GetValue(std.ff* a)
 	{
 		return (std.gz*)a;
 	}
 
-	internal unsafe static std.gz* evu(std.ff* a)
+	internal unsafe static std.gz* GetValueConst(std.ff* a)
 	{
 		return (std.gz*)a;
 	}
 
-	internal unsafe static uint cjx(std.vector_configuration_setRequst* a)
+	internal unsafe static uint MaxSize(std.vector_configuration_setRequst* a)
 	{
 		return 1073741823U;
 	}
 
-	internal unsafe static void cjy(std.ha* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std.ha* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static std.fm* cjz(std.hh* a)
+	internal unsafe static std.fm* GetAllocator(std.hh* a)
 	{
 		return (std.fm*)a;
 	}
 
-	internal unsafe static std.fm* evv(std.hh* a)
+	internal unsafe static std.fm* GetAllocatorConst(std.hh* a)
 	{
 		return (std.fm*)a;
 	}
 
-	internal unsafe static std.vector_status_iterator* cka(std.vector_status_iterator* a, ns1__sdk_USCOREstatus_USCOREt** _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std.vector_status_iterator* ConstructIterator(std.vector_status_iterator* a, ns1__sdk_USCOREstatus_USCOREt** _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
 	}
 
-	internal unsafe static std.hj* ckb(std.hj* a, std.hj* _Al)
+	internal unsafe static std.hj* AssignAllocator(std.hj* a, std.hj* _Al)
 	{
 		return a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREstatus_USCOREt** ckc(std.fm* a, uint _Count)
+	internal unsafe static ns1__sdk_USCOREstatus_USCOREt** Allocate(std.fm* a, uint _Count)
 	{
 		return (ns1__sdk_USCOREstatus_USCOREt**)Allocate(_Count, 4U, true);
 	}
 
-	internal unsafe static std.hi* ckd(std.fo* a)
+	internal unsafe static std.hi* GetValue(std.fo* a)
 	{
 		return (std.hi*)a;
 	}
 
-	internal unsafe static std.hi* evw(std.fo* a)
+	internal unsafe static std.hi* GetValueConst(std.fo* a)
 	{
 		return (std.hi*)a;
 	}
 
-	internal unsafe static uint ckf(std.vector_status* a)
+	internal unsafe static uint MaxSize(std.vector_status* a)
 	{
 		return 1073741823U;
 	}
 
-	internal unsafe static void ckg(std.hj* a, ns1__sdk_USCOREstatus_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std.hj* a, ns1__sdk_USCOREstatus_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static std.fp* ckh(std.hk* a)
+	internal unsafe static std.fp* GetAllocator(std.hk* a)
 	{
 		return (std.fp*)a;
 	}
 
-	internal unsafe static std.fp* evx(std.hk* a)
+	internal unsafe static std.fp* GetAllocatorConst(std.hk* a)
 	{
 		return (std.fp*)a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** cki(std.fp* a, uint _Count)
+	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** Allocate(std.fp* a, uint _Count)
 	{
 		return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)Allocate(_Count, 4U, true);
 	}
 
-	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** evb(std.fr* a)
+	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** EndSlotConst(std.fr* a)
 	{
 		return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt***)((byte*)a + 8);
 	}
 
-	internal unsafe static std.hl* ckj(std.fr* a)
+	internal unsafe static std.hl* GetValue(std.fr* a)
 	{
 		return (std.hl*)a;
 	}
 
-	internal unsafe static std.hl* evy(std.fr* a)
+	internal unsafe static std.hl* GetValueConst(std.fr* a)
 	{
 		return (std.hl*)a;
 	}
 
-	internal unsafe static uint ckl(std.vector_generic_option* a)
+	internal unsafe static uint MaxSize(std.vector_generic_option* a)
 	{
 		return 1073741823U;
 	}
 
-	internal unsafe static void ckm(std.hm* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std.hm* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static std.fs* ckn(std.hn* a)
+	internal unsafe static std.fs* GetAllocator(std.hn* a)
 	{
 		return (std.fs*)a;
 	}
 
-	internal unsafe static std.fs* evz(std.hn* a)
+	internal unsafe static std.fs* GetAllocatorConst(std.hn* a)
 	{
 		return (std.fs*)a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt** cko(std.fs* a, uint _Count)
+	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt** Allocate(std.fs* a, uint _Count)
 	{
 		return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)Allocate(_Count, 4U, true);
 	}
 
-	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** evf(std.fu* a)
+	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** EndSlotConst(std.fu* a)
 	{
 		return (ns1__sdk_USCOREtask_USCORErequest_USCOREt***)((byte*)a + 8);
 	}
 
-	internal unsafe static std.ho* ckp(std.fu* a)
+	internal unsafe static std.ho* GetValue(std.fu* a)
 	{
 		return (std.ho*)a;
 	}
 
-	internal unsafe static std.ho* ewa(std.fu* a)
+	internal unsafe static std.ho* GetValueConst(std.fu* a)
 	{
 		return (std.ho*)a;
 	}
 
-	internal unsafe static uint ckr(std.vector_task_request* a)
+	internal unsafe static uint MaxSize(std.vector_task_request* a)
 	{
 		return 1073741823U;
 	}
 
-	internal unsafe static void cks(std.hp* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std.hp* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static std.fv* ckt(std.hq* a)
+	internal unsafe static std.fv* GetAllocator(std.hq* a)
 	{
 		return (std.fv*)a;
 	}
 
-	internal unsafe static std.fv* ewb(std.hq* a)
+	internal unsafe static std.fv* GetAllocatorConst(std.hq* a)
 	{
 		return (std.fv*)a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** cku(std.fv* a, uint _Count)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** Allocate(std.fv* a, uint _Count)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)Allocate(_Count, 4U, true);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** evj(std.fx* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** EndSlotConst(std.fx* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt***)((byte*)a + 8);
 	}
 
-	internal unsafe static std.hr* ckv(std.fx* a)
+	internal unsafe static std.hr* GetValue(std.fx* a)
 	{
 		return (std.hr*)a;
 	}
 
-	internal unsafe static std.hr* ewc(std.fx* a)
+	internal unsafe static std.hr* GetValueConst(std.fx* a)
 	{
 		return (std.hr*)a;
 	}
 
-	internal unsafe static uint ckx(std.vector_configuration_tagRequest* a)
+	internal unsafe static uint MaxSize(std.vector_configuration_tagRequest* a)
 	{
 		return 1073741823U;
 	}
 
-	internal unsafe static void cky(std.hs* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std.hs* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static std._String_iterator* clb(std._String_iterator* a, sbyte* _Parg, std._Container_base0* _Pstring)
+	internal unsafe static std._String_iterator* ConstructIterator(std._String_iterator* a, sbyte* _Parg, std._Container_base0* _Pstring)
 	{
 		*(int*)a = (int)_Parg;
 		return a;
 	}
 
-	internal unsafe static sbyte* clc(std.ga* a, sbyte* _Val)
+	internal unsafe static sbyte* ToAddress(std.ga* a, sbyte* _Val)
 	{
 		return _Val;
 	}
 
-	internal unsafe static uint* eud(std._String_val* a)
+	internal unsafe static uint* CapacitySlot(std._String_val* a)
 	{
 		return (uint*)((byte*)a + 20);
 	}
@@ -1146,7 +1146,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static sbyte* clf(sbyte* _Val)
+	internal unsafe static sbyte* Forward(sbyte* _Val)
 	{
 		return _Val;
 	}

@@ -55,10 +55,10 @@ public unsafe class StdTests
         {
             var list = (std.vector_configuration_setRequst*)n.Zeroed(12);
             Assert.True(Module1.Empty(list));
-            var first = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)Module1.clu(null, 4u);
+            var first = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)Module1.Allocate((std.ha*)null, 4u);
             var records = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)n.Zeroed(12);
             for (int i = 0; i < 3; i++) records[i] = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*)(0x1000 + i);
-            var last = Module1.ecx(list, records, records + 3, first);
+            var last = Module1.MoveToUninitialized(list, records, records + 3, first);
             *(int*)list = (int)first;
             *(int*)((byte*)list + 4) = (int)last;
             *(int*)((byte*)list + 8) = (int)(first + 4);
