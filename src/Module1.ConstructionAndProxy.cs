@@ -3,7 +3,7 @@ using System;
 
 internal partial class Module1
 {
-    internal static unsafe void Construct(std.hj* allocator, ns1__sdk_USCOREstatus_USCOREt** _Ptr, ns1__sdk_USCOREstatus_USCOREt** value)
+    internal static unsafe void Construct(std.allocator_status* allocator, ns1__sdk_USCOREstatus_USCOREt** _Ptr, ns1__sdk_USCOREstatus_USCOREt** value)
     {
         // A null slot is skipped without writing. Only the low 32 bits of the pointer are copied,
         // so this relies on 4-byte pointers.
@@ -13,7 +13,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void Emplace(std.hj* allocator, ns1__sdk_USCOREstatus_USCOREt** _Ptr, ns1__sdk_USCOREstatus_USCOREt** value)
+    internal static unsafe void Emplace(std.allocator_status* allocator, ns1__sdk_USCOREstatus_USCOREt** _Ptr, ns1__sdk_USCOREstatus_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -34,7 +34,7 @@ internal partial class Module1
         return (ns1__sdk_USCOREstatus_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** CopyRange(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std.fm* _Al)
+    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** CopyRange(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std._Wrap_alloc_status* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         // Same bytewise copy as CopyMemmove. The allocator is ignored because moving raw pointers needs no
@@ -43,7 +43,7 @@ internal partial class Module1
         return (ns1__sdk_USCOREstatus_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe void Construct(std.hm* allocator, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** value)
+    internal static unsafe void Construct(std.allocator_generic_option* allocator, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -51,7 +51,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void Emplace(std.hm* allocator, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** value)
+    internal static unsafe void Emplace(std.allocator_generic_option* allocator, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -59,7 +59,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void Construct(std.hp* allocator, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCORErequest_USCOREt** value)
+    internal static unsafe void Construct(std.allocator_task_request* allocator, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCORErequest_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -67,7 +67,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void Emplace(std.hp* allocator, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCORErequest_USCOREt** value)
+    internal static unsafe void Emplace(std.allocator_task_request* allocator, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCORErequest_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -75,7 +75,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void Construct(std.hs* allocator, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** value)
+    internal static unsafe void Construct(std.allocator_configuration_tagRequest* allocator, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -83,7 +83,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void Emplace(std.hs* allocator, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** value)
+    internal static unsafe void Emplace(std.allocator_configuration_tagRequest* allocator, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -115,7 +115,7 @@ internal partial class Module1
     /// Bytewise copy of a restore-point pointer range. It returns the slot after the last copied
     /// entry.
     /// </summary>
-    internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** MoveRange(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std.ek* _Al)
+    internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** MoveRange(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std._Wrap_alloc_restorePoint_data* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -125,42 +125,42 @@ internal partial class Module1
     /// <summary>
     /// Bytewise copy of a contact pointer range. It returns the slot after the last copied entry.
     /// </summary>
-    internal static unsafe ns1__sdk_USCOREcontact_USCOREt** MoveRange(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std.en* _Al)
+    internal static unsafe ns1__sdk_USCOREcontact_USCOREt** MoveRange(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std._Wrap_alloc_contact* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREcontact_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** CopyRange(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std.eq* _Al)
+    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** CopyRange(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std._Wrap_alloc_task_perform_Result* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std.et* _Al)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std._Wrap_alloc_configuration_set_Result* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std.ew* _Al)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std._Wrap_alloc_configuration* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREconfiguration_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREuser_USCOREt** MoveRange(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std.ez* _Al)
+    internal static unsafe ns1__sdk_USCOREuser_USCOREt** MoveRange(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std._Wrap_alloc_user* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREuser_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest, std.fc* _Al)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest, std._Wrap_alloc_configuration_setRequst* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -171,7 +171,7 @@ internal partial class Module1
     /// Bytewise copy of an incoming-message pointer range. It returns the slot after the last
     /// copied entry.
     /// </summary>
-    internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** MoveRange(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std.fg* _Al)
+    internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** MoveRange(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std._Wrap_alloc_messages_incomming* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -179,36 +179,36 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Forwards to ConstructString with the allocator reinterpreted as std.hg*. This only holds while the two
+    /// Forwards to ConstructString with the allocator reinterpreted as std.allocator_string*. This only holds while the two
     /// allocator types share one layout.
     /// </summary>
-    internal static unsafe void ConstructStringAt(std.fj* allocator, std.basic_string* _Ptr, std.basic_string* value)
+    internal static unsafe void ConstructStringAt(std._Wrap_alloc_string* allocator, std.basic_string* _Ptr, std.basic_string* value)
     {
-        ConstructString((std.hg*)allocator, _Ptr, value);
+        ConstructString((std.allocator_string*)allocator, _Ptr, value);
     }
 
-    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** UninitializedMove(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std.fm* _Al)
+    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** UninitializedMove(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std._Wrap_alloc_status* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREstatus_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** CopyRange(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest, std.fp* _Al)
+    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** CopyRange(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest, std._Wrap_alloc_generic_option* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** CopyRange(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest, std.fs* _Al)
+    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** CopyRange(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest, std._Wrap_alloc_task_request* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest, std.fv* _Al)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest, std._Wrap_alloc_configuration_tagRequest* _Al)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -219,7 +219,7 @@ internal partial class Module1
     /// Relocation form chosen by the trivial-pointer tag. The iterator and move categories only
     /// select this overload and are not used in the body.
     /// </summary>
-    internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** MoveRangeUnchecked(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std.ek* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** MoveRangeUnchecked(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std._Wrap_alloc_restorePoint_data* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -234,49 +234,49 @@ internal partial class Module1
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCOREcontact_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std.en* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREcontact_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std._Wrap_alloc_contact* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREcontact_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std.eq* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std._Wrap_alloc_task_perform_Result* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std.et* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std._Wrap_alloc_configuration_set_Result* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std.ew* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std._Wrap_alloc_configuration* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREconfiguration_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREuser_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std.ez* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREuser_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std._Wrap_alloc_user* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREuser_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std.fg* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std._Wrap_alloc_messages_incomming* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
         return (ns1__sdk_USCOREmessages_USCOREincomming_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
-    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std.fm* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std._Wrap_alloc_status* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -292,7 +292,7 @@ internal partial class Module1
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** CopyRangeUnchecked(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std.ek* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** CopyRangeUnchecked(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std._Wrap_alloc_restorePoint_data* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -304,7 +304,7 @@ internal partial class Module1
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCOREcontact_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std.en* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREcontact_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std._Wrap_alloc_contact* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -316,7 +316,7 @@ internal partial class Module1
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** UninitializedMoveUnchecked(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std.eq* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** UninitializedMoveUnchecked(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std._Wrap_alloc_task_perform_Result* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -328,7 +328,7 @@ internal partial class Module1
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** UninitializedMoveUnchecked(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std.et* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** UninitializedMoveUnchecked(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std._Wrap_alloc_configuration_set_Result* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -340,7 +340,7 @@ internal partial class Module1
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** UninitializedMoveUnchecked(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std.ew* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** UninitializedMoveUnchecked(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std._Wrap_alloc_configuration* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -352,7 +352,7 @@ internal partial class Module1
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCOREuser_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std.ez* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREuser_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std._Wrap_alloc_user* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -364,7 +364,7 @@ internal partial class Module1
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest, std.fc* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest, std._Wrap_alloc_configuration_setRequst* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -376,7 +376,7 @@ internal partial class Module1
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std.fg* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std._Wrap_alloc_messages_incomming* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -394,7 +394,7 @@ internal partial class Module1
     /// <summary>
     /// Allocator-aware construct step. The work is done by ConstructString.
     /// </summary>
-    internal static unsafe void EmplaceString(std.hg* _Al, std.basic_string* _Ptr, std.basic_string* value)
+    internal static unsafe void EmplaceString(std.allocator_string* _Al, std.basic_string* _Ptr, std.basic_string* value)
     {
         ConstructString(_Al, _Ptr, value);
     }
@@ -404,7 +404,7 @@ internal partial class Module1
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** UninitializedMoveUnchecked(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std.fm* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** UninitializedMoveUnchecked(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std._Wrap_alloc_status* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -416,7 +416,7 @@ internal partial class Module1
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest, std.fp* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest, std._Wrap_alloc_generic_option* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -428,7 +428,7 @@ internal partial class Module1
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest, std.fs* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest, std._Wrap_alloc_task_request* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -440,7 +440,7 @@ internal partial class Module1
         return tag;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest, std.fv* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest, std._Wrap_alloc_configuration_tagRequest* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
         uint _Count = (uint)(int)((nint)_Last - (nint)_First);
         memmove((void*)_Dest, (void*)_First, _Count);
@@ -448,11 +448,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same forwarding as ConstructStringAt, with the allocator reinterpreted as std.hg*.
+    /// Same forwarding as ConstructStringAt, with the allocator reinterpreted as std.allocator_string*.
     /// </summary>
-    internal static unsafe void EmplaceString(std.fj* allocator, std.basic_string* _Ptr, std.basic_string* value)
+    internal static unsafe void EmplaceString(std._Wrap_alloc_string* allocator, std.basic_string* _Ptr, std.basic_string* value)
     {
-        ConstructString((std.hg*)allocator, _Ptr, value);
+        ConstructString((std.allocator_string*)allocator, _Ptr, value);
     }
 
     /// <summary>
@@ -466,7 +466,7 @@ internal partial class Module1
     /// <summary>
     /// Allocator-aware construct step. The work is done by ConstructString.
     /// </summary>
-    internal static unsafe void ConstructStringAt(std.hg* _Al, std.basic_string* _Ptr, std.basic_string* value)
+    internal static unsafe void ConstructStringAt(std.allocator_string* _Al, std.basic_string* _Ptr, std.basic_string* value)
     {
         ConstructString(_Al, _Ptr, value);
     }

@@ -26,7 +26,7 @@ internal partial class Module1
     /// The same byte copy, into destination memory that holds no elements yet. The elements are
     /// plain pointers, so no per-element construction is needed. _Al is never read.
     /// </summary>
-    internal unsafe static ns1__sdk_USCOREstatus_USCOREt** UninitCopyStatuses(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std.fm* _Al)
+    internal unsafe static ns1__sdk_USCOREstatus_USCOREt** UninitCopyStatuses(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std._Wrap_alloc_status* _Al)
     {
         var _Count = (uint)_Last - (uint)_First;
         memmove(_Dest, _First, _Count);
@@ -47,7 +47,7 @@ internal partial class Module1
     /// places refer to the same record afterwards. A null _Ptr skips the write, and value is then
     /// not read. _Al is never read.
     /// </summary>
-    internal unsafe static void ConstructGenericOption(std.hm* _Al, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** value)
+    internal unsafe static void ConstructGenericOption(std.allocator_generic_option* _Al, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -64,7 +64,7 @@ internal partial class Module1
     /// <summary>
     /// Does the same as ConstructGenericOption; the allocator plays no part.
     /// </summary>
-    internal unsafe static void EmplaceGenericOption(std.hm* _Al, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** value)
+    internal unsafe static void EmplaceGenericOption(std.allocator_generic_option* _Al, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -78,7 +78,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static void ConstructTaskRequest(std.hp* _Al, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCORErequest_USCOREt** value)
+    internal unsafe static void ConstructTaskRequest(std.allocator_task_request* _Al, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCORErequest_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -92,7 +92,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static void EmplaceTaskRequest(std.hp* _Al, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCORErequest_USCOREt** value)
+    internal unsafe static void EmplaceTaskRequest(std.allocator_task_request* _Al, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCORErequest_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -106,7 +106,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static void ConstructTagRequest(std.hs* _Al, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** value)
+    internal unsafe static void ConstructTagRequest(std.allocator_configuration_tagRequest* _Al, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -120,7 +120,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static void EmplaceTagRequest(std.hs* _Al, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** value)
+    internal unsafe static void EmplaceTagRequest(std.allocator_configuration_tagRequest* _Al, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -132,7 +132,7 @@ internal partial class Module1
     /// <summary>
     /// Empty body, so target is left exactly as it was.
     /// </summary>
-    internal unsafe static void CopyAllocator(std.ek* target, std.ek* source, std.ax tag)
+    internal unsafe static void CopyAllocator(std._Wrap_alloc_restorePoint_data* target, std._Wrap_alloc_restorePoint_data* source, std.ax tag)
     {
     }
 
@@ -140,54 +140,54 @@ internal partial class Module1
     /// Empty body. The elements are plain pointers, so ending their lifetime needs no work. The
     /// records they point to are not released here.
     /// </summary>
-    internal unsafe static void DestroyRange(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** first, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** last, std.ek* allocator, std.ay tag)
+    internal unsafe static void DestroyRange(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** first, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** last, std._Wrap_alloc_restorePoint_data* allocator, std.ay tag)
     {
     }
 
 
-    internal unsafe static void CopyAllocator(std.en* target, std.en* source, std.ax tag)
+    internal unsafe static void CopyAllocator(std._Wrap_alloc_contact* target, std._Wrap_alloc_contact* source, std.ax tag)
     {
     }
 
-    internal unsafe static void DestroyRange(ns1__sdk_USCOREcontact_USCOREt** first, ns1__sdk_USCOREcontact_USCOREt** last, std.en* allocator, std.ay tag)
-    {
-    }
-
-
-    internal unsafe static void CopyAllocator(std.eq* target, std.eq* source, std.ax tag)
+    internal unsafe static void DestroyRange(ns1__sdk_USCOREcontact_USCOREt** first, ns1__sdk_USCOREcontact_USCOREt** last, std._Wrap_alloc_contact* allocator, std.ay tag)
     {
     }
 
 
-    internal unsafe static void CopyAllocator(std.et* target, std.et* source, std.ax tag)
+    internal unsafe static void CopyAllocator(std._Wrap_alloc_task_perform_Result* target, std._Wrap_alloc_task_perform_Result* source, std.ax tag)
     {
     }
 
 
-    internal unsafe static void CopyAllocator(std.ew* target, std.ew* source, std.ax tag)
+    internal unsafe static void CopyAllocator(std._Wrap_alloc_configuration_set_Result* target, std._Wrap_alloc_configuration_set_Result* source, std.ax tag)
     {
     }
 
 
-    internal unsafe static void CopyAllocator(std.ez* target, std.ez* source, std.ax tag)
-    {
-    }
-
-    internal unsafe static void DestroyRange(ns1__sdk_USCOREuser_USCOREt** first, ns1__sdk_USCOREuser_USCOREt** last, std.ez* allocator, std.ay tag)
+    internal unsafe static void CopyAllocator(std._Wrap_alloc_configuration* target, std._Wrap_alloc_configuration* source, std.ax tag)
     {
     }
 
 
-    internal unsafe static void CopyAllocator(std.fg* target, std.fg* source, std.ax tag)
+    internal unsafe static void CopyAllocator(std._Wrap_alloc_user* target, std._Wrap_alloc_user* source, std.ax tag)
     {
     }
 
-    internal unsafe static void DestroyRange(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** first, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** last, std.fg* allocator, std.ay tag)
+    internal unsafe static void DestroyRange(ns1__sdk_USCOREuser_USCOREt** first, ns1__sdk_USCOREuser_USCOREt** last, std._Wrap_alloc_user* allocator, std.ay tag)
     {
     }
 
 
-    internal unsafe static void CopyAllocator(std.fj* target, std.fj* source, std.ax tag)
+    internal unsafe static void CopyAllocator(std._Wrap_alloc_messages_incomming* target, std._Wrap_alloc_messages_incomming* source, std.ax tag)
+    {
+    }
+
+    internal unsafe static void DestroyRange(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** first, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** last, std._Wrap_alloc_messages_incomming* allocator, std.ay tag)
+    {
+    }
+
+
+    internal unsafe static void CopyAllocator(std._Wrap_alloc_string* target, std._Wrap_alloc_string* source, std.ax tag)
     {
     }
 
@@ -242,7 +242,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void CopyAllocator(std.fm* target, std.fm* source, std.ax tag)
+    internal unsafe static void CopyAllocator(std._Wrap_alloc_status* target, std._Wrap_alloc_status* source, std.ax tag)
     {
     }
 
@@ -250,56 +250,56 @@ internal partial class Module1
     /// Copies the pointers only, and overlapping ranges are allowed. _Al is never read. The result
     /// is _Dest advanced by the copied byte count.
     /// </summary>
-    internal unsafe static ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** CopyRestorePoints(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std.ek* _Al)
+    internal unsafe static ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** CopyRestorePoints(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std._Wrap_alloc_restorePoint_data* _Al)
     {
         var _Count = (uint)_Last - (uint)_First;
         memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt**)(_Count + (uint)_Dest);
     }
 
-    internal unsafe static ns1__sdk_USCOREcontact_USCOREt** CopyContacts(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std.en* _Al)
+    internal unsafe static ns1__sdk_USCOREcontact_USCOREt** CopyContacts(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std._Wrap_alloc_contact* _Al)
     {
         var _Count = (uint)_Last - (uint)_First;
         memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREcontact_USCOREt**)(_Count + (uint)_Dest);
     }
 
-    internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** CopyTaskResults(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std.eq* _Al)
+    internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** CopyTaskResults(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std._Wrap_alloc_task_perform_Result* _Al)
     {
         var _Count = (uint)_Last - (uint)_First;
         memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)(_Count + (uint)_Dest);
     }
 
-    internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** CopyConfigurationSetResults(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std.et* _Al)
+    internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** CopyConfigurationSetResults(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std._Wrap_alloc_configuration_set_Result* _Al)
     {
         var _Count = (uint)_Last - (uint)_First;
         memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)(_Count + (uint)_Dest);
     }
 
-    internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** CopyConfigurations(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std.ew* _Al)
+    internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** CopyConfigurations(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std._Wrap_alloc_configuration* _Al)
     {
         var _Count = (uint)_Last - (uint)_First;
         memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREconfiguration_USCOREt**)(_Count + (uint)_Dest);
     }
 
-    internal unsafe static ns1__sdk_USCOREuser_USCOREt** CopyUsers(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std.ez* _Al)
+    internal unsafe static ns1__sdk_USCOREuser_USCOREt** CopyUsers(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std._Wrap_alloc_user* _Al)
     {
         var _Count = (uint)_Last - (uint)_First;
         memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREuser_USCOREt**)(_Count + (uint)_Dest);
     }
 
-    internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** CopySetRequests(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest, std.fc* _Al)
+    internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** CopySetRequests(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest, std._Wrap_alloc_configuration_setRequst* _Al)
     {
         var _Count = (uint)_Last - (uint)_First;
         memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)(_Count + (uint)_Dest);
     }
 
-    internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** CopyIncomingMessages(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std.fg* _Al)
+    internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** CopyIncomingMessages(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std._Wrap_alloc_messages_incomming* _Al)
     {
         var _Count = (uint)_Last - (uint)_First;
         memmove(_Dest, _First, _Count);
@@ -309,28 +309,28 @@ internal partial class Module1
     /// <summary>
     /// Has the same body as UninitCopyStatuses. Callers may use either one; the results match.
     /// </summary>
-    internal unsafe static ns1__sdk_USCOREstatus_USCOREt** CopyStatuses(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std.fm* _Al)
+    internal unsafe static ns1__sdk_USCOREstatus_USCOREt** CopyStatuses(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std._Wrap_alloc_status* _Al)
     {
         var _Count = (uint)_Last - (uint)_First;
         memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREstatus_USCOREt**)(_Count + (uint)_Dest);
     }
 
-    internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** CopyGenericOptions(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest, std.fp* _Al)
+    internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** CopyGenericOptions(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest, std._Wrap_alloc_generic_option* _Al)
     {
         var _Count = (uint)_Last - (uint)_First;
         memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)(_Count + (uint)_Dest);
     }
 
-    internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt** CopyTaskRequests(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest, std.fs* _Al)
+    internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt** CopyTaskRequests(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest, std._Wrap_alloc_task_request* _Al)
     {
         var _Count = (uint)_Last - (uint)_First;
         memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)(_Count + (uint)_Dest);
     }
 
-    internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** CopyTagRequests(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest, std.fv* _Al)
+    internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** CopyTagRequests(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest, std._Wrap_alloc_configuration_tagRequest* _Al)
     {
         var _Count = (uint)_Last - (uint)_First;
         memmove(_Dest, _First, _Count);
@@ -343,62 +343,62 @@ internal partial class Module1
     /// U1 marshals the bool as a single byte.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool AllocatorsEqual(std.gh* left, std.gh* right)
+    internal unsafe static bool AllocatorsEqual(std.allocator_restorePoint_data* left, std.allocator_restorePoint_data* right)
     {
         return true;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool AllocatorsEqual(std.gk* left, std.gk* right)
-    {
-        return true;
-    }
-
-
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool AllocatorsEqual(std.gn* left, std.gn* right)
+    internal unsafe static bool AllocatorsEqual(std.allocator_contact* left, std.allocator_contact* right)
     {
         return true;
     }
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool AllocatorsEqual(std.gr* left, std.gr* right)
+    internal unsafe static bool AllocatorsEqual(std.allocator_task_perform_Result* left, std.allocator_task_perform_Result* right)
     {
         return true;
     }
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool AllocatorsEqual(std.gu* left, std.gu* right)
+    internal unsafe static bool AllocatorsEqual(std.allocator_configuration_set_Result* left, std.allocator_configuration_set_Result* right)
     {
         return true;
     }
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool AllocatorsEqual(std.gx* left, std.gx* right)
+    internal unsafe static bool AllocatorsEqual(std.allocator_configuration* left, std.allocator_configuration* right)
     {
         return true;
     }
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool AllocatorsEqual(std.hd* left, std.hd* right)
+    internal unsafe static bool AllocatorsEqual(std.allocator_user* left, std.allocator_user* right)
     {
         return true;
     }
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool AllocatorsEqual(std.hg* left, std.hg* right)
+    internal unsafe static bool AllocatorsEqual(std.allocator_messages_incomming* left, std.allocator_messages_incomming* right)
     {
         return true;
     }
 
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool AllocatorsEqual(std.hj* left, std.hj* right)
+    internal unsafe static bool AllocatorsEqual(std.allocator_string* left, std.allocator_string* right)
+    {
+        return true;
+    }
+
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool AllocatorsEqual(std.allocator_status* left, std.allocator_status* right)
     {
         return true;
     }
@@ -414,7 +414,7 @@ internal partial class Module1
     /// <summary>
     /// Copies the pointer only and skips the write when _Ptr is null. The allocator is never read.
     /// </summary>
-    internal unsafe static void ConstructRestorePoint(std.gh* allocator, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Ptr, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** value)
+    internal unsafe static void ConstructRestorePoint(std.allocator_restorePoint_data* allocator, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Ptr, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -423,7 +423,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void EmplaceRestorePoint(std.gh* allocator, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Ptr, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** value)
+    internal unsafe static void EmplaceRestorePoint(std.allocator_restorePoint_data* allocator, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Ptr, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -452,7 +452,7 @@ internal partial class Module1
     /// The destination holds no elements yet. A plain pointer needs no construction, so the byte
     /// copy is enough.
     /// </summary>
-    internal unsafe static ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** UninitCopyRestorePoints(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std.ek* _Al)
+    internal unsafe static ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** UninitCopyRestorePoints(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std._Wrap_alloc_restorePoint_data* _Al)
     {
         var _Count = (uint)_Last - (uint)_First;
         memmove(_Dest, _First, _Count);
@@ -473,7 +473,7 @@ internal partial class Module1
     /// <summary>
     /// Both Construct and Emplace for contacts perform the same shallow pointer store.
     /// </summary>
-    internal unsafe static void ConstructContact(std.gk* allocator, ns1__sdk_USCOREcontact_USCOREt** _Ptr, ns1__sdk_USCOREcontact_USCOREt** value)
+    internal unsafe static void ConstructContact(std.allocator_contact* allocator, ns1__sdk_USCOREcontact_USCOREt** _Ptr, ns1__sdk_USCOREcontact_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -482,7 +482,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void EmplaceContact(std.gk* allocator, ns1__sdk_USCOREcontact_USCOREt** _Ptr, ns1__sdk_USCOREcontact_USCOREt** value)
+    internal unsafe static void EmplaceContact(std.allocator_contact* allocator, ns1__sdk_USCOREcontact_USCOREt** _Ptr, ns1__sdk_USCOREcontact_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -503,7 +503,7 @@ internal partial class Module1
         return _Src;
     }
 
-    internal unsafe static ns1__sdk_USCOREcontact_USCOREt** UninitCopyContacts(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std.en* _Al)
+    internal unsafe static ns1__sdk_USCOREcontact_USCOREt** UninitCopyContacts(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std._Wrap_alloc_contact* _Al)
     {
         var _Count = (uint)_Last - (uint)_First;
         memmove(_Dest, _First, _Count);
@@ -520,7 +520,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal unsafe static void ConstructTaskResult(std.gn* allocator, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** value)
+    internal unsafe static void ConstructTaskResult(std.allocator_task_perform_Result* allocator, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -529,7 +529,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void EmplaceTaskResult(std.gn* allocator, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** value)
+    internal unsafe static void EmplaceTaskResult(std.allocator_task_perform_Result* allocator, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -545,7 +545,7 @@ internal partial class Module1
         return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)(_Count + (uint)_Dest);
     }
 
-    internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** UninitCopyTaskResults(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std.eq* _Al)
+    internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** UninitCopyTaskResults(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std._Wrap_alloc_task_perform_Result* _Al)
     {
         var _Count = (uint)_Last - (uint)_First;
         memmove(_Dest, _First, _Count);
@@ -553,7 +553,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void ConstructConfigurationSetResult(std.gr* allocator, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** value)
+    internal unsafe static void ConstructConfigurationSetResult(std.allocator_configuration_set_Result* allocator, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -562,7 +562,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void EmplaceConfigurationSetResult(std.gr* allocator, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** value)
+    internal unsafe static void EmplaceConfigurationSetResult(std.allocator_configuration_set_Result* allocator, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -578,7 +578,7 @@ internal partial class Module1
         return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)(_Count + (uint)_Dest);
     }
 
-    internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** UninitCopyConfigurationSetResults(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std.et* _Al)
+    internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** UninitCopyConfigurationSetResults(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std._Wrap_alloc_configuration_set_Result* _Al)
     {
         var _Count = (uint)_Last - (uint)_First;
         memmove(_Dest, _First, _Count);
@@ -586,7 +586,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void ConstructConfiguration(std.gu* allocator, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREt** value)
+    internal unsafe static void ConstructConfiguration(std.allocator_configuration* allocator, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -595,7 +595,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void EmplaceConfiguration(std.gu* allocator, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREt** value)
+    internal unsafe static void EmplaceConfiguration(std.allocator_configuration* allocator, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -611,7 +611,7 @@ internal partial class Module1
         return (ns1__sdk_USCOREconfiguration_USCOREt**)(_Count + (uint)_Dest);
     }
 
-    internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** UninitCopyConfigurations(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std.ew* _Al)
+    internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** UninitCopyConfigurations(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std._Wrap_alloc_configuration* _Al)
     {
         var _Count = (uint)_Last - (uint)_First;
         memmove(_Dest, _First, _Count);
@@ -619,7 +619,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void ConstructUser(std.gx* allocator, ns1__sdk_USCOREuser_USCOREt** _Ptr, ns1__sdk_USCOREuser_USCOREt** value)
+    internal unsafe static void ConstructUser(std.allocator_user* allocator, ns1__sdk_USCOREuser_USCOREt** _Ptr, ns1__sdk_USCOREuser_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -628,7 +628,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void EmplaceUser(std.gx* allocator, ns1__sdk_USCOREuser_USCOREt** _Ptr, ns1__sdk_USCOREuser_USCOREt** value)
+    internal unsafe static void EmplaceUser(std.allocator_user* allocator, ns1__sdk_USCOREuser_USCOREt** _Ptr, ns1__sdk_USCOREuser_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -649,7 +649,7 @@ internal partial class Module1
         return _Src;
     }
 
-    internal unsafe static ns1__sdk_USCOREuser_USCOREt** UninitCopyUsers(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std.ez* _Al)
+    internal unsafe static ns1__sdk_USCOREuser_USCOREt** UninitCopyUsers(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std._Wrap_alloc_user* _Al)
     {
         var _Count = (uint)_Last - (uint)_First;
         memmove(_Dest, _First, _Count);
@@ -666,7 +666,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal unsafe static void ConstructSetRequest(std.ha* allocator, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** value)
+    internal unsafe static void ConstructSetRequest(std.allocator_configuration_setRequst* allocator, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -675,7 +675,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void EmplaceSetRequest(std.ha* allocator, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** value)
+    internal unsafe static void EmplaceSetRequest(std.allocator_configuration_setRequst* allocator, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -684,7 +684,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void ConstructIncomingMessage(std.hd* allocator, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Ptr, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** value)
+    internal unsafe static void ConstructIncomingMessage(std.allocator_messages_incomming* allocator, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Ptr, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -693,7 +693,7 @@ internal partial class Module1
     }
 
 
-    internal unsafe static void EmplaceIncomingMessage(std.hd* allocator, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Ptr, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** value)
+    internal unsafe static void EmplaceIncomingMessage(std.allocator_messages_incomming* allocator, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Ptr, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** value)
     {
         if (_Ptr != null)
         {
@@ -714,7 +714,7 @@ internal partial class Module1
         return _Src;
     }
 
-    internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** UninitCopyIncomingMessages(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std.fg* _Al)
+    internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** UninitCopyIncomingMessages(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std._Wrap_alloc_messages_incomming* _Al)
     {
         var _Count = (uint)_Last - (uint)_First;
         memmove(_Dest, _First, _Count);

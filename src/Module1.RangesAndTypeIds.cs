@@ -8,28 +8,28 @@ internal partial class Module1
     /// Empty on purpose. Destroying a raw pointer does nothing, so the records in [first, last) are
     /// not freed here, and whoever owns them must delete them separately.
     /// </summary>
-    internal static unsafe void DestroyRange(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** first, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** last, std.eq* allocator, std.ay tag)
+    internal static unsafe void DestroyRange(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** first, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** last, std._Wrap_alloc_task_perform_Result* allocator, std.ay tag)
     {
     }
 
     /// <summary>
     /// Identity forwarding that passes the same pointer through unchanged.
     /// </summary>
-    internal static unsafe std.gr* Forward(std.gr* argument)
+    internal static unsafe std.allocator_configuration_set_Result* Forward(std.allocator_configuration_set_Result* argument)
     {
         return argument;
     }
 
-    internal static unsafe void DestroyRange(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** first, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** last, std.et* allocator, std.ay tag)
+    internal static unsafe void DestroyRange(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** first, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** last, std._Wrap_alloc_configuration_set_Result* allocator, std.ay tag)
     {
     }
 
-    internal static unsafe std.gu* Forward(std.gu* argument)
+    internal static unsafe std.allocator_configuration* Forward(std.allocator_configuration* argument)
     {
         return argument;
     }
 
-    internal static unsafe void DestroyRange(ns1__sdk_USCOREconfiguration_USCOREt** first, ns1__sdk_USCOREconfiguration_USCOREt** last, std.ew* allocator, std.ay tag)
+    internal static unsafe void DestroyRange(ns1__sdk_USCOREconfiguration_USCOREt** first, ns1__sdk_USCOREconfiguration_USCOREt** last, std._Wrap_alloc_configuration* allocator, std.ay tag)
     {
     }
 
@@ -37,44 +37,44 @@ internal partial class Module1
     /// Does nothing. The allocators carry no state, so there is nothing to carry across when a
     /// container is assigned.
     /// </summary>
-    internal static unsafe void PropagateAllocator(std.fc* left, std.fc* right, std.ax tag)
+    internal static unsafe void PropagateAllocator(std._Wrap_alloc_configuration_setRequst* left, std._Wrap_alloc_configuration_setRequst* right, std.ax tag)
     {
     }
 
-    internal static unsafe void DestroyRange(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** first, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** last, std.fc* allocator, std.ay tag)
+    internal static unsafe void DestroyRange(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** first, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** last, std._Wrap_alloc_configuration_setRequst* allocator, std.ay tag)
     {
     }
 
-    internal static unsafe std.hj* Forward(std.hj* argument)
+    internal static unsafe std.allocator_status* Forward(std.allocator_status* argument)
     {
         return argument;
     }
 
-    internal static unsafe void DestroyRange(ns1__sdk_USCOREstatus_USCOREt** first, ns1__sdk_USCOREstatus_USCOREt** last, std.fm* allocator, std.ay tag)
+    internal static unsafe void DestroyRange(ns1__sdk_USCOREstatus_USCOREt** first, ns1__sdk_USCOREstatus_USCOREt** last, std._Wrap_alloc_status* allocator, std.ay tag)
     {
     }
 
-    internal static unsafe void PropagateAllocator(std.fp* left, std.fp* right, std.ax tag)
+    internal static unsafe void PropagateAllocator(std._Wrap_alloc_generic_option* left, std._Wrap_alloc_generic_option* right, std.ax tag)
     {
     }
 
-    internal static unsafe void DestroyRange(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** first, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** last, std.fp* allocator, std.ay tag)
+    internal static unsafe void DestroyRange(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** first, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** last, std._Wrap_alloc_generic_option* allocator, std.ay tag)
     {
     }
 
-    internal static unsafe void PropagateAllocator(std.fs* left, std.fs* right, std.ax tag)
+    internal static unsafe void PropagateAllocator(std._Wrap_alloc_task_request* left, std._Wrap_alloc_task_request* right, std.ax tag)
     {
     }
 
-    internal static unsafe void DestroyRange(ns1__sdk_USCOREtask_USCORErequest_USCOREt** first, ns1__sdk_USCOREtask_USCORErequest_USCOREt** last, std.fs* allocator, std.ay tag)
+    internal static unsafe void DestroyRange(ns1__sdk_USCOREtask_USCORErequest_USCOREt** first, ns1__sdk_USCOREtask_USCORErequest_USCOREt** last, std._Wrap_alloc_task_request* allocator, std.ay tag)
     {
     }
 
-    internal static unsafe void PropagateAllocator(std.fv* left, std.fv* right, std.ax tag)
+    internal static unsafe void PropagateAllocator(std._Wrap_alloc_configuration_tagRequest* left, std._Wrap_alloc_configuration_tagRequest* right, std.ax tag)
     {
     }
 
-    internal static unsafe void DestroyRange(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** first, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** last, std.fv* allocator, std.ay tag)
+    internal static unsafe void DestroyRange(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** first, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** last, std._Wrap_alloc_configuration_tagRequest* allocator, std.ay tag)
     {
     }
 
@@ -82,11 +82,11 @@ internal partial class Module1
     /// Swapping stateless allocators has no effect, so containers can swap their buffers without
     /// touching their allocators.
     /// </summary>
-    internal static unsafe void SwapAllocators(std.ga* left, std.ga* right, std.ay tag)
+    internal static unsafe void SwapAllocators(std.allocator_char* left, std.allocator_char* right, std.ay tag)
     {
     }
 
-    internal static unsafe void PropagateAllocator(std.ga* left, std.ga* right, std.ax tag)
+    internal static unsafe void PropagateAllocator(std.allocator_char* left, std.allocator_char* right, std.ax tag)
     {
     }
 
@@ -94,27 +94,27 @@ internal partial class Module1
     /// Returns the target's own allocator. A copied container never takes on the allocator of its
     /// source.
     /// </summary>
-    internal static unsafe std.eq* SelectAllocatorForCopy(std.eq* result, std.eq* source)
+    internal static unsafe std._Wrap_alloc_task_perform_Result* SelectAllocatorForCopy(std._Wrap_alloc_task_perform_Result* result, std._Wrap_alloc_task_perform_Result* source)
     {
         return result;
     }
 
-    internal static unsafe std.et* SelectAllocatorForCopy(std.et* result, std.et* source)
+    internal static unsafe std._Wrap_alloc_configuration_set_Result* SelectAllocatorForCopy(std._Wrap_alloc_configuration_set_Result* result, std._Wrap_alloc_configuration_set_Result* source)
     {
         return result;
     }
 
-    internal static unsafe std.ew* SelectAllocatorForCopy(std.ew* result, std.ew* source)
+    internal static unsafe std._Wrap_alloc_configuration* SelectAllocatorForCopy(std._Wrap_alloc_configuration* result, std._Wrap_alloc_configuration* source)
     {
         return result;
     }
 
-    internal static unsafe std.fm* SelectAllocatorForCopy(std.fm* result, std.fm* source)
+    internal static unsafe std._Wrap_alloc_status* SelectAllocatorForCopy(std._Wrap_alloc_status* result, std._Wrap_alloc_status* source)
     {
         return result;
     }
 
-    internal static unsafe std.ga* SelectAllocatorForCopy(std.ga* result, std.ga* source)
+    internal static unsafe std.allocator_char* SelectAllocatorForCopy(std.allocator_char* result, std.allocator_char* source)
     {
         return result;
     }
@@ -124,25 +124,25 @@ internal partial class Module1
     /// instead of copying element by element. Marshalled as one byte to match a native bool.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AllocatorsEqual(std.ha* left, std.ha* right)
+    internal static unsafe bool AllocatorsEqual(std.allocator_configuration_setRequst* left, std.allocator_configuration_setRequst* right)
     {
         return true;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AllocatorsEqual(std.hm* left, std.hm* right)
+    internal static unsafe bool AllocatorsEqual(std.allocator_generic_option* left, std.allocator_generic_option* right)
     {
         return true;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AllocatorsEqual(std.hp* left, std.hp* right)
+    internal static unsafe bool AllocatorsEqual(std.allocator_task_request* left, std.allocator_task_request* right)
     {
         return true;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AllocatorsEqual(std.hs* left, std.hs* right)
+    internal static unsafe bool AllocatorsEqual(std.allocator_configuration_tagRequest* left, std.allocator_configuration_tagRequest* right)
     {
         return true;
     }
@@ -175,7 +175,7 @@ internal partial class Module1
     /// Moves only the stored pointers, not the records they point to. Both ranges keep referring to
     /// the same records, so ownership of each record stays with whoever held it before the move.
     /// </summary>
-    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** MoveRange(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** first, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** destination, std.eq* allocator)
+    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** MoveRange(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** first, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** destination, std._Wrap_alloc_task_perform_Result* allocator)
     {
         // Byte length of the half-open range [first, last). last must not precede first; an empty
         // range gives 0 and memmove copies nothing. Example: three 8-byte pointers give 24 bytes.
@@ -199,7 +199,7 @@ internal partial class Module1
         return destination;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** MoveRange(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** first, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** destination, std.et* allocator)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** MoveRange(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** first, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** destination, std._Wrap_alloc_configuration_set_Result* allocator)
     {
         uint byteCount = (uint)((byte*)last - (byte*)first);
         memmove(destination, first, byteCount);
@@ -217,7 +217,7 @@ internal partial class Module1
         return destination;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** MoveRange(ns1__sdk_USCOREconfiguration_USCOREt** first, ns1__sdk_USCOREconfiguration_USCOREt** last, ns1__sdk_USCOREconfiguration_USCOREt** destination, std.ew* allocator)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** MoveRange(ns1__sdk_USCOREconfiguration_USCOREt** first, ns1__sdk_USCOREconfiguration_USCOREt** last, ns1__sdk_USCOREconfiguration_USCOREt** destination, std._Wrap_alloc_configuration* allocator)
     {
         uint byteCount = (uint)((byte*)last - (byte*)first);
         memmove(destination, first, byteCount);
@@ -242,7 +242,7 @@ internal partial class Module1
         return source;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** MoveRange(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** first, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** destination, std.fc* allocator)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** MoveRange(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** first, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** destination, std._Wrap_alloc_configuration_setRequst* allocator)
     {
         uint byteCount = (uint)((byte*)last - (byte*)first);
         memmove(destination, first, byteCount);
@@ -266,7 +266,7 @@ internal partial class Module1
         return destination;
     }
 
-    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** MoveRange(ns1__sdk_USCOREstatus_USCOREt** first, ns1__sdk_USCOREstatus_USCOREt** last, ns1__sdk_USCOREstatus_USCOREt** destination, std.fm* allocator)
+    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** MoveRange(ns1__sdk_USCOREstatus_USCOREt** first, ns1__sdk_USCOREstatus_USCOREt** last, ns1__sdk_USCOREstatus_USCOREt** destination, std._Wrap_alloc_status* allocator)
     {
         uint byteCount = (uint)((byte*)last - (byte*)first);
         memmove(destination, first, byteCount);
@@ -285,7 +285,7 @@ internal partial class Module1
         return source;
     }
 
-    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** MoveRange(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** first, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** destination, std.fp* allocator)
+    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** MoveRange(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** first, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** destination, std._Wrap_alloc_generic_option* allocator)
     {
         uint byteCount = (uint)((byte*)last - (byte*)first);
         memmove(destination, first, byteCount);
@@ -310,7 +310,7 @@ internal partial class Module1
         return source;
     }
 
-    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** MoveRange(ns1__sdk_USCOREtask_USCORErequest_USCOREt** first, ns1__sdk_USCOREtask_USCORErequest_USCOREt** last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** destination, std.fs* allocator)
+    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** MoveRange(ns1__sdk_USCOREtask_USCORErequest_USCOREt** first, ns1__sdk_USCOREtask_USCORErequest_USCOREt** last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** destination, std._Wrap_alloc_task_request* allocator)
     {
         uint byteCount = (uint)((byte*)last - (byte*)first);
         memmove(destination, first, byteCount);
@@ -335,7 +335,7 @@ internal partial class Module1
         return source;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** MoveRange(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** first, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** destination, std.fv* allocator)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** MoveRange(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** first, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** destination, std._Wrap_alloc_configuration_tagRequest* allocator)
     {
         uint byteCount = (uint)((byte*)last - (byte*)first);
         memmove(destination, first, byteCount);
@@ -348,22 +348,22 @@ internal partial class Module1
         return destination;
     }
 
-    internal static unsafe std.eq* Forward(std.eq* argument)
+    internal static unsafe std._Wrap_alloc_task_perform_Result* Forward(std._Wrap_alloc_task_perform_Result* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.et* Forward(std.et* argument)
+    internal static unsafe std._Wrap_alloc_configuration_set_Result* Forward(std._Wrap_alloc_configuration_set_Result* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.ew* Forward(std.ew* argument)
+    internal static unsafe std._Wrap_alloc_configuration* Forward(std._Wrap_alloc_configuration* argument)
     {
         return argument;
     }
 
-    internal static unsafe std.fm* Forward(std.fm* argument)
+    internal static unsafe std._Wrap_alloc_status* Forward(std._Wrap_alloc_status* argument)
     {
         return argument;
     }
@@ -405,7 +405,7 @@ internal partial class Module1
     /// Same bitwise move as MoveRange. The category and tag arguments only pick this overload and
     /// are never read.
     /// </summary>
-    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** first, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** destination, std.eq* allocator, std._Really_trivial_ptr_iterator_tag category, std.ay tag)
+    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** first, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** destination, std._Wrap_alloc_task_perform_Result* allocator, std._Really_trivial_ptr_iterator_tag category, std.ay tag)
     {
         // The count is narrowed to uint, so a range must stay below 4 GiB of pointer slots for the
         // byte count to be exact.
@@ -419,7 +419,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** first, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** destination, std.et* allocator, std._Really_trivial_ptr_iterator_tag category, std.ay tag)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** first, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** destination, std._Wrap_alloc_configuration_set_Result* allocator, std._Really_trivial_ptr_iterator_tag category, std.ay tag)
     {
         uint byteCount = (uint)((byte*)last - (byte*)first);
         memmove(destination, first, byteCount);
@@ -431,14 +431,14 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREconfiguration_USCOREt** first, ns1__sdk_USCOREconfiguration_USCOREt** last, ns1__sdk_USCOREconfiguration_USCOREt** destination, std.ew* allocator, std._Really_trivial_ptr_iterator_tag category, std.ay tag)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREconfiguration_USCOREt** first, ns1__sdk_USCOREconfiguration_USCOREt** last, ns1__sdk_USCOREconfiguration_USCOREt** destination, std._Wrap_alloc_configuration* allocator, std._Really_trivial_ptr_iterator_tag category, std.ay tag)
     {
         uint byteCount = (uint)((byte*)last - (byte*)first);
         memmove(destination, first, byteCount);
         return (ns1__sdk_USCOREconfiguration_USCOREt**)((byte*)destination + byteCount);
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** first, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** destination, std.fc* allocator, std._Really_trivial_ptr_iterator_tag category, std.ay tag)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** first, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** destination, std._Wrap_alloc_configuration_setRequst* allocator, std._Really_trivial_ptr_iterator_tag category, std.ay tag)
     {
         uint byteCount = (uint)((byte*)last - (byte*)first);
         memmove(destination, first, byteCount);
@@ -450,28 +450,28 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREstatus_USCOREt** first, ns1__sdk_USCOREstatus_USCOREt** last, ns1__sdk_USCOREstatus_USCOREt** destination, std.fm* allocator, std._Really_trivial_ptr_iterator_tag category, std.ay tag)
+    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREstatus_USCOREt** first, ns1__sdk_USCOREstatus_USCOREt** last, ns1__sdk_USCOREstatus_USCOREt** destination, std._Wrap_alloc_status* allocator, std._Really_trivial_ptr_iterator_tag category, std.ay tag)
     {
         uint byteCount = (uint)((byte*)last - (byte*)first);
         memmove(destination, first, byteCount);
         return (ns1__sdk_USCOREstatus_USCOREt**)((byte*)destination + byteCount);
     }
 
-    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** first, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** destination, std.fp* allocator, std._Really_trivial_ptr_iterator_tag category, std.ay tag)
+    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** first, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** destination, std._Wrap_alloc_generic_option* allocator, std._Really_trivial_ptr_iterator_tag category, std.ay tag)
     {
         uint byteCount = (uint)((byte*)last - (byte*)first);
         memmove(destination, first, byteCount);
         return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)((byte*)destination + byteCount);
     }
 
-    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREtask_USCORErequest_USCOREt** first, ns1__sdk_USCOREtask_USCORErequest_USCOREt** last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** destination, std.fs* allocator, std._Really_trivial_ptr_iterator_tag category, std.ay tag)
+    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREtask_USCORErequest_USCOREt** first, ns1__sdk_USCOREtask_USCORErequest_USCOREt** last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** destination, std._Wrap_alloc_task_request* allocator, std._Really_trivial_ptr_iterator_tag category, std.ay tag)
     {
         uint byteCount = (uint)((byte*)last - (byte*)first);
         memmove(destination, first, byteCount);
         return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)((byte*)destination + byteCount);
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** first, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** destination, std.fv* allocator, std._Really_trivial_ptr_iterator_tag category, std.ay tag)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** first, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** destination, std._Wrap_alloc_configuration_tagRequest* allocator, std._Really_trivial_ptr_iterator_tag category, std.ay tag)
     {
         uint byteCount = (uint)((byte*)last - (byte*)first);
         memmove(destination, first, byteCount);

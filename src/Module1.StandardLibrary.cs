@@ -212,7 +212,7 @@ internal partial class Module1
     /// <summary>
     /// Builds a string at _Ptr, whose memory holds none yet, as a copy of value.
     /// </summary>
-    internal unsafe static void ConstructString(std.hg* _Al, std.basic_string* _Ptr, std.basic_string* value)
+    internal unsafe static void ConstructString(std.allocator_string* _Al, std.basic_string* _Ptr, std.basic_string* value)
     {
         StringInit(_Ptr);
         StringAssign(_Ptr, value, 0U, uint.MaxValue);
@@ -221,11 +221,11 @@ internal partial class Module1
     /// <summary>
     /// Builds _Count copies of *_Pval in the raw slots from _First on.
     /// </summary>
-    internal unsafe static void UninitializedFill(std.basic_string* _First, uint _Count, std.basic_string* _Pval, std.fj* _Al, std.ax tag)
+    internal unsafe static void UninitializedFill(std.basic_string* _First, uint _Count, std.basic_string* _Pval, std._Wrap_alloc_string* _Al, std.ax tag)
     {
         for (uint i = 0U; i < _Count; i++)
         {
-            ConstructString((std.hg*)_Al, (std.basic_string*)((byte*)_First + i * 24U), _Pval);
+            ConstructString((std.allocator_string*)_Al, (std.basic_string*)((byte*)_First + i * 24U), _Pval);
         }
     }
 

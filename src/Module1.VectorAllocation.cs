@@ -6,14 +6,14 @@ internal partial class Module1
     /// Returns the same address under another type, with no offset added. Both layouts must start
     /// at the same address. GetValueConst below does the same.
     /// </summary>
-    internal static unsafe std.gm* GetValue(std.gl* a)
+    internal static unsafe std._Vector_val_task_perform_Result* GetValue(std._Compressed_pair_task_perform_Result* a)
     {
-        return (std.gm*)a;
+        return (std._Vector_val_task_perform_Result*)a;
     }
 
-    internal static unsafe std.gm* GetValueConst(std.gl* a)
+    internal static unsafe std._Vector_val_task_perform_Result* GetValueConst(std._Compressed_pair_task_perform_Result* a)
     {
-        return (std.gm*)a;
+        return (std._Vector_val_task_perform_Result*)a;
     }
 
     /// <summary>
@@ -21,7 +21,7 @@ internal partial class Module1
     /// largest count of 4-byte entries whose byte total still fits in a uint. Neither argument is
     /// read, and the other size helpers in this file return the same constant.
     /// </summary>
-    internal static unsafe uint MaxSize(std.eq* a, std._Nil nil)
+    internal static unsafe uint MaxSize(std._Wrap_alloc_task_perform_Result* a, std._Nil nil)
     {
         return 1073741823u;
     }
@@ -31,7 +31,7 @@ internal partial class Module1
     /// pointer only in a 32-bit process. The list argument is not read. The same pattern repeats
     /// for each record type below.
     /// </summary>
-    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** Allocate(std.gn* a, uint _Count)
+    internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** Allocate(std.allocator_task_perform_Result* a, uint _Count)
     {
         return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)Allocate(_Count, 4u, true);
     }
@@ -39,162 +39,162 @@ internal partial class Module1
     /// <summary>
     /// Returns the left operand as it is. Nothing is copied from _Right.
     /// </summary>
-    internal static unsafe std.gn* ConstructAllocator(std.gn* a, std.gn* _Right)
+    internal static unsafe std.allocator_task_perform_Result* ConstructAllocator(std.allocator_task_perform_Result* a, std.allocator_task_perform_Result* _Right)
     {
         return a;
     }
 
-    internal static unsafe std.gq* GetValue(std.gp* a)
+    internal static unsafe std._Vector_val_configuration_set_Result* GetValue(std._Compressed_pair_configuration_set_Result* a)
     {
-        return (std.gq*)a;
+        return (std._Vector_val_configuration_set_Result*)a;
     }
 
-    internal static unsafe std.gq* GetValueConst(std.gp* a)
+    internal static unsafe std._Vector_val_configuration_set_Result* GetValueConst(std._Compressed_pair_configuration_set_Result* a)
     {
-        return (std.gq*)a;
+        return (std._Vector_val_configuration_set_Result*)a;
     }
 
-    internal static unsafe uint MaxSize(std.et* a, std._Nil nil)
+    internal static unsafe uint MaxSize(std._Wrap_alloc_configuration_set_Result* a, std._Nil nil)
     {
         return 1073741823u;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** Allocate(std.gr* a, uint _Count)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** Allocate(std.allocator_configuration_set_Result* a, uint _Count)
     {
         return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)Allocate(_Count, 4u, true);
     }
 
-    internal static unsafe std.gr* ConstructAllocator(std.gr* a, std.gr* _Right)
+    internal static unsafe std.allocator_configuration_set_Result* ConstructAllocator(std.allocator_configuration_set_Result* a, std.allocator_configuration_set_Result* _Right)
     {
         return a;
     }
 
-    internal static unsafe std.gt* GetValue(std.gs* a)
+    internal static unsafe std._Vector_val_configuration* GetValue(std._Compressed_pair_configuration* a)
     {
-        return (std.gt*)a;
+        return (std._Vector_val_configuration*)a;
     }
 
-    internal static unsafe std.gt* GetValueConst(std.gs* a)
+    internal static unsafe std._Vector_val_configuration* GetValueConst(std._Compressed_pair_configuration* a)
     {
-        return (std.gt*)a;
+        return (std._Vector_val_configuration*)a;
     }
 
-    internal static unsafe uint MaxSize(std.ew* a, std._Nil nil)
+    internal static unsafe uint MaxSize(std._Wrap_alloc_configuration* a, std._Nil nil)
     {
         return 1073741823u;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** Allocate(std.gu* a, uint _Count)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** Allocate(std.allocator_configuration* a, uint _Count)
     {
         return (ns1__sdk_USCOREconfiguration_USCOREt**)Allocate(_Count, 4u, true);
     }
 
-    internal static unsafe std.gu* ConstructAllocator(std.gu* a, std.gu* _Right)
+    internal static unsafe std.allocator_configuration* ConstructAllocator(std.allocator_configuration* a, std.allocator_configuration* _Right)
     {
         return a;
     }
 
-    internal static unsafe std.gz* GetValue(std.gy* a)
+    internal static unsafe std._Vector_val_configuration_setRequst* GetValue(std._Compressed_pair_configuration_setRequst* a)
     {
-        return (std.gz*)a;
+        return (std._Vector_val_configuration_setRequst*)a;
     }
 
-    internal static unsafe std.gz* GetValueConst(std.gy* a)
+    internal static unsafe std._Vector_val_configuration_setRequst* GetValueConst(std._Compressed_pair_configuration_setRequst* a)
     {
-        return (std.gz*)a;
+        return (std._Vector_val_configuration_setRequst*)a;
     }
 
-    internal static unsafe uint MaxSize(std.fc* a, std._Nil nil)
+    internal static unsafe uint MaxSize(std._Wrap_alloc_configuration_setRequst* a, std._Nil nil)
     {
         return 1073741823u;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** Allocate(std.ha* a, uint _Count)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** Allocate(std.allocator_configuration_setRequst* a, uint _Count)
     {
         return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)Allocate(_Count, 4u, true);
     }
 
-    internal static unsafe std.hi* GetValue(std.hh* a)
+    internal static unsafe std._Vector_val_status* GetValue(std._Compressed_pair_status* a)
     {
-        return (std.hi*)a;
+        return (std._Vector_val_status*)a;
     }
 
-    internal static unsafe std.hi* GetValueConst(std.hh* a)
+    internal static unsafe std._Vector_val_status* GetValueConst(std._Compressed_pair_status* a)
     {
-        return (std.hi*)a;
+        return (std._Vector_val_status*)a;
     }
 
-    internal static unsafe uint MaxSize(std.fm* a, std._Nil nil)
+    internal static unsafe uint MaxSize(std._Wrap_alloc_status* a, std._Nil nil)
     {
         return 1073741823u;
     }
 
-    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** Allocate(std.hj* a, uint _Count)
+    internal static unsafe ns1__sdk_USCOREstatus_USCOREt** Allocate(std.allocator_status* a, uint _Count)
     {
         return (ns1__sdk_USCOREstatus_USCOREt**)Allocate(_Count, 4u, true);
     }
 
-    internal static unsafe std.hj* ConstructAllocator(std.hj* a, std.hj* _Right)
+    internal static unsafe std.allocator_status* ConstructAllocator(std.allocator_status* a, std.allocator_status* _Right)
     {
         return a;
     }
 
-    internal static unsafe std.hl* GetValue(std.hk* a)
+    internal static unsafe std._Vector_val_generic_option* GetValue(std._Compressed_pair_generic_option* a)
     {
-        return (std.hl*)a;
+        return (std._Vector_val_generic_option*)a;
     }
 
-    internal static unsafe std.hl* GetValueConst(std.hk* a)
+    internal static unsafe std._Vector_val_generic_option* GetValueConst(std._Compressed_pair_generic_option* a)
     {
-        return (std.hl*)a;
+        return (std._Vector_val_generic_option*)a;
     }
 
-    internal static unsafe uint MaxSize(std.fp* a, std._Nil nil)
+    internal static unsafe uint MaxSize(std._Wrap_alloc_generic_option* a, std._Nil nil)
     {
         return 1073741823u;
     }
 
-    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** Allocate(std.hm* a, uint _Count)
+    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** Allocate(std.allocator_generic_option* a, uint _Count)
     {
         return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)Allocate(_Count, 4u, true);
     }
 
-    internal static unsafe std.ho* GetValue(std.hn* a)
+    internal static unsafe std._Vector_val_task_request* GetValue(std._Compressed_pair_task_request* a)
     {
-        return (std.ho*)a;
+        return (std._Vector_val_task_request*)a;
     }
 
-    internal static unsafe std.ho* GetValueConst(std.hn* a)
+    internal static unsafe std._Vector_val_task_request* GetValueConst(std._Compressed_pair_task_request* a)
     {
-        return (std.ho*)a;
+        return (std._Vector_val_task_request*)a;
     }
 
-    internal static unsafe uint MaxSize(std.fs* a, std._Nil nil)
+    internal static unsafe uint MaxSize(std._Wrap_alloc_task_request* a, std._Nil nil)
     {
         return 1073741823u;
     }
 
-    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** Allocate(std.hp* a, uint _Count)
+    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** Allocate(std.allocator_task_request* a, uint _Count)
     {
         return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)Allocate(_Count, 4u, true);
     }
 
-    internal static unsafe std.hr* GetValue(std.hq* a)
+    internal static unsafe std._Vector_val_configuration_tagRequest* GetValue(std._Compressed_pair_configuration_tagRequest* a)
     {
-        return (std.hr*)a;
+        return (std._Vector_val_configuration_tagRequest*)a;
     }
 
-    internal static unsafe std.hr* GetValueConst(std.hq* a)
+    internal static unsafe std._Vector_val_configuration_tagRequest* GetValueConst(std._Compressed_pair_configuration_tagRequest* a)
     {
-        return (std.hr*)a;
+        return (std._Vector_val_configuration_tagRequest*)a;
     }
 
-    internal static unsafe uint MaxSize(std.fv* a, std._Nil nil)
+    internal static unsafe uint MaxSize(std._Wrap_alloc_configuration_tagRequest* a, std._Nil nil)
     {
         return 1073741823u;
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** Allocate(std.hs* a, uint _Count)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** Allocate(std.allocator_configuration_tagRequest* a, uint _Count)
     {
         return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)Allocate(_Count, 4u, true);
     }
@@ -209,82 +209,82 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe uint AllocatorMaxSize(std.gn* _Al)
+    internal static unsafe uint AllocatorMaxSize(std.allocator_task_perform_Result* _Al)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint AllocatorMaxSize(std.gr* _Al)
+    internal static unsafe uint AllocatorMaxSize(std.allocator_configuration_set_Result* _Al)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint AllocatorMaxSize(std.gu* _Al)
+    internal static unsafe uint AllocatorMaxSize(std.allocator_configuration* _Al)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint AllocatorMaxSize(std.ha* _Al)
+    internal static unsafe uint AllocatorMaxSize(std.allocator_configuration_setRequst* _Al)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint AllocatorMaxSize(std.hj* _Al)
+    internal static unsafe uint AllocatorMaxSize(std.allocator_status* _Al)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint AllocatorMaxSize(std.hm* _Al)
+    internal static unsafe uint AllocatorMaxSize(std.allocator_generic_option* _Al)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint AllocatorMaxSize(std.hp* _Al)
+    internal static unsafe uint AllocatorMaxSize(std.allocator_task_request* _Al)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint AllocatorMaxSize(std.hs* _Al)
+    internal static unsafe uint AllocatorMaxSize(std.allocator_configuration_tagRequest* _Al)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint MaxSize(std.gn* a)
+    internal static unsafe uint MaxSize(std.allocator_task_perform_Result* a)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint MaxSize(std.gr* a)
+    internal static unsafe uint MaxSize(std.allocator_configuration_set_Result* a)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint MaxSize(std.gu* a)
+    internal static unsafe uint MaxSize(std.allocator_configuration* a)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint MaxSize(std.ha* a)
+    internal static unsafe uint MaxSize(std.allocator_configuration_setRequst* a)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint MaxSize(std.hj* a)
+    internal static unsafe uint MaxSize(std.allocator_status* a)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint MaxSize(std.hm* a)
+    internal static unsafe uint MaxSize(std.allocator_generic_option* a)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint MaxSize(std.hp* a)
+    internal static unsafe uint MaxSize(std.allocator_task_request* a)
     {
         return 1073741823u;
     }
 
-    internal static unsafe uint MaxSize(std.hs* a)
+    internal static unsafe uint MaxSize(std.allocator_configuration_tagRequest* a)
     {
         return 1073741823u;
     }
@@ -338,7 +338,7 @@ internal partial class Module1
     /// Clears three 4-byte words at offsets 0, 4 and 8. These offsets assume 32-bit pointers. The
     /// allocator argument is not read.
     /// </summary>
-    internal static unsafe std.es* ConstructEmpty(std.es* a, std.eq* _Al)
+    internal static unsafe std._Vector_alloc_task_perform_Result* ConstructEmpty(std._Vector_alloc_task_perform_Result* a, std._Wrap_alloc_task_perform_Result* _Al)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -346,7 +346,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.ev* ConstructEmpty(std.ev* a, std.et* _Al)
+    internal static unsafe std._Vector_alloc_configuration_set_Result* ConstructEmpty(std._Vector_alloc_configuration_set_Result* a, std._Wrap_alloc_configuration_set_Result* _Al)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -354,7 +354,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.ey* ConstructEmpty(std.ey* a, std.ew* _Al)
+    internal static unsafe std._Vector_alloc_configuration* ConstructEmpty(std._Vector_alloc_configuration* a, std._Wrap_alloc_configuration* _Al)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -366,7 +366,7 @@ internal partial class Module1
     /// Always reports false. Neither argument is read.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AllocatorsNotEqual(std.fc* _Left, std.fc* _Right)
+    internal static unsafe bool AllocatorsNotEqual(std._Wrap_alloc_configuration_setRequst* _Left, std._Wrap_alloc_configuration_setRequst* _Right)
     {
         return false;
     }
@@ -396,7 +396,7 @@ internal partial class Module1
         return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)((byte*)_Ptr + num);
     }
 
-    internal static unsafe std.fo* ConstructEmpty(std.fo* a, std.fm* _Al)
+    internal static unsafe std._Vector_alloc_status* ConstructEmpty(std._Vector_alloc_status* a, std._Wrap_alloc_status* _Al)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -405,7 +405,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AllocatorsNotEqual(std.fp* _Left, std.fp* _Right)
+    internal static unsafe bool AllocatorsNotEqual(std._Wrap_alloc_generic_option* _Left, std._Wrap_alloc_generic_option* _Right)
     {
         return false;
     }
@@ -428,7 +428,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AllocatorsNotEqual(std.fs* _Left, std.fs* _Right)
+    internal static unsafe bool AllocatorsNotEqual(std._Wrap_alloc_task_request* _Left, std._Wrap_alloc_task_request* _Right)
     {
         return false;
     }
@@ -451,7 +451,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AllocatorsNotEqual(std.fv* _Left, std.fv* _Right)
+    internal static unsafe bool AllocatorsNotEqual(std._Wrap_alloc_configuration_tagRequest* _Left, std._Wrap_alloc_configuration_tagRequest* _Right)
     {
         return false;
     }
@@ -474,7 +474,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AllocatorsNotEqual(std.ga* _Left, std.ga* _Right)
+    internal static unsafe bool AllocatorsNotEqual(std.allocator_char* _Left, std.allocator_char* _Right)
     {
         return false;
     }
@@ -482,7 +482,7 @@ internal partial class Module1
     /// <summary>
     /// Returns a as it is. Nothing is taken from _Right.
     /// </summary>
-    internal static unsafe std.eq* ConstructAllocator(std.eq* a, std.gn* _Right)
+    internal static unsafe std._Wrap_alloc_task_perform_Result* ConstructAllocator(std._Wrap_alloc_task_perform_Result* a, std.allocator_task_perform_Result* _Right)
     {
         return a;
     }
@@ -490,36 +490,36 @@ internal partial class Module1
     /// <summary>
     /// Leaves the range untouched, so no element is released here.
     /// </summary>
-    internal static unsafe void DestroyRange(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, std.eq* _Al)
+    internal static unsafe void DestroyRange(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, std._Wrap_alloc_task_perform_Result* _Al)
     {
     }
 
-    internal static unsafe std.et* ConstructAllocator(std.et* a, std.gr* _Right)
-    {
-        return a;
-    }
-
-    internal static unsafe void DestroyRange(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, std.et* _Al)
-    {
-    }
-
-    internal static unsafe std.ew* ConstructAllocator(std.ew* a, std.gu* _Right)
+    internal static unsafe std._Wrap_alloc_configuration_set_Result* ConstructAllocator(std._Wrap_alloc_configuration_set_Result* a, std.allocator_configuration_set_Result* _Right)
     {
         return a;
     }
 
-    internal static unsafe void DestroyRange(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, std.ew* _Al)
+    internal static unsafe void DestroyRange(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, std._Wrap_alloc_configuration_set_Result* _Al)
     {
     }
 
-    internal static unsafe void SwapAllocators(std.fc* _Left, std.fc* _Right)
+    internal static unsafe std._Wrap_alloc_configuration* ConstructAllocator(std._Wrap_alloc_configuration* a, std.allocator_configuration* _Right)
+    {
+        return a;
+    }
+
+    internal static unsafe void DestroyRange(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, std._Wrap_alloc_configuration* _Al)
+    {
+    }
+
+    internal static unsafe void SwapAllocators(std._Wrap_alloc_configuration_setRequst* _Left, std._Wrap_alloc_configuration_setRequst* _Right)
     {
     }
 
     /// <summary>
     /// Clears the same three 4-byte words as ConstructEmpty. The tag only selects this overload.
     /// </summary>
-    internal static unsafe std.gy* ConstructEmpty(std.gy* a, std._Zero_then_variadic_args_t tag)
+    internal static unsafe std._Compressed_pair_configuration_setRequst* ConstructEmpty(std._Compressed_pair_configuration_setRequst* a, std._Zero_then_variadic_args_t tag)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -527,24 +527,24 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void DestroyRange(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, std.fc* _Al)
+    internal static unsafe void DestroyRange(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, std._Wrap_alloc_configuration_setRequst* _Al)
     {
     }
 
-    internal static unsafe std.fm* ConstructAllocator(std.fm* a, std.hj* _Right)
+    internal static unsafe std._Wrap_alloc_status* ConstructAllocator(std._Wrap_alloc_status* a, std.allocator_status* _Right)
     {
         return a;
     }
 
-    internal static unsafe void DestroyRange(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, std.fm* _Al)
+    internal static unsafe void DestroyRange(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, std._Wrap_alloc_status* _Al)
     {
     }
 
-    internal static unsafe void SwapAllocators(std.fp* _Left, std.fp* _Right)
+    internal static unsafe void SwapAllocators(std._Wrap_alloc_generic_option* _Left, std._Wrap_alloc_generic_option* _Right)
     {
     }
 
-    internal static unsafe std.hk* ConstructEmpty(std.hk* a, std._Zero_then_variadic_args_t tag)
+    internal static unsafe std._Compressed_pair_generic_option* ConstructEmpty(std._Compressed_pair_generic_option* a, std._Zero_then_variadic_args_t tag)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -552,31 +552,15 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void DestroyRange(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, std.fp* _Al)
+    internal static unsafe void DestroyRange(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, std._Wrap_alloc_generic_option* _Al)
     {
     }
 
-    internal static unsafe void SwapAllocators(std.fs* _Left, std.fs* _Right)
+    internal static unsafe void SwapAllocators(std._Wrap_alloc_task_request* _Left, std._Wrap_alloc_task_request* _Right)
     {
     }
 
-    internal static unsafe std.hn* ConstructEmpty(std.hn* a, std._Zero_then_variadic_args_t tag)
-    {
-        *(int*)a = 0;
-        *(int*)((byte*)a + 4) = 0;
-        *(int*)((byte*)a + 8) = 0;
-        return a;
-    }
-
-    internal static unsafe void DestroyRange(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, std.fs* _Al)
-    {
-    }
-
-    internal static unsafe void SwapAllocators(std.fv* _Left, std.fv* _Right)
-    {
-    }
-
-    internal static unsafe std.hq* ConstructEmpty(std.hq* a, std._Zero_then_variadic_args_t tag)
+    internal static unsafe std._Compressed_pair_task_request* ConstructEmpty(std._Compressed_pair_task_request* a, std._Zero_then_variadic_args_t tag)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -584,15 +568,31 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void DestroyRange(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, std.fv* _Al)
+    internal static unsafe void DestroyRange(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, std._Wrap_alloc_task_request* _Al)
     {
     }
 
-    internal static unsafe void SwapAllocators(std.ga* _Left, std.ga* _Right)
+    internal static unsafe void SwapAllocators(std._Wrap_alloc_configuration_tagRequest* _Left, std._Wrap_alloc_configuration_tagRequest* _Right)
     {
     }
 
-    internal static unsafe void PropagateAllocator(std.ga* _Left, std.ga* _Right)
+    internal static unsafe std._Compressed_pair_configuration_tagRequest* ConstructEmpty(std._Compressed_pair_configuration_tagRequest* a, std._Zero_then_variadic_args_t tag)
+    {
+        *(int*)a = 0;
+        *(int*)((byte*)a + 4) = 0;
+        *(int*)((byte*)a + 8) = 0;
+        return a;
+    }
+
+    internal static unsafe void DestroyRange(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, std._Wrap_alloc_configuration_tagRequest* _Al)
+    {
+    }
+
+    internal static unsafe void SwapAllocators(std.allocator_char* _Left, std.allocator_char* _Right)
+    {
+    }
+
+    internal static unsafe void PropagateAllocator(std.allocator_char* _Left, std.allocator_char* _Right)
     {
     }
 
@@ -604,7 +604,7 @@ internal partial class Module1
     /// <summary>
     /// Clears three 4-byte words at offsets 0, 4 and 8, as in ConstructEmpty.
     /// </summary>
-    internal static unsafe std.gm* ConstructEmpty(std.gm* a)
+    internal static unsafe std._Vector_val_task_perform_Result* ConstructEmpty(std._Vector_val_task_perform_Result* a)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -612,7 +612,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.gq* ConstructEmpty(std.gq* a)
+    internal static unsafe std._Vector_val_configuration_set_Result* ConstructEmpty(std._Vector_val_configuration_set_Result* a)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -620,7 +620,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.gt* ConstructEmpty(std.gt* a)
+    internal static unsafe std._Vector_val_configuration* ConstructEmpty(std._Vector_val_configuration* a)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -628,7 +628,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.gz* ConstructEmpty(std.gz* a)
+    internal static unsafe std._Vector_val_configuration_setRequst* ConstructEmpty(std._Vector_val_configuration_setRequst* a)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -639,20 +639,12 @@ internal partial class Module1
     /// <summary>
     /// Returns the argument and writes nothing.
     /// </summary>
-    internal static unsafe std.fc* ConstructAllocator(std.fc* a)
+    internal static unsafe std._Wrap_alloc_configuration_setRequst* ConstructAllocator(std._Wrap_alloc_configuration_setRequst* a)
     {
         return a;
     }
 
-    internal static unsafe std.hi* ConstructEmpty(std.hi* a)
-    {
-        *(int*)a = 0;
-        *(int*)((byte*)a + 4) = 0;
-        *(int*)((byte*)a + 8) = 0;
-        return a;
-    }
-
-    internal static unsafe std.hl* ConstructEmpty(std.hl* a)
+    internal static unsafe std._Vector_val_status* ConstructEmpty(std._Vector_val_status* a)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -660,12 +652,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.fp* ConstructAllocator(std.fp* a)
-    {
-        return a;
-    }
-
-    internal static unsafe std.ho* ConstructEmpty(std.ho* a)
+    internal static unsafe std._Vector_val_generic_option* ConstructEmpty(std._Vector_val_generic_option* a)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -673,12 +660,12 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.fs* ConstructAllocator(std.fs* a)
+    internal static unsafe std._Wrap_alloc_generic_option* ConstructAllocator(std._Wrap_alloc_generic_option* a)
     {
         return a;
     }
 
-    internal static unsafe std.hr* ConstructEmpty(std.hr* a)
+    internal static unsafe std._Vector_val_task_request* ConstructEmpty(std._Vector_val_task_request* a)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -686,7 +673,20 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.fv* ConstructAllocator(std.fv* a)
+    internal static unsafe std._Wrap_alloc_task_request* ConstructAllocator(std._Wrap_alloc_task_request* a)
+    {
+        return a;
+    }
+
+    internal static unsafe std._Vector_val_configuration_tagRequest* ConstructEmpty(std._Vector_val_configuration_tagRequest* a)
+    {
+        *(int*)a = 0;
+        *(int*)((byte*)a + 4) = 0;
+        *(int*)((byte*)a + 8) = 0;
+        return a;
+    }
+
+    internal static unsafe std._Wrap_alloc_configuration_tagRequest* ConstructAllocator(std._Wrap_alloc_configuration_tagRequest* a)
     {
         return a;
     }
@@ -750,22 +750,22 @@ internal partial class Module1
         return Module1.StringAssign(a, _Ptr, num);
     }
 
-    internal static unsafe std.ha* ConstructAllocator(std.ha* a)
+    internal static unsafe std.allocator_configuration_setRequst* ConstructAllocator(std.allocator_configuration_setRequst* a)
     {
         return a;
     }
 
-    internal static unsafe std.hm* ConstructAllocator(std.hm* a)
+    internal static unsafe std.allocator_generic_option* ConstructAllocator(std.allocator_generic_option* a)
     {
         return a;
     }
 
-    internal static unsafe std.hp* ConstructAllocator(std.hp* a)
+    internal static unsafe std.allocator_task_request* ConstructAllocator(std.allocator_task_request* a)
     {
         return a;
     }
 
-    internal static unsafe std.hs* ConstructAllocator(std.hs* a)
+    internal static unsafe std.allocator_configuration_tagRequest* ConstructAllocator(std.allocator_configuration_tagRequest* a)
     {
         return a;
     }
@@ -817,7 +817,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std.eq* Move(std.eq* _Arg)
+    internal static unsafe std._Wrap_alloc_task_perform_Result* Move(std._Wrap_alloc_task_perform_Result* _Arg)
     {
         return _Arg;
     }
@@ -825,7 +825,7 @@ internal partial class Module1
     /// <summary>
     /// Clears the same three 4-byte words as ConstructEmpty. The tag and _Val1 are not read.
     /// </summary>
-    internal static unsafe std.gl* ConstructEmpty(std.gl* a, std._One_then_variadic_args_t tag, std.eq* _Val1)
+    internal static unsafe std._Compressed_pair_task_perform_Result* ConstructEmpty(std._Compressed_pair_task_perform_Result* a, std._One_then_variadic_args_t tag, std._Wrap_alloc_task_perform_Result* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -833,12 +833,12 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.et* Move(std.et* _Arg)
+    internal static unsafe std._Wrap_alloc_configuration_set_Result* Move(std._Wrap_alloc_configuration_set_Result* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.gp* ConstructEmpty(std.gp* a, std._One_then_variadic_args_t tag, std.et* _Val1)
+    internal static unsafe std._Compressed_pair_configuration_set_Result* ConstructEmpty(std._Compressed_pair_configuration_set_Result* a, std._One_then_variadic_args_t tag, std._Wrap_alloc_configuration_set_Result* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -846,12 +846,12 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.ew* Move(std.ew* _Arg)
+    internal static unsafe std._Wrap_alloc_configuration* Move(std._Wrap_alloc_configuration* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.gs* ConstructEmpty(std.gs* a, std._One_then_variadic_args_t tag, std.ew* _Val1)
+    internal static unsafe std._Compressed_pair_configuration* ConstructEmpty(std._Compressed_pair_configuration* a, std._One_then_variadic_args_t tag, std._Wrap_alloc_configuration* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -863,7 +863,7 @@ internal partial class Module1
     /// Always reports true. Neither argument is read.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AllocatorsEqual(std.fc* _Left, std.fc* _Right)
+    internal static unsafe bool AllocatorsEqual(std._Wrap_alloc_configuration_setRequst* _Left, std._Wrap_alloc_configuration_setRequst* _Right)
     {
         return true;
     }
@@ -889,19 +889,19 @@ internal partial class Module1
     /// <summary>
     /// Same copy as CopyMemmove. _Al is not read.
     /// </summary>
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** UninitializedMove(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest, std.fc* _Al)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** UninitializedMove(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest, std._Wrap_alloc_configuration_setRequst* _Al)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
         Module1.memmove(_Dest, _First, num);
         return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)((byte*)_Dest + num);
     }
 
-    internal static unsafe std.fm* Move(std.fm* _Arg)
+    internal static unsafe std._Wrap_alloc_status* Move(std._Wrap_alloc_status* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.hh* ConstructEmpty(std.hh* a, std._One_then_variadic_args_t tag, std.fm* _Val1)
+    internal static unsafe std._Compressed_pair_status* ConstructEmpty(std._Compressed_pair_status* a, std._One_then_variadic_args_t tag, std._Wrap_alloc_status* _Val1)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -910,7 +910,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AllocatorsEqual(std.fp* _Left, std.fp* _Right)
+    internal static unsafe bool AllocatorsEqual(std._Wrap_alloc_generic_option* _Left, std._Wrap_alloc_generic_option* _Right)
     {
         return true;
     }
@@ -927,7 +927,7 @@ internal partial class Module1
         return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)((byte*)_Dest + num);
     }
 
-    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** UninitializedMove(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest, std.fp* _Al)
+    internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** UninitializedMove(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest, std._Wrap_alloc_generic_option* _Al)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
         Module1.memmove(_Dest, _First, num);
@@ -935,7 +935,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AllocatorsEqual(std.fs* _Left, std.fs* _Right)
+    internal static unsafe bool AllocatorsEqual(std._Wrap_alloc_task_request* _Left, std._Wrap_alloc_task_request* _Right)
     {
         return true;
     }
@@ -952,7 +952,7 @@ internal partial class Module1
         return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)((byte*)_Dest + num);
     }
 
-    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** UninitializedMove(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest, std.fs* _Al)
+    internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** UninitializedMove(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest, std._Wrap_alloc_task_request* _Al)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
         Module1.memmove(_Dest, _First, num);
@@ -960,7 +960,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AllocatorsEqual(std.fv* _Left, std.fv* _Right)
+    internal static unsafe bool AllocatorsEqual(std._Wrap_alloc_configuration_tagRequest* _Left, std._Wrap_alloc_configuration_tagRequest* _Right)
     {
         return true;
     }
@@ -977,7 +977,7 @@ internal partial class Module1
         return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)((byte*)_Dest + num);
     }
 
-    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** UninitializedMove(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest, std.fv* _Al)
+    internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** UninitializedMove(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest, std._Wrap_alloc_configuration_tagRequest* _Al)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
         Module1.memmove(_Dest, _First, num);
@@ -985,12 +985,12 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AllocatorsEqual(std.ga* _Left, std.ga* _Right)
+    internal static unsafe bool AllocatorsEqual(std.allocator_char* _Left, std.allocator_char* _Right)
     {
         return true;
     }
 
-    internal static unsafe std.gn* Forward(std.gn* _Arg)
+    internal static unsafe std.allocator_task_perform_Result* Forward(std.allocator_task_perform_Result* _Arg)
     {
         return _Arg;
     }

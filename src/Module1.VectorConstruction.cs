@@ -97,7 +97,7 @@ using System.Runtime.InteropServices;
         /// Passes a default std.ax as an extra argument. Its type decides which UninitializedFill overload this
         /// call binds to.
         /// </summary>
-        internal unsafe static void UninitializedFill(std.basic_string* _First, uint _Count, std.basic_string* _Pval, std.fj* _Al)
+        internal unsafe static void UninitializedFill(std.basic_string* _First, uint _Count, std.basic_string* _Pval, std._Wrap_alloc_string* _Al)
         {
             std.ax tag = default(std.ax);
             UninitializedFill(_First, _Count, _Pval, _Al, tag);
@@ -156,7 +156,7 @@ using System.Runtime.InteropServices;
         /// Clears three 32-bit fields at offsets 0, 4 and 8, so a must point to at least 12
         /// writable bytes. It returns a so the call can be used inside an expression.
         /// </summary>
-        internal unsafe static std.gg* ConstructEmpty(std.gg* a)
+        internal unsafe static std._Vector_val_restorePoint_data* ConstructEmpty(std._Vector_val_restorePoint_data* a)
         {
             *((int*)a) = 0;
             *((int*)((byte*)a + 4)) = 0;
@@ -166,19 +166,19 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Nothing is set up for std.ek; the pointer comes back unchanged. The other
+        /// Nothing is set up for std._Wrap_alloc_restorePoint_data; the pointer comes back unchanged. The other
         /// single-argument methods of this form behave the same way for their types.
         /// </summary>
-        internal unsafe static std.ek* ConstructAllocator(std.ek* a)
+        internal unsafe static std._Wrap_alloc_restorePoint_data* ConstructAllocator(std._Wrap_alloc_restorePoint_data* a)
         {
             return a;
         }
 
 
         /// <summary>
-        /// Same 12-byte zeroing as ConstructEmpty, for std.gj.
+        /// Same 12-byte zeroing as ConstructEmpty, for std._Vector_val_contact.
         /// </summary>
-        internal unsafe static std.gj* ConstructEmpty(std.gj* a)
+        internal unsafe static std._Vector_val_contact* ConstructEmpty(std._Vector_val_contact* a)
         {
             *((int*)a) = 0;
             *((int*)((byte*)a + 4)) = 0;
@@ -187,33 +187,33 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static std.en* ConstructAllocator(std.en* a)
+        internal unsafe static std._Wrap_alloc_contact* ConstructAllocator(std._Wrap_alloc_contact* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.eq* ConstructAllocator(std.eq* a)
+        internal unsafe static std._Wrap_alloc_task_perform_Result* ConstructAllocator(std._Wrap_alloc_task_perform_Result* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.et* ConstructAllocator(std.et* a)
+        internal unsafe static std._Wrap_alloc_configuration_set_Result* ConstructAllocator(std._Wrap_alloc_configuration_set_Result* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.ew* ConstructAllocator(std.ew* a)
+        internal unsafe static std._Wrap_alloc_configuration* ConstructAllocator(std._Wrap_alloc_configuration* a)
         {
             return a;
         }
 
         /// <summary>
-        /// Same 12-byte zeroing as ConstructEmpty, for std.gw.
+        /// Same 12-byte zeroing as ConstructEmpty, for std._Vector_val_user.
         /// </summary>
-        internal unsafe static std.gw* ConstructEmpty(std.gw* a)
+        internal unsafe static std._Vector_val_user* ConstructEmpty(std._Vector_val_user* a)
         {
             *((int*)a) = 0;
             *((int*)((byte*)a + 4)) = 0;
@@ -222,16 +222,16 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static std.ez* ConstructAllocator(std.ez* a)
+        internal unsafe static std._Wrap_alloc_user* ConstructAllocator(std._Wrap_alloc_user* a)
         {
             return a;
         }
 
 
         /// <summary>
-        /// Same 12-byte zeroing as ConstructEmpty, for std.hc.
+        /// Same 12-byte zeroing as ConstructEmpty, for std._Vector_val_messages_incomming.
         /// </summary>
-        internal unsafe static std.hc* ConstructEmpty(std.hc* a)
+        internal unsafe static std._Vector_val_messages_incomming* ConstructEmpty(std._Vector_val_messages_incomming* a)
         {
             *((int*)a) = 0;
             *((int*)((byte*)a + 4)) = 0;
@@ -240,16 +240,16 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static std.fg* ConstructAllocator(std.fg* a)
+        internal unsafe static std._Wrap_alloc_messages_incomming* ConstructAllocator(std._Wrap_alloc_messages_incomming* a)
         {
             return a;
         }
 
 
         /// <summary>
-        /// Same 12-byte zeroing as ConstructEmpty, for std.hf.
+        /// Same 12-byte zeroing as ConstructEmpty, for std._Vector_val_string.
         /// </summary>
-        internal unsafe static std.hf* ConstructEmpty(std.hf* a)
+        internal unsafe static std._Vector_val_string* ConstructEmpty(std._Vector_val_string* a)
         {
             *((int*)a) = 0;
             *((int*)((byte*)a + 4)) = 0;
@@ -258,67 +258,67 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static std.fj* ConstructAllocator(std.fj* a)
+        internal unsafe static std._Wrap_alloc_string* ConstructAllocator(std._Wrap_alloc_string* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.fm* ConstructAllocator(std.fm* a)
+        internal unsafe static std._Wrap_alloc_status* ConstructAllocator(std._Wrap_alloc_status* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.gh* ConstructAllocator(std.gh* a)
+        internal unsafe static std.allocator_restorePoint_data* ConstructAllocator(std.allocator_restorePoint_data* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.gk* ConstructAllocator(std.gk* a)
+        internal unsafe static std.allocator_contact* ConstructAllocator(std.allocator_contact* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.gn* ConstructAllocator(std.gn* a)
+        internal unsafe static std.allocator_task_perform_Result* ConstructAllocator(std.allocator_task_perform_Result* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.gr* ConstructAllocator(std.gr* a)
+        internal unsafe static std.allocator_configuration_set_Result* ConstructAllocator(std.allocator_configuration_set_Result* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.gu* ConstructAllocator(std.gu* a)
+        internal unsafe static std.allocator_configuration* ConstructAllocator(std.allocator_configuration* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.gx* ConstructAllocator(std.gx* a)
+        internal unsafe static std.allocator_user* ConstructAllocator(std.allocator_user* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.hd* ConstructAllocator(std.hd* a)
+        internal unsafe static std.allocator_messages_incomming* ConstructAllocator(std.allocator_messages_incomming* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.hg* ConstructAllocator(std.hg* a)
+        internal unsafe static std.allocator_string* ConstructAllocator(std.allocator_string* a)
         {
             return a;
         }
 
 
-        internal unsafe static std.hj* ConstructAllocator(std.hj* a)
+        internal unsafe static std.allocator_status* ConstructAllocator(std.allocator_status* a)
         {
             return a;
         }
@@ -334,7 +334,7 @@ using System.Runtime.InteropServices;
         /// Writes one element pointer into the slot at _Ptr. The copy is 4 bytes wide, which relies
         /// on pointers being 4 bytes, as in a 32-bit process. _Al is not read.
         /// </summary>
-        internal unsafe static void Construct(std.gh* _Al, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Ptr, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** a)
+        internal unsafe static void Construct(std.allocator_restorePoint_data* _Al, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Ptr, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** a)
         {
             // A null slot is skipped without writing. Whenever _Ptr is non-null, a must point to a
             // readable pointer.
@@ -354,7 +354,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same single-pointer store as Construct, including the null-slot skip.
         /// </summary>
-        internal unsafe static void Emplace(std.gh* _Al, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Ptr, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** a)
+        internal unsafe static void Emplace(std.allocator_restorePoint_data* _Al, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Ptr, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -368,7 +368,7 @@ using System.Runtime.InteropServices;
         /// result as a single byte.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        internal unsafe static bool AllocatorsEqual(std.ek* _Left, std.ek* _Right)
+        internal unsafe static bool AllocatorsEqual(std._Wrap_alloc_restorePoint_data* _Left, std._Wrap_alloc_restorePoint_data* _Right)
         {
             return true;
         }
@@ -398,9 +398,9 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as CopyToUninitialized. The std.ek argument is not read.
+        /// Same byte-range copy as CopyToUninitialized. The std._Wrap_alloc_restorePoint_data argument is not read.
         /// </summary>
-        internal unsafe static ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** CopyRange(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std.ek* _Al)
+        internal unsafe static ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** CopyRange(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std._Wrap_alloc_restorePoint_data* _Al)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -418,7 +418,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same 4-byte store as Construct, for contact pointers; a null _Ptr writes nothing.
         /// </summary>
-        internal unsafe static void Construct(std.gk* _Al, ns1__sdk_USCOREcontact_USCOREt** _Ptr, ns1__sdk_USCOREcontact_USCOREt** a)
+        internal unsafe static void Construct(std.allocator_contact* _Al, ns1__sdk_USCOREcontact_USCOREt** _Ptr, ns1__sdk_USCOREcontact_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -436,7 +436,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same 4-byte store as Construct, for contact pointers.
         /// </summary>
-        internal unsafe static void Emplace(std.gk* _Al, ns1__sdk_USCOREcontact_USCOREt** _Ptr, ns1__sdk_USCOREcontact_USCOREt** a)
+        internal unsafe static void Emplace(std.allocator_contact* _Al, ns1__sdk_USCOREcontact_USCOREt** _Ptr, ns1__sdk_USCOREcontact_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -449,7 +449,7 @@ using System.Runtime.InteropServices;
         /// Always true, like AllocatorsEqual; neither argument is read.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        internal unsafe static bool AllocatorsEqual(std.en* _Left, std.en* _Right)
+        internal unsafe static bool AllocatorsEqual(std._Wrap_alloc_contact* _Left, std._Wrap_alloc_contact* _Right)
         {
             return true;
         }
@@ -474,9 +474,9 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as CopyToUninitialized. The std.en argument is not read.
+        /// Same byte-range copy as CopyToUninitialized. The std._Wrap_alloc_contact argument is not read.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREcontact_USCOREt** CopyRange(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std.en* _Al)
+        internal unsafe static ns1__sdk_USCOREcontact_USCOREt** CopyRange(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std._Wrap_alloc_contact* _Al)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -494,7 +494,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same 4-byte store as Construct, for task-result pointers.
         /// </summary>
-        internal unsafe static void Construct(std.gn* _Al, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** a)
+        internal unsafe static void Construct(std.allocator_task_perform_Result* _Al, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -512,7 +512,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same 4-byte store as Construct, for task-result pointers.
         /// </summary>
-        internal unsafe static void Emplace(std.gn* _Al, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** a)
+        internal unsafe static void Emplace(std.allocator_task_perform_Result* _Al, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -525,7 +525,7 @@ using System.Runtime.InteropServices;
         /// Always true, like AllocatorsEqual.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        internal unsafe static bool AllocatorsEqual(std.eq* _Left, std.eq* _Right)
+        internal unsafe static bool AllocatorsEqual(std._Wrap_alloc_task_perform_Result* _Left, std._Wrap_alloc_task_perform_Result* _Right)
         {
             return true;
         }
@@ -550,9 +550,9 @@ using System.Runtime.InteropServices;
         }
 
         /// <summary>
-        /// Same byte-range copy as CopyToUninitialized. The std.eq argument is not read.
+        /// Same byte-range copy as CopyToUninitialized. The std._Wrap_alloc_task_perform_Result argument is not read.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** UninitializedMove(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std.eq* _Al)
+        internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** UninitializedMove(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std._Wrap_alloc_task_perform_Result* _Al)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -570,7 +570,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same 4-byte store as Construct, for configuration-set result pointers.
         /// </summary>
-        internal unsafe static void Construct(std.gr* _Al, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** a)
+        internal unsafe static void Construct(std.allocator_configuration_set_Result* _Al, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -588,7 +588,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same 4-byte store as Construct, for configuration-set result pointers.
         /// </summary>
-        internal unsafe static void Emplace(std.gr* _Al, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** a)
+        internal unsafe static void Emplace(std.allocator_configuration_set_Result* _Al, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -601,7 +601,7 @@ using System.Runtime.InteropServices;
         /// Always true, like AllocatorsEqual.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        internal unsafe static bool AllocatorsEqual(std.et* _Left, std.et* _Right)
+        internal unsafe static bool AllocatorsEqual(std._Wrap_alloc_configuration_set_Result* _Left, std._Wrap_alloc_configuration_set_Result* _Right)
         {
             return true;
         }
@@ -627,9 +627,9 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as CopyToUninitialized. The std.et argument is not read.
+        /// Same byte-range copy as CopyToUninitialized. The std._Wrap_alloc_configuration_set_Result argument is not read.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** UninitializedMove(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std.et* _Al)
+        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** UninitializedMove(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std._Wrap_alloc_configuration_set_Result* _Al)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -647,7 +647,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same 4-byte store as Construct, for configuration pointers.
         /// </summary>
-        internal unsafe static void Construct(std.gu* _Al, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREt** a)
+        internal unsafe static void Construct(std.allocator_configuration* _Al, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -665,7 +665,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same 4-byte store as Construct, for configuration pointers.
         /// </summary>
-        internal unsafe static void Emplace(std.gu* _Al, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREt** a)
+        internal unsafe static void Emplace(std.allocator_configuration* _Al, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -678,7 +678,7 @@ using System.Runtime.InteropServices;
         /// Always true, like AllocatorsEqual.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        internal unsafe static bool AllocatorsEqual(std.ew* _Left, std.ew* _Right)
+        internal unsafe static bool AllocatorsEqual(std._Wrap_alloc_configuration* _Left, std._Wrap_alloc_configuration* _Right)
         {
             return true;
         }
@@ -704,9 +704,9 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as CopyToUninitialized. The std.ew argument is not read.
+        /// Same byte-range copy as CopyToUninitialized. The std._Wrap_alloc_configuration argument is not read.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** UninitializedMove(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std.ew* _Al)
+        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** UninitializedMove(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std._Wrap_alloc_configuration* _Al)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -724,7 +724,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same 4-byte store as Construct, for user pointers.
         /// </summary>
-        internal unsafe static void Construct(std.gx* _Al, ns1__sdk_USCOREuser_USCOREt** _Ptr, ns1__sdk_USCOREuser_USCOREt** a)
+        internal unsafe static void Construct(std.allocator_user* _Al, ns1__sdk_USCOREuser_USCOREt** _Ptr, ns1__sdk_USCOREuser_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -742,7 +742,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same 4-byte store as Construct, for user pointers.
         /// </summary>
-        internal unsafe static void Emplace(std.gx* _Al, ns1__sdk_USCOREuser_USCOREt** _Ptr, ns1__sdk_USCOREuser_USCOREt** a)
+        internal unsafe static void Emplace(std.allocator_user* _Al, ns1__sdk_USCOREuser_USCOREt** _Ptr, ns1__sdk_USCOREuser_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -755,7 +755,7 @@ using System.Runtime.InteropServices;
         /// Always true, like AllocatorsEqual.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        internal unsafe static bool AllocatorsEqual(std.ez* _Left, std.ez* _Right)
+        internal unsafe static bool AllocatorsEqual(std._Wrap_alloc_user* _Left, std._Wrap_alloc_user* _Right)
         {
             return true;
         }
@@ -782,9 +782,9 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as CopyToUninitialized. The std.ez argument is not read.
+        /// Same byte-range copy as CopyToUninitialized. The std._Wrap_alloc_user argument is not read.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREuser_USCOREt** CopyRange(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std.ez* _Al)
+        internal unsafe static ns1__sdk_USCOREuser_USCOREt** CopyRange(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std._Wrap_alloc_user* _Al)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -802,7 +802,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same 4-byte store as Construct, for configuration set-request pointers.
         /// </summary>
-        internal unsafe static void Construct(std.ha* _Al, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** a)
+        internal unsafe static void Construct(std.allocator_configuration_setRequst* _Al, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -820,7 +820,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same 4-byte store as Construct, for configuration set-request pointers.
         /// </summary>
-        internal unsafe static void Emplace(std.ha* _Al, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** a)
+        internal unsafe static void Emplace(std.allocator_configuration_setRequst* _Al, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -838,7 +838,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same 4-byte store as Construct, for incoming-message pointers.
         /// </summary>
-        internal unsafe static void Construct(std.hd* _Al, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Ptr, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** a)
+        internal unsafe static void Construct(std.allocator_messages_incomming* _Al, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Ptr, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -856,7 +856,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same 4-byte store as Construct, for incoming-message pointers.
         /// </summary>
-        internal unsafe static void Emplace(std.hd* _Al, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Ptr, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** a)
+        internal unsafe static void Emplace(std.allocator_messages_incomming* _Al, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Ptr, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -869,7 +869,7 @@ using System.Runtime.InteropServices;
         /// Always true, like AllocatorsEqual.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        internal unsafe static bool AllocatorsEqual(std.fg* _Left, std.fg* _Right)
+        internal unsafe static bool AllocatorsEqual(std._Wrap_alloc_messages_incomming* _Left, std._Wrap_alloc_messages_incomming* _Right)
         {
             return true;
         }
@@ -896,9 +896,9 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Same byte-range copy as CopyToUninitialized. The std.fg argument is not read.
+        /// Same byte-range copy as CopyToUninitialized. The std._Wrap_alloc_messages_incomming argument is not read.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** CopyRange(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std.fg* _Al)
+        internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** CopyRange(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std._Wrap_alloc_messages_incomming* _Al)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -908,10 +908,10 @@ using System.Runtime.InteropServices;
 
 
         /// <summary>
-        /// Always true, like AllocatorsEqual. Nothing from the two std.fj arguments is compared.
+        /// Always true, like AllocatorsEqual. Nothing from the two std._Wrap_alloc_string arguments is compared.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        internal unsafe static bool AllocatorsEqual(std.fj* _Left, std.fj* _Right)
+        internal unsafe static bool AllocatorsEqual(std._Wrap_alloc_string* _Left, std._Wrap_alloc_string* _Right)
         {
             return true;
         }
@@ -955,7 +955,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same 4-byte store as Construct, for status pointers.
         /// </summary>
-        internal unsafe static void ConstructStatus(std.hj* _Al, ns1__sdk_USCOREstatus_USCOREt** _Ptr, ns1__sdk_USCOREstatus_USCOREt** a)
+        internal unsafe static void ConstructStatus(std.allocator_status* _Al, ns1__sdk_USCOREstatus_USCOREt** _Ptr, ns1__sdk_USCOREstatus_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -973,7 +973,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same 4-byte store as Construct, for status pointers.
         /// </summary>
-        internal unsafe static void EmplaceStatus(std.hj* _Al, ns1__sdk_USCOREstatus_USCOREt** _Ptr, ns1__sdk_USCOREstatus_USCOREt** a)
+        internal unsafe static void EmplaceStatus(std.allocator_status* _Al, ns1__sdk_USCOREstatus_USCOREt** _Ptr, ns1__sdk_USCOREstatus_USCOREt** a)
         {
             if (_Ptr != null)
             {
@@ -986,7 +986,7 @@ using System.Runtime.InteropServices;
         /// Always true, like AllocatorsEqual.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        internal unsafe static bool AllocatorsEqual(std.fm* _Left, std.fm* _Right)
+        internal unsafe static bool AllocatorsEqual(std._Wrap_alloc_status* _Left, std._Wrap_alloc_status* _Right)
         {
             return true;
         }

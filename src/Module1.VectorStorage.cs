@@ -2,17 +2,17 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-	internal unsafe static std.et* GetAllocator(std.ev* a)
+	internal unsafe static std._Wrap_alloc_configuration_set_Result* GetAllocator(std._Vector_alloc_configuration_set_Result* a)
 	{
-		return (std.et*)a;
+		return (std._Wrap_alloc_configuration_set_Result*)a;
 	}
 
-	internal unsafe static std.et* GetAllocatorConst(std.ev* a)
+	internal unsafe static std._Wrap_alloc_configuration_set_Result* GetAllocatorConst(std._Vector_alloc_configuration_set_Result* a)
 	{
-		return (std.et*)a;
+		return (std._Wrap_alloc_configuration_set_Result*)a;
 	}
 
-	internal unsafe static void Destroy(std.ev* a)
+	internal unsafe static void Destroy(std._Vector_alloc_configuration_set_Result* a)
 	{
 	}
 
@@ -62,12 +62,12 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static void Deallocate(std.ew* a, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std._Wrap_alloc_configuration* a, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static std.ew* SelectAllocator(std.ew* a, std.ew* b, std._Nil A_0)
+	internal unsafe static std._Wrap_alloc_configuration* SelectAllocator(std._Wrap_alloc_configuration* a, std._Wrap_alloc_configuration* b, std._Nil A_0)
 	{
 		return b;
 	}
@@ -76,42 +76,42 @@ internal partial class Module1
 	/// The end-of-storage slot is at +8, last is at +4 and first is at +0. Accessors with different
 	/// names return the same slot and can be used interchangeably.
 	/// </summary>
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** EndSlot(std.ey* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** EndSlot(std._Vector_alloc_configuration* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREt***)((byte*)a + 8);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** LastSlot(std.ey* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** LastSlot(std._Vector_alloc_configuration* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREt***)((byte*)a + 4);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** LastSlotConst(std.ey* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** LastSlotConst(std._Vector_alloc_configuration* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREt***)((byte*)a + 4);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** FirstSlot(std.ey* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** FirstSlot(std._Vector_alloc_configuration* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREt***)a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** FirstSlotConst(std.ey* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt*** FirstSlotConst(std._Vector_alloc_configuration* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREt***)a;
 	}
 
-	internal unsafe static std.ew* GetAllocator(std.ey* a)
+	internal unsafe static std._Wrap_alloc_configuration* GetAllocator(std._Vector_alloc_configuration* a)
 	{
-		return (std.ew*)a;
+		return (std._Wrap_alloc_configuration*)a;
 	}
 
-	internal unsafe static std.ew* GetAllocatorConst(std.ey* a)
+	internal unsafe static std._Wrap_alloc_configuration* GetAllocatorConst(std._Vector_alloc_configuration* a)
 	{
-		return (std.ew*)a;
+		return (std._Wrap_alloc_configuration*)a;
 	}
 
-	internal unsafe static void Destroy(std.ey* a)
+	internal unsafe static void Destroy(std._Vector_alloc_configuration* a)
 	{
 	}
 
@@ -143,51 +143,51 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static void Deallocate(std.fc* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std._Wrap_alloc_configuration_setRequst* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** EndSlot(std.ff* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** EndSlot(std._Vector_alloc_configuration_setRequst* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt***)((byte*)a + 8);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** LastSlot(std.ff* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** LastSlot(std._Vector_alloc_configuration_setRequst* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt***)((byte*)a + 4);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** LastSlotConst(std.ff* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** LastSlotConst(std._Vector_alloc_configuration_setRequst* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt***)((byte*)a + 4);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** FirstSlot(std.ff* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** FirstSlot(std._Vector_alloc_configuration_setRequst* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt***)a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** FirstSlotConst(std.ff* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** FirstSlotConst(std._Vector_alloc_configuration_setRequst* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt***)a;
 	}
 
-	internal unsafe static std.fc* GetAllocator(std.ff* a)
+	internal unsafe static std._Wrap_alloc_configuration_setRequst* GetAllocator(std._Vector_alloc_configuration_setRequst* a)
 	{
-		return (std.fc*)a;
+		return (std._Wrap_alloc_configuration_setRequst*)a;
 	}
 
-	internal unsafe static std.fc* GetAllocatorConst(std.ff* a)
+	internal unsafe static std._Wrap_alloc_configuration_setRequst* GetAllocatorConst(std._Vector_alloc_configuration_setRequst* a)
 	{
-		return (std.fc*)a;
+		return (std._Wrap_alloc_configuration_setRequst*)a;
 	}
 
-	internal unsafe static void Destroy(std.ff* a)
+	internal unsafe static void Destroy(std._Vector_alloc_configuration_setRequst* a)
 	{
 	}
 
-	internal unsafe static void AllocProxy(std.ff* a, std.fc* _Al)
+	internal unsafe static void AllocProxy(std._Vector_alloc_configuration_setRequst* a, std._Wrap_alloc_configuration_setRequst* _Al)
 	{
 	}
 
@@ -195,7 +195,7 @@ internal partial class Module1
 	/// Three zero words are the empty state. The empty test then reports true, and the release
 	/// routine skips it.
 	/// </summary>
-	internal unsafe static std.ff* ConstructEmpty(std.ff* a)
+	internal unsafe static std._Vector_alloc_configuration_setRequst* ConstructEmpty(std._Vector_alloc_configuration_setRequst* a)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
@@ -256,52 +256,52 @@ internal partial class Module1
 		return (uint)(*(int*)((byte*)a + 8) - *(int*)a >> 2);
 	}
 
-	internal unsafe static void Deallocate(std.fm* a, ns1__sdk_USCOREstatus_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std._Wrap_alloc_status* a, ns1__sdk_USCOREstatus_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static std.fm* SelectAllocator(std.fm* a, std.fm* b, std._Nil A_0)
+	internal unsafe static std._Wrap_alloc_status* SelectAllocator(std._Wrap_alloc_status* a, std._Wrap_alloc_status* b, std._Nil A_0)
 	{
 		return b;
 	}
 
-	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** EndSlot(std.fo* a)
+	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** EndSlot(std._Vector_alloc_status* a)
 	{
 		return (ns1__sdk_USCOREstatus_USCOREt***)((byte*)a + 8);
 	}
 
-	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** LastSlot(std.fo* a)
+	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** LastSlot(std._Vector_alloc_status* a)
 	{
 		return (ns1__sdk_USCOREstatus_USCOREt***)((byte*)a + 4);
 	}
 
-	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** LastSlotConst(std.fo* a)
+	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** LastSlotConst(std._Vector_alloc_status* a)
 	{
 		return (ns1__sdk_USCOREstatus_USCOREt***)((byte*)a + 4);
 	}
 
-	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** FirstSlot(std.fo* a)
+	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** FirstSlot(std._Vector_alloc_status* a)
 	{
 		return (ns1__sdk_USCOREstatus_USCOREt***)a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** FirstSlotConst(std.fo* a)
+	internal unsafe static ns1__sdk_USCOREstatus_USCOREt*** FirstSlotConst(std._Vector_alloc_status* a)
 	{
 		return (ns1__sdk_USCOREstatus_USCOREt***)a;
 	}
 
-	internal unsafe static std.fm* GetAllocator(std.fo* a)
+	internal unsafe static std._Wrap_alloc_status* GetAllocator(std._Vector_alloc_status* a)
 	{
-		return (std.fm*)a;
+		return (std._Wrap_alloc_status*)a;
 	}
 
-	internal unsafe static std.fm* GetAllocatorConst(std.fo* a)
+	internal unsafe static std._Wrap_alloc_status* GetAllocatorConst(std._Vector_alloc_status* a)
 	{
-		return (std.fm*)a;
+		return (std._Wrap_alloc_status*)a;
 	}
 
-	internal unsafe static void Destroy(std.fo* a)
+	internal unsafe static void Destroy(std._Vector_alloc_status* a)
 	{
 	}
 
@@ -333,55 +333,55 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static void Deallocate(std.fp* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std._Wrap_alloc_generic_option* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** EndSlot(std.fr* a)
+	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** EndSlot(std._Vector_alloc_generic_option* a)
 	{
 		return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt***)((byte*)a + 8);
 	}
 
-	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** LastSlot(std.fr* a)
+	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** LastSlot(std._Vector_alloc_generic_option* a)
 	{
 		return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt***)((byte*)a + 4);
 	}
 
-	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** LastSlotConst(std.fr* a)
+	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** LastSlotConst(std._Vector_alloc_generic_option* a)
 	{
 		return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt***)((byte*)a + 4);
 	}
 
-	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** FirstSlot(std.fr* a)
+	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** FirstSlot(std._Vector_alloc_generic_option* a)
 	{
 		return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt***)a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** FirstSlotConst(std.fr* a)
+	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** FirstSlotConst(std._Vector_alloc_generic_option* a)
 	{
 		return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt***)a;
 	}
 
-	internal unsafe static std.fp* GetAllocator(std.fr* a)
+	internal unsafe static std._Wrap_alloc_generic_option* GetAllocator(std._Vector_alloc_generic_option* a)
 	{
-		return (std.fp*)a;
+		return (std._Wrap_alloc_generic_option*)a;
 	}
 
-	internal unsafe static std.fp* GetAllocatorConst(std.fr* a)
+	internal unsafe static std._Wrap_alloc_generic_option* GetAllocatorConst(std._Vector_alloc_generic_option* a)
 	{
-		return (std.fp*)a;
+		return (std._Wrap_alloc_generic_option*)a;
 	}
 
-	internal unsafe static void Destroy(std.fr* a)
-	{
-	}
-
-	internal unsafe static void AllocProxy(std.fr* a, std.fp* _Al)
+	internal unsafe static void Destroy(std._Vector_alloc_generic_option* a)
 	{
 	}
 
-	internal unsafe static std.fr* ConstructEmpty(std.fr* a)
+	internal unsafe static void AllocProxy(std._Vector_alloc_generic_option* a, std._Wrap_alloc_generic_option* _Al)
+	{
+	}
+
+	internal unsafe static std._Vector_alloc_generic_option* ConstructEmpty(std._Vector_alloc_generic_option* a)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
@@ -426,55 +426,55 @@ internal partial class Module1
 		return (uint)(*(int*)((byte*)a + 8) - *(int*)a >> 2);
 	}
 
-	internal unsafe static void Deallocate(std.fs* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std._Wrap_alloc_task_request* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** EndSlot(std.fu* a)
+	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** EndSlot(std._Vector_alloc_task_request* a)
 	{
 		return (ns1__sdk_USCOREtask_USCORErequest_USCOREt***)((byte*)a + 8);
 	}
 
-	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** LastSlot(std.fu* a)
+	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** LastSlot(std._Vector_alloc_task_request* a)
 	{
 		return (ns1__sdk_USCOREtask_USCORErequest_USCOREt***)((byte*)a + 4);
 	}
 
-	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** LastSlotConst(std.fu* a)
+	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** LastSlotConst(std._Vector_alloc_task_request* a)
 	{
 		return (ns1__sdk_USCOREtask_USCORErequest_USCOREt***)((byte*)a + 4);
 	}
 
-	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** FirstSlot(std.fu* a)
+	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** FirstSlot(std._Vector_alloc_task_request* a)
 	{
 		return (ns1__sdk_USCOREtask_USCORErequest_USCOREt***)a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** FirstSlotConst(std.fu* a)
+	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** FirstSlotConst(std._Vector_alloc_task_request* a)
 	{
 		return (ns1__sdk_USCOREtask_USCORErequest_USCOREt***)a;
 	}
 
-	internal unsafe static std.fs* GetAllocator(std.fu* a)
+	internal unsafe static std._Wrap_alloc_task_request* GetAllocator(std._Vector_alloc_task_request* a)
 	{
-		return (std.fs*)a;
+		return (std._Wrap_alloc_task_request*)a;
 	}
 
-	internal unsafe static std.fs* GetAllocatorConst(std.fu* a)
+	internal unsafe static std._Wrap_alloc_task_request* GetAllocatorConst(std._Vector_alloc_task_request* a)
 	{
-		return (std.fs*)a;
+		return (std._Wrap_alloc_task_request*)a;
 	}
 
-	internal unsafe static void Destroy(std.fu* a)
-	{
-	}
-
-	internal unsafe static void AllocProxy(std.fu* a, std.fs* _Al)
+	internal unsafe static void Destroy(std._Vector_alloc_task_request* a)
 	{
 	}
 
-	internal unsafe static std.fu* ConstructEmpty(std.fu* a)
+	internal unsafe static void AllocProxy(std._Vector_alloc_task_request* a, std._Wrap_alloc_task_request* _Al)
+	{
+	}
+
+	internal unsafe static std._Vector_alloc_task_request* ConstructEmpty(std._Vector_alloc_task_request* a)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
@@ -519,55 +519,55 @@ internal partial class Module1
 		return (uint)(*(int*)((byte*)a + 8) - *(int*)a >> 2);
 	}
 
-	internal unsafe static void Deallocate(std.fv* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std._Wrap_alloc_configuration_tagRequest* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** EndSlot(std.fx* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** EndSlot(std._Vector_alloc_configuration_tagRequest* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt***)((byte*)a + 8);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** LastSlot(std.fx* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** LastSlot(std._Vector_alloc_configuration_tagRequest* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt***)((byte*)a + 4);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** LastSlotConst(std.fx* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** LastSlotConst(std._Vector_alloc_configuration_tagRequest* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt***)((byte*)a + 4);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** FirstSlot(std.fx* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** FirstSlot(std._Vector_alloc_configuration_tagRequest* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt***)a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** FirstSlotConst(std.fx* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** FirstSlotConst(std._Vector_alloc_configuration_tagRequest* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt***)a;
 	}
 
-	internal unsafe static std.fv* GetAllocator(std.fx* a)
+	internal unsafe static std._Wrap_alloc_configuration_tagRequest* GetAllocator(std._Vector_alloc_configuration_tagRequest* a)
 	{
-		return (std.fv*)a;
+		return (std._Wrap_alloc_configuration_tagRequest*)a;
 	}
 
-	internal unsafe static std.fv* GetAllocatorConst(std.fx* a)
+	internal unsafe static std._Wrap_alloc_configuration_tagRequest* GetAllocatorConst(std._Vector_alloc_configuration_tagRequest* a)
 	{
-		return (std.fv*)a;
+		return (std._Wrap_alloc_configuration_tagRequest*)a;
 	}
 
-	internal unsafe static void Destroy(std.fx* a)
-	{
-	}
-
-	internal unsafe static void AllocProxy(std.fx* a, std.fv* _Al)
+	internal unsafe static void Destroy(std._Vector_alloc_configuration_tagRequest* a)
 	{
 	}
 
-	internal unsafe static std.fx* ConstructEmpty(std.fx* a)
+	internal unsafe static void AllocProxy(std._Vector_alloc_configuration_tagRequest* a, std._Wrap_alloc_configuration_tagRequest* _Al)
+	{
+	}
+
+	internal unsafe static std._Vector_alloc_configuration_tagRequest* ConstructEmpty(std._Vector_alloc_configuration_tagRequest* a)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
@@ -621,11 +621,11 @@ internal partial class Module1
 		return *((byte*)a + 4) != 0;
 	}
 
-	internal unsafe static void AllocProxy(std._String_val* a, std.ga* _Al)
+	internal unsafe static void AllocProxy(std._String_val* a, std.allocator_char* _Al)
 	{
 	}
 
-	internal unsafe static void FreeProxy(std._String_val* a, std.ga* _Al)
+	internal unsafe static void FreeProxy(std._String_val* a, std.allocator_char* _Al)
 	{
 	}
 
@@ -734,14 +734,14 @@ internal partial class Module1
 		return *(long*)((byte*)a + 8) + *(long*)a;
 	}
 
-	internal unsafe static std.eq* GetAllocator(std.gl* a)
+	internal unsafe static std._Wrap_alloc_task_perform_Result* GetAllocator(std._Compressed_pair_task_perform_Result* a)
 	{
-		return (std.eq*)a;
+		return (std._Wrap_alloc_task_perform_Result*)a;
 	}
 
-	internal unsafe static std.eq* GetAllocatorConst(std.gl* a)
+	internal unsafe static std._Wrap_alloc_task_perform_Result* GetAllocatorConst(std._Compressed_pair_task_perform_Result* a)
 	{
-		return (std.eq*)a;
+		return (std._Wrap_alloc_task_perform_Result*)a;
 	}
 
 	/// <summary>
@@ -754,7 +754,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static std.gn* AssignAllocator(std.gn* a, std.gn* _Al)
+	internal unsafe static std.allocator_task_perform_Result* AssignAllocator(std.allocator_task_perform_Result* a, std.allocator_task_perform_Result* _Al)
 	{
 		return a;
 	}
@@ -763,19 +763,19 @@ internal partial class Module1
 	/// Requests _Count slots of 4 bytes each. The block must later be returned through Deallocate with its
 	/// capacity count and the same size of 4.
 	/// </summary>
-	internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** Allocate(std.eq* a, uint _Count)
+	internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** Allocate(std._Wrap_alloc_task_perform_Result* a, uint _Count)
 	{
 		return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)Allocate(_Count, 4U, true);
 	}
 
-	internal unsafe static std.gm* GetValue(std.es* a)
+	internal unsafe static std._Vector_val_task_perform_Result* GetValue(std._Vector_alloc_task_perform_Result* a)
 	{
-		return (std.gm*)a;
+		return (std._Vector_val_task_perform_Result*)a;
 	}
 
-	internal unsafe static std.gm* GetValueConst(std.es* a)
+	internal unsafe static std._Vector_val_task_perform_Result* GetValueConst(std._Vector_alloc_task_perform_Result* a)
 	{
-		return (std.gm*)a;
+		return (std._Vector_val_task_perform_Result*)a;
 	}
 
 	/// <summary>
@@ -787,19 +787,19 @@ internal partial class Module1
 		return 1073741823U;
 	}
 
-	internal unsafe static void Deallocate(std.gn* a, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std.allocator_task_perform_Result* a, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static std.et* GetAllocator(std.gp* a)
+	internal unsafe static std._Wrap_alloc_configuration_set_Result* GetAllocator(std._Compressed_pair_configuration_set_Result* a)
 	{
-		return (std.et*)a;
+		return (std._Wrap_alloc_configuration_set_Result*)a;
 	}
 
-	internal unsafe static std.et* GetAllocatorConst(std.gp* a)
+	internal unsafe static std._Wrap_alloc_configuration_set_Result* GetAllocatorConst(std._Compressed_pair_configuration_set_Result* a)
 	{
-		return (std.et*)a;
+		return (std._Wrap_alloc_configuration_set_Result*)a;
 	}
 
 	internal unsafe static std.vector_configuration_set_Result_iterator* ConstructIterator(std.vector_configuration_set_Result_iterator* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Parg, std._Container_base0* _Pvector)
@@ -808,24 +808,24 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static std.gr* AssignAllocator(std.gr* a, std.gr* _Al)
+	internal unsafe static std.allocator_configuration_set_Result* AssignAllocator(std.allocator_configuration_set_Result* a, std.allocator_configuration_set_Result* _Al)
 	{
 		return a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** Allocate(std.et* a, uint _Count)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** Allocate(std._Wrap_alloc_configuration_set_Result* a, uint _Count)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)Allocate(_Count, 4U, true);
 	}
 
-	internal unsafe static std.gq* GetValue(std.ev* a)
+	internal unsafe static std._Vector_val_configuration_set_Result* GetValue(std._Vector_alloc_configuration_set_Result* a)
 	{
-		return (std.gq*)a;
+		return (std._Vector_val_configuration_set_Result*)a;
 	}
 
-	internal unsafe static std.gq* GetValueConst(std.ev* a)
+	internal unsafe static std._Vector_val_configuration_set_Result* GetValueConst(std._Vector_alloc_configuration_set_Result* a)
 	{
-		return (std.gq*)a;
+		return (std._Vector_val_configuration_set_Result*)a;
 	}
 
 	internal unsafe static uint MaxSize(std.vector_configuration_set_Result* a)
@@ -833,19 +833,19 @@ internal partial class Module1
 		return 1073741823U;
 	}
 
-	internal unsafe static void Deallocate(std.gr* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std.allocator_configuration_set_Result* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static std.ew* GetAllocator(std.gs* a)
+	internal unsafe static std._Wrap_alloc_configuration* GetAllocator(std._Compressed_pair_configuration* a)
 	{
-		return (std.ew*)a;
+		return (std._Wrap_alloc_configuration*)a;
 	}
 
-	internal unsafe static std.ew* GetAllocatorConst(std.gs* a)
+	internal unsafe static std._Wrap_alloc_configuration* GetAllocatorConst(std._Compressed_pair_configuration* a)
 	{
-		return (std.ew*)a;
+		return (std._Wrap_alloc_configuration*)a;
 	}
 
 	internal unsafe static std.vector_configuration_iterator* ConstructIterator(std.vector_configuration_iterator* a, ns1__sdk_USCOREconfiguration_USCOREt** _Parg, std._Container_base0* _Pvector)
@@ -854,24 +854,24 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static std.gu* AssignAllocator(std.gu* a, std.gu* _Al)
+	internal unsafe static std.allocator_configuration* AssignAllocator(std.allocator_configuration* a, std.allocator_configuration* _Al)
 	{
 		return a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** Allocate(std.ew* a, uint _Count)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** Allocate(std._Wrap_alloc_configuration* a, uint _Count)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREt**)Allocate(_Count, 4U, true);
 	}
 
-	internal unsafe static std.gt* GetValue(std.ey* a)
+	internal unsafe static std._Vector_val_configuration* GetValue(std._Vector_alloc_configuration* a)
 	{
-		return (std.gt*)a;
+		return (std._Vector_val_configuration*)a;
 	}
 
-	internal unsafe static std.gt* GetValueConst(std.ey* a)
+	internal unsafe static std._Vector_val_configuration* GetValueConst(std._Vector_alloc_configuration* a)
 	{
-		return (std.gt*)a;
+		return (std._Vector_val_configuration*)a;
 	}
 
 	internal unsafe static uint MaxSize(std.vector_configuration* a)
@@ -879,39 +879,39 @@ internal partial class Module1
 		return 1073741823U;
 	}
 
-	internal unsafe static void Deallocate(std.gu* a, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std.allocator_configuration* a, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static std.fc* GetAllocator(std.gy* a)
+	internal unsafe static std._Wrap_alloc_configuration_setRequst* GetAllocator(std._Compressed_pair_configuration_setRequst* a)
 	{
-		return (std.fc*)a;
+		return (std._Wrap_alloc_configuration_setRequst*)a;
 	}
 
-	internal unsafe static std.fc* GetAllocatorConst(std.gy* a)
+	internal unsafe static std._Wrap_alloc_configuration_setRequst* GetAllocatorConst(std._Compressed_pair_configuration_setRequst* a)
 	{
-		return (std.fc*)a;
+		return (std._Wrap_alloc_configuration_setRequst*)a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** Allocate(std.fc* a, uint _Count)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** Allocate(std._Wrap_alloc_configuration_setRequst* a, uint _Count)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)Allocate(_Count, 4U, true);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** EndSlotConst(std.ff* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*** EndSlotConst(std._Vector_alloc_configuration_setRequst* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt***)((byte*)a + 8);
 	}
 
-	internal unsafe static std.gz* GetValue(std.ff* a)
+	internal unsafe static std._Vector_val_configuration_setRequst* GetValue(std._Vector_alloc_configuration_setRequst* a)
 	{
-		return (std.gz*)a;
+		return (std._Vector_val_configuration_setRequst*)a;
 	}
 
-	internal unsafe static std.gz* GetValueConst(std.ff* a)
+	internal unsafe static std._Vector_val_configuration_setRequst* GetValueConst(std._Vector_alloc_configuration_setRequst* a)
 	{
-		return (std.gz*)a;
+		return (std._Vector_val_configuration_setRequst*)a;
 	}
 
 	internal unsafe static uint MaxSize(std.vector_configuration_setRequst* a)
@@ -919,19 +919,19 @@ internal partial class Module1
 		return 1073741823U;
 	}
 
-	internal unsafe static void Deallocate(std.ha* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std.allocator_configuration_setRequst* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static std.fm* GetAllocator(std.hh* a)
+	internal unsafe static std._Wrap_alloc_status* GetAllocator(std._Compressed_pair_status* a)
 	{
-		return (std.fm*)a;
+		return (std._Wrap_alloc_status*)a;
 	}
 
-	internal unsafe static std.fm* GetAllocatorConst(std.hh* a)
+	internal unsafe static std._Wrap_alloc_status* GetAllocatorConst(std._Compressed_pair_status* a)
 	{
-		return (std.fm*)a;
+		return (std._Wrap_alloc_status*)a;
 	}
 
 	internal unsafe static std.vector_status_iterator* ConstructIterator(std.vector_status_iterator* a, ns1__sdk_USCOREstatus_USCOREt** _Parg, std._Container_base0* _Pvector)
@@ -940,24 +940,24 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static std.hj* AssignAllocator(std.hj* a, std.hj* _Al)
+	internal unsafe static std.allocator_status* AssignAllocator(std.allocator_status* a, std.allocator_status* _Al)
 	{
 		return a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREstatus_USCOREt** Allocate(std.fm* a, uint _Count)
+	internal unsafe static ns1__sdk_USCOREstatus_USCOREt** Allocate(std._Wrap_alloc_status* a, uint _Count)
 	{
 		return (ns1__sdk_USCOREstatus_USCOREt**)Allocate(_Count, 4U, true);
 	}
 
-	internal unsafe static std.hi* GetValue(std.fo* a)
+	internal unsafe static std._Vector_val_status* GetValue(std._Vector_alloc_status* a)
 	{
-		return (std.hi*)a;
+		return (std._Vector_val_status*)a;
 	}
 
-	internal unsafe static std.hi* GetValueConst(std.fo* a)
+	internal unsafe static std._Vector_val_status* GetValueConst(std._Vector_alloc_status* a)
 	{
-		return (std.hi*)a;
+		return (std._Vector_val_status*)a;
 	}
 
 	internal unsafe static uint MaxSize(std.vector_status* a)
@@ -965,39 +965,39 @@ internal partial class Module1
 		return 1073741823U;
 	}
 
-	internal unsafe static void Deallocate(std.hj* a, ns1__sdk_USCOREstatus_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std.allocator_status* a, ns1__sdk_USCOREstatus_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static std.fp* GetAllocator(std.hk* a)
+	internal unsafe static std._Wrap_alloc_generic_option* GetAllocator(std._Compressed_pair_generic_option* a)
 	{
-		return (std.fp*)a;
+		return (std._Wrap_alloc_generic_option*)a;
 	}
 
-	internal unsafe static std.fp* GetAllocatorConst(std.hk* a)
+	internal unsafe static std._Wrap_alloc_generic_option* GetAllocatorConst(std._Compressed_pair_generic_option* a)
 	{
-		return (std.fp*)a;
+		return (std._Wrap_alloc_generic_option*)a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** Allocate(std.fp* a, uint _Count)
+	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** Allocate(std._Wrap_alloc_generic_option* a, uint _Count)
 	{
 		return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)Allocate(_Count, 4U, true);
 	}
 
-	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** EndSlotConst(std.fr* a)
+	internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt*** EndSlotConst(std._Vector_alloc_generic_option* a)
 	{
 		return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt***)((byte*)a + 8);
 	}
 
-	internal unsafe static std.hl* GetValue(std.fr* a)
+	internal unsafe static std._Vector_val_generic_option* GetValue(std._Vector_alloc_generic_option* a)
 	{
-		return (std.hl*)a;
+		return (std._Vector_val_generic_option*)a;
 	}
 
-	internal unsafe static std.hl* GetValueConst(std.fr* a)
+	internal unsafe static std._Vector_val_generic_option* GetValueConst(std._Vector_alloc_generic_option* a)
 	{
-		return (std.hl*)a;
+		return (std._Vector_val_generic_option*)a;
 	}
 
 	internal unsafe static uint MaxSize(std.vector_generic_option* a)
@@ -1005,39 +1005,39 @@ internal partial class Module1
 		return 1073741823U;
 	}
 
-	internal unsafe static void Deallocate(std.hm* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std.allocator_generic_option* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static std.fs* GetAllocator(std.hn* a)
+	internal unsafe static std._Wrap_alloc_task_request* GetAllocator(std._Compressed_pair_task_request* a)
 	{
-		return (std.fs*)a;
+		return (std._Wrap_alloc_task_request*)a;
 	}
 
-	internal unsafe static std.fs* GetAllocatorConst(std.hn* a)
+	internal unsafe static std._Wrap_alloc_task_request* GetAllocatorConst(std._Compressed_pair_task_request* a)
 	{
-		return (std.fs*)a;
+		return (std._Wrap_alloc_task_request*)a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt** Allocate(std.fs* a, uint _Count)
+	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt** Allocate(std._Wrap_alloc_task_request* a, uint _Count)
 	{
 		return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)Allocate(_Count, 4U, true);
 	}
 
-	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** EndSlotConst(std.fu* a)
+	internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt*** EndSlotConst(std._Vector_alloc_task_request* a)
 	{
 		return (ns1__sdk_USCOREtask_USCORErequest_USCOREt***)((byte*)a + 8);
 	}
 
-	internal unsafe static std.ho* GetValue(std.fu* a)
+	internal unsafe static std._Vector_val_task_request* GetValue(std._Vector_alloc_task_request* a)
 	{
-		return (std.ho*)a;
+		return (std._Vector_val_task_request*)a;
 	}
 
-	internal unsafe static std.ho* GetValueConst(std.fu* a)
+	internal unsafe static std._Vector_val_task_request* GetValueConst(std._Vector_alloc_task_request* a)
 	{
-		return (std.ho*)a;
+		return (std._Vector_val_task_request*)a;
 	}
 
 	internal unsafe static uint MaxSize(std.vector_task_request* a)
@@ -1045,39 +1045,39 @@ internal partial class Module1
 		return 1073741823U;
 	}
 
-	internal unsafe static void Deallocate(std.hp* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std.allocator_task_request* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static std.fv* GetAllocator(std.hq* a)
+	internal unsafe static std._Wrap_alloc_configuration_tagRequest* GetAllocator(std._Compressed_pair_configuration_tagRequest* a)
 	{
-		return (std.fv*)a;
+		return (std._Wrap_alloc_configuration_tagRequest*)a;
 	}
 
-	internal unsafe static std.fv* GetAllocatorConst(std.hq* a)
+	internal unsafe static std._Wrap_alloc_configuration_tagRequest* GetAllocatorConst(std._Compressed_pair_configuration_tagRequest* a)
 	{
-		return (std.fv*)a;
+		return (std._Wrap_alloc_configuration_tagRequest*)a;
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** Allocate(std.fv* a, uint _Count)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** Allocate(std._Wrap_alloc_configuration_tagRequest* a, uint _Count)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)Allocate(_Count, 4U, true);
 	}
 
-	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** EndSlotConst(std.fx* a)
+	internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt*** EndSlotConst(std._Vector_alloc_configuration_tagRequest* a)
 	{
 		return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt***)((byte*)a + 8);
 	}
 
-	internal unsafe static std.hr* GetValue(std.fx* a)
+	internal unsafe static std._Vector_val_configuration_tagRequest* GetValue(std._Vector_alloc_configuration_tagRequest* a)
 	{
-		return (std.hr*)a;
+		return (std._Vector_val_configuration_tagRequest*)a;
 	}
 
-	internal unsafe static std.hr* GetValueConst(std.fx* a)
+	internal unsafe static std._Vector_val_configuration_tagRequest* GetValueConst(std._Vector_alloc_configuration_tagRequest* a)
 	{
-		return (std.hr*)a;
+		return (std._Vector_val_configuration_tagRequest*)a;
 	}
 
 	internal unsafe static uint MaxSize(std.vector_configuration_tagRequest* a)
@@ -1085,7 +1085,7 @@ internal partial class Module1
 		return 1073741823U;
 	}
 
-	internal unsafe static void Deallocate(std.hs* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, uint _Count)
+	internal unsafe static void Deallocate(std.allocator_configuration_tagRequest* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr, uint _Count)
 	{
 		Deallocate(_Ptr, _Count, 4U);
 	}
@@ -1096,7 +1096,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static sbyte* ToAddress(std.ga* a, sbyte* _Val)
+	internal unsafe static sbyte* ToAddress(std.allocator_char* a, sbyte* _Val)
 	{
 		return _Val;
 	}

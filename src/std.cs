@@ -27,36 +27,36 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct vector_task_request { }
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct vector_configuration_tagRequest { }
 
-    // The vectors' value and compressed-pair parts, the same three words.
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct es { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ev { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ey { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ff { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct fo { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct fr { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct fu { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct fx { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct gg { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct gj { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct gl { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct gm { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct gp { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct gq { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct gs { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct gt { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct gw { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct gy { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct gz { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct hc { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct hf { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct hh { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct hi { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct hk { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct hl { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct hn { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ho { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct hq { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct hr { }
+    // The vectors' base, compressed-pair and value parts, the same three words.
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vector_alloc_task_perform_Result { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vector_alloc_configuration_set_Result { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vector_alloc_configuration { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vector_alloc_configuration_setRequst { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vector_alloc_status { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vector_alloc_generic_option { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vector_alloc_task_request { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vector_alloc_configuration_tagRequest { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vector_val_restorePoint_data { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vector_val_contact { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Compressed_pair_task_perform_Result { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vector_val_task_perform_Result { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Compressed_pair_configuration_set_Result { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vector_val_configuration_set_Result { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Compressed_pair_configuration { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vector_val_configuration { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vector_val_user { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Compressed_pair_configuration_setRequst { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vector_val_configuration_setRequst { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vector_val_messages_incomming { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vector_val_string { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Compressed_pair_status { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vector_val_status { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Compressed_pair_generic_option { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vector_val_generic_option { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Compressed_pair_task_request { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vector_val_task_request { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Compressed_pair_configuration_tagRequest { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct _Vector_val_configuration_tagRequest { }
 
     // Iterators: one pointer word.
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct vector_task_perform_Result_iterator { }
@@ -67,7 +67,8 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct _String_const_iterator { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct vector_restorePoint_data_iterator { }
 
-    // Allocators, tags and other empty classes.
+    // Allocators (allocator_*, and _Wrap_alloc_* as the vectors hold them), tags and other empty
+    // classes.
     internal struct _Any_tag { }
     internal struct _Container_base0 { }
     internal struct _General_ptr_iterator_tag { }
@@ -79,33 +80,33 @@ namespace std
     internal struct nothrow_t { }
     internal struct ax { }
     internal struct ay { }
-    internal struct ek { }
-    internal struct en { }
-    internal struct eq { }
-    internal struct et { }
-    internal struct ew { }
-    internal struct ez { }
-    internal struct fc { }
-    internal struct fg { }
-    internal struct fj { }
-    internal struct fm { }
-    internal struct fp { }
-    internal struct fs { }
-    internal struct fv { }
-    internal struct ga { }
-    internal struct gh { }
-    internal struct gk { }
-    internal struct gn { }
-    internal struct gr { }
-    internal struct gu { }
-    internal struct gx { }
-    internal struct ha { }
-    internal struct hd { }
-    internal struct hg { }
-    internal struct hj { }
-    internal struct hm { }
-    internal struct hp { }
-    internal struct hs { }
+    internal struct _Wrap_alloc_restorePoint_data { }
+    internal struct _Wrap_alloc_contact { }
+    internal struct _Wrap_alloc_task_perform_Result { }
+    internal struct _Wrap_alloc_configuration_set_Result { }
+    internal struct _Wrap_alloc_configuration { }
+    internal struct _Wrap_alloc_user { }
+    internal struct _Wrap_alloc_configuration_setRequst { }
+    internal struct _Wrap_alloc_messages_incomming { }
+    internal struct _Wrap_alloc_string { }
+    internal struct _Wrap_alloc_status { }
+    internal struct _Wrap_alloc_generic_option { }
+    internal struct _Wrap_alloc_task_request { }
+    internal struct _Wrap_alloc_configuration_tagRequest { }
+    internal struct allocator_char { }
+    internal struct allocator_restorePoint_data { }
+    internal struct allocator_contact { }
+    internal struct allocator_task_perform_Result { }
+    internal struct allocator_configuration_set_Result { }
+    internal struct allocator_configuration { }
+    internal struct allocator_user { }
+    internal struct allocator_configuration_setRequst { }
+    internal struct allocator_messages_incomming { }
+    internal struct allocator_string { }
+    internal struct allocator_status { }
+    internal struct allocator_generic_option { }
+    internal struct allocator_task_request { }
+    internal struct allocator_configuration_tagRequest { }
     internal struct hy { }
 
     /// <summary>std::fpos: the position at +0 and the file position at +8.</summary>

@@ -55,7 +55,7 @@ public unsafe class StdTests
         {
             var list = (std.vector_configuration_setRequst*)n.Zeroed(12);
             Assert.True(Module1.Empty(list));
-            var first = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)Module1.Allocate((std.ha*)null, 4u);
+            var first = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)Module1.Allocate((std.allocator_configuration_setRequst*)null, 4u);
             var records = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)n.Zeroed(12);
             for (int i = 0; i < 3; i++) records[i] = (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt*)(0x1000 + i);
             var last = Module1.MoveToUninitialized(list, records, records + 3, first);
