@@ -7,11 +7,11 @@ using std;
         /// chained. Strings go through StringCopyAssign, so the target holds its own string values,
         /// while type is copied by value.
         /// </summary>
-        internal static ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* AssignCredentials(ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* a, ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* A_0)
+        internal static ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* AssignCredentials(ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* a, ns1__sdk_USCOREuser_USCOREcredentials_USCOREt* source)
         {
-            StringCopyAssign(&a->username, &A_0->username);
-            StringCopyAssign(&a->password, &A_0->password);
-            a->type = A_0->type;
+            StringCopyAssign(&a->username, &source->username);
+            StringCopyAssign(&a->password, &source->password);
+            a->type = source->type;
             return a;
         }
 
@@ -172,9 +172,9 @@ using std;
                     // The error is preset before each skip, then overwritten by the result of
                     // soap_ignore_element. Only the code tested next ends the loop normally; any
                     // other nonzero result aborts the read with null.
-                    soap->error = 3;
+                    soap->error = SOAP_TAG_MISMATCH;
                     soap->error = soap_ignore_element(soap);
-                    if (soap->error == 6)
+                    if (soap->error == SOAP_NO_TAG)
                         break;
 
                     if (soap->error != 0)
@@ -246,10 +246,10 @@ using std;
         /// Same member copy as the hook above, but callable directly with typed pointers. It
         /// returns the target.
         /// </summary>
-        internal static ns1__restoreFromRestorePoint* AssignRestoreFromRestorePoint(ns1__restoreFromRestorePoint* a, ns1__restoreFromRestorePoint* A_0)
+        internal static ns1__restoreFromRestorePoint* AssignRestoreFromRestorePoint(ns1__restoreFromRestorePoint* a, ns1__restoreFromRestorePoint* source)
         {
-            a->loginInfo = A_0->loginInfo;
-            StringCopyAssign(&a->savedDevice, &A_0->savedDevice);
+            a->loginInfo = source->loginInfo;
+            StringCopyAssign(&a->savedDevice, &source->savedDevice);
             return a;
         }
 
@@ -320,10 +320,10 @@ using std;
             StringCopyAssign(&a_p->serial, &a_q->serial);
         }
 
-        internal static ns1__removeRestorePoint* AssignRemoveRestorePoint(ns1__removeRestorePoint* a, ns1__removeRestorePoint* A_0)
+        internal static ns1__removeRestorePoint* AssignRemoveRestorePoint(ns1__removeRestorePoint* a, ns1__removeRestorePoint* source)
         {
-            a->loginInfo = A_0->loginInfo;
-            StringCopyAssign(&a->serial, &A_0->serial);
+            a->loginInfo = source->loginInfo;
+            StringCopyAssign(&a->serial, &source->serial);
             return a;
         }
 
@@ -366,10 +366,10 @@ using std;
             StringCopyAssign(&a_p->newRestorePoint, &a_q->newRestorePoint);
         }
 
-        internal static ns1__createRestorePoint* AssignCreateRestorePoint(ns1__createRestorePoint* a, ns1__createRestorePoint* A_0)
+        internal static ns1__createRestorePoint* AssignCreateRestorePoint(ns1__createRestorePoint* a, ns1__createRestorePoint* source)
         {
-            a->loginInfo = A_0->loginInfo;
-            StringCopyAssign(&a->newRestorePoint, &A_0->newRestorePoint);
+            a->loginInfo = source->loginInfo;
+            StringCopyAssign(&a->newRestorePoint, &source->newRestorePoint);
             return a;
         }
 
@@ -467,14 +467,14 @@ using std;
             AssignAddNewContact((ns1__addNewContact*)p, (ns1__addNewContact*)q);
         }
 
-        internal static ns1__addNewContact* AssignAddNewContact(ns1__addNewContact* a, ns1__addNewContact* A_0)
+        internal static ns1__addNewContact* AssignAddNewContact(ns1__addNewContact* a, ns1__addNewContact* source)
         {
             // The login pointer is shared. Both strings are assigned by value, and the overwrite
             // flag is copied unchanged.
-            a->loginInfo = A_0->loginInfo;
-            StringCopyAssign(&a->newContact, &A_0->newContact);
-            StringCopyAssign(&a->savedDevice, &A_0->savedDevice);
-            a->overWriteExisting = A_0->overWriteExisting;
+            a->loginInfo = source->loginInfo;
+            StringCopyAssign(&a->newContact, &source->newContact);
+            StringCopyAssign(&a->savedDevice, &source->savedDevice);
+            a->overWriteExisting = source->overWriteExisting;
             return a;
         }
 
@@ -568,10 +568,10 @@ using std;
             StringCopyAssign(&a_p->serial, &a_q->serial);
         }
 
-        internal static ns1__removeUser* AssignRemoveUser(ns1__removeUser* a, ns1__removeUser* A_0)
+        internal static ns1__removeUser* AssignRemoveUser(ns1__removeUser* a, ns1__removeUser* source)
         {
-            a->loginInfo = A_0->loginInfo;
-            StringCopyAssign(&a->serial, &A_0->serial);
+            a->loginInfo = source->loginInfo;
+            StringCopyAssign(&a->serial, &source->serial);
             return a;
         }
 
@@ -820,9 +820,9 @@ using std;
                 {
                     // The error is reset before each skip so that a stale value cannot end the
                     // loop. Only the one code tested below means no more child elements remain.
-                    soap->error = 3;
+                    soap->error = SOAP_TAG_MISMATCH;
                     soap->error = soap_ignore_element(soap);
-                    if (soap->error == 6)
+                    if (soap->error == SOAP_NO_TAG)
                         break;
 
                     if (soap->error != 0)

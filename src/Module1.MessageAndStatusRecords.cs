@@ -1,21 +1,21 @@
 internal unsafe partial class Module1
 {
-internal static unsafe void* setRequst_list_soap_in(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* a, soap* A_0, sbyte* A_1, sbyte* A_2)
+internal static unsafe void* setRequst_list_soap_in(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-return (void*)soap_in_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt(A_0, A_1, a, A_2);
+return (void*)soap_in_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt(soap, tag, a, type);
 }
 /// <summary>
 /// Parses through soap_in, then still returns null if soap_getindependent fails. So a record that
 /// parsed on its own is dropped when the independent elements after it cannot be read. The later
 /// _soap_get methods all follow this rule.
 /// </summary>
-internal static unsafe void* setRequst_list_soap_get(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* a, soap* A_0, sbyte* A_1, sbyte* A_2)
+internal static unsafe void* setRequst_list_soap_get(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
 ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* b;
-ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* c = soap_in_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt(A_0, A_1, a, A_2);
+ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* c = soap_in_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt(soap, tag, a, type);
 // A null from soap_in skips soap_getindependent entirely, so a failed parse comes back as null
 // without a second error check.
-if (c != null && soap_getindependent(A_0) != 0)
+if (c != null && soap_getindependent(soap) != 0)
 {
 b = null;
 }
@@ -51,19 +51,19 @@ AssignVector(&((ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt*
 /// Copies into a and returns a, so calls can be chained. The target keeps pointing at the source's
 /// context, not its own.
 /// </summary>
-internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* setRequst_list_assign(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* A_0)
+internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* setRequst_list_assign(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* source)
 {
-AssignVector(&a->configurations, &A_0->configurations);
-a->soap = A_0->soap;
+AssignVector(&a->configurations, &source->configurations);
+a->soap = source->soap;
 return a;
 }
 /// <summary>
 /// Every string-like field is reset through StringErase with 0 before use, so a record never goes out with
 /// leftover content from memory that was reused.
 /// </summary>
-internal static unsafe void messages_incomming_soap_default(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* a, soap* A_0)
+internal static unsafe void messages_incomming_soap_default(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* a, soap* soap)
 {
-a->soap = A_0;
+a->soap = soap;
 StringErase(&a->message_id, 0U);
 StringErase(&a->time_stmp, 0U);
 StringErase(&a->ret_address, 0U);
@@ -71,22 +71,22 @@ StringErase(&a->ret_address, 0U);
 /// <summary>
 /// Has no body because this record has no pointer or vector members to mark before output.
 /// </summary>
-internal static unsafe void messages_incomming_soap_serialize(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* a, soap* A_0)
+internal static unsafe void messages_incomming_soap_serialize(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* a, soap* soap)
 {
 }
-internal static unsafe int messages_incomming_soap_out(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* a, soap* A_0, sbyte* A_1, int A_2, sbyte* A_3)
+internal static unsafe int messages_incomming_soap_out(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* a, soap* soap, sbyte* tag, int id, sbyte* type)
 {
-return soap_out_ns1__sdk_USCOREmessages_USCOREincomming_USCOREt(A_0, A_1, A_2, a, A_3);
+return soap_out_ns1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap, tag, id, a, type);
 }
-internal static unsafe void* messages_incomming_soap_in(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* a, soap* A_0, sbyte* A_1, sbyte* A_2)
+internal static unsafe void* messages_incomming_soap_in(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-return (void*)soap_in_ns1__sdk_USCOREmessages_USCOREincomming_USCOREt(A_0, A_1, a, A_2);
+return (void*)soap_in_ns1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap, tag, a, type);
 }
-internal static unsafe void* messages_incomming_soap_get(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* a, soap* A_0, sbyte* A_1, sbyte* A_2)
+internal static unsafe void* messages_incomming_soap_get(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
 ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* b;
-ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* c = soap_in_ns1__sdk_USCOREmessages_USCOREincomming_USCOREt(A_0, A_1, a, A_2);
-if (c != null && soap_getindependent(A_0) != 0)
+ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* c = soap_in_ns1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap, tag, a, type);
+if (c != null && soap_getindependent(soap) != 0)
 {
 b = null;
 }
@@ -116,12 +116,12 @@ messages_incomming_assign((ns1__sdk_USCOREmessages_USCOREincomming_USCOREt*)p, (
 /// <summary>
 /// Copies message id, time stamp and return address field by field, then the context last.
 /// </summary>
-internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* messages_incomming_assign(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* a, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* A_0)
+internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* messages_incomming_assign(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* a, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* source)
 {
-StringCopyAssign(&a->message_id, &A_0->message_id);
-StringCopyAssign(&a->time_stmp, &A_0->time_stmp);
-StringCopyAssign(&a->ret_address, &A_0->ret_address);
-a->soap = A_0->soap;
+StringCopyAssign(&a->message_id, &source->message_id);
+StringCopyAssign(&a->time_stmp, &source->time_stmp);
+StringCopyAssign(&a->ret_address, &source->ret_address);
+a->soap = source->soap;
 return a;
 }
 /// <summary>
@@ -130,9 +130,9 @@ return a;
 /// its first two words match. With a 32-bit begin/end pointer layout, that leaves the vector with
 /// no elements. The buffer it points into is left as it is.
 /// </summary>
-internal static unsafe void retrieve_response_soap_default(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* a, soap* A_0)
+internal static unsafe void retrieve_response_soap_default(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* a, soap* soap)
 {
-a->soap = A_0;
+a->soap = soap;
 a->count = 0;
 StringErase(&a->more_data, 0U);
 *(int*)((byte*)&a->messages + 4) = *(int*)&a->messages;
@@ -141,23 +141,23 @@ StringErase(&a->more_data, 0U);
 /// Only the messages vector is walked, since count and more_data are plain values with nothing to
 /// mark.
 /// </summary>
-internal static unsafe void retrieve_response_soap_serialize(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* a, soap* A_0)
+internal static unsafe void retrieve_response_soap_serialize(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* a, soap* soap)
 {
-soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(A_0, &a->messages);
+soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap, &a->messages);
 }
-internal static unsafe int retrieve_response_soap_out(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* a, soap* A_0, sbyte* A_1, int A_2, sbyte* A_3)
+internal static unsafe int retrieve_response_soap_out(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* a, soap* soap, sbyte* tag, int id, sbyte* type)
 {
-return soap_out_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt(A_0, A_1, A_2, a, A_3);
+return soap_out_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt(soap, tag, id, a, type);
 }
-internal static unsafe void* retrieve_response_soap_in(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* a, soap* A_0, sbyte* A_1, sbyte* A_2)
+internal static unsafe void* retrieve_response_soap_in(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-return (void*)soap_in_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt(A_0, A_1, a, A_2);
+return (void*)soap_in_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt(soap, tag, a, type);
 }
-internal static unsafe void* retrieve_response_soap_get(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* a, soap* A_0, sbyte* A_1, sbyte* A_2)
+internal static unsafe void* retrieve_response_soap_get(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
 ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* b;
-ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* c = soap_in_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt(A_0, A_1, a, A_2);
-if (c != null && soap_getindependent(A_0) != 0)
+ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* c = soap_in_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt(soap, tag, a, type);
+if (c != null && soap_getindependent(soap) != 0)
 {
 b = null;
 }
@@ -188,40 +188,40 @@ retrieve_response_assign((ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_
 /// count is copied as a plain number and isn't checked against the number of entries in messages.
 /// The two can disagree if the source did.
 /// </summary>
-internal static unsafe ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* retrieve_response_assign(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* a, ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* A_0)
+internal static unsafe ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* retrieve_response_assign(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* a, ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* source)
 {
-a->count = A_0->count;
-StringCopyAssign(&a->more_data, &A_0->more_data);
-AssignVector(&a->messages, &A_0->messages);
-a->soap = A_0->soap;
+a->count = source->count;
+StringCopyAssign(&a->more_data, &source->more_data);
+AssignVector(&a->messages, &source->messages);
+a->soap = source->soap;
 return a;
 }
 /// <summary>
 /// Binds the option list to the context, then copies the first 32-bit word of generic_options into
 /// the word after it, the same way the retrieve response does for messages.
 /// </summary>
-internal static unsafe void retrieve_option_list_soap_default(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* a, soap* A_0)
+internal static unsafe void retrieve_option_list_soap_default(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* a, soap* soap)
 {
-a->soap = A_0;
+a->soap = soap;
 *(int*)((byte*)&a->generic_options + 4) = *(int*)&a->generic_options;
 }
-internal static unsafe void retrieve_option_list_soap_serialize(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* a, soap* A_0)
+internal static unsafe void retrieve_option_list_soap_serialize(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* a, soap* soap)
 {
-soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(A_0, &a->generic_options);
+soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap, &a->generic_options);
 }
-internal static unsafe int retrieve_option_list_soap_out(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* a, soap* A_0, sbyte* A_1, int A_2, sbyte* A_3)
+internal static unsafe int retrieve_option_list_soap_out(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* a, soap* soap, sbyte* tag, int id, sbyte* type)
 {
-return soap_out_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt(A_0, A_1, A_2, a, A_3);
+return soap_out_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt(soap, tag, id, a, type);
 }
-internal static unsafe void* retrieve_option_list_soap_in(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* a, soap* A_0, sbyte* A_1, sbyte* A_2)
+internal static unsafe void* retrieve_option_list_soap_in(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-return (void*)soap_in_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt(A_0, A_1, a, A_2);
+return (void*)soap_in_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt(soap, tag, a, type);
 }
-internal static unsafe void* retrieve_option_list_soap_get(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* a, soap* A_0, sbyte* A_1, sbyte* A_2)
+internal static unsafe void* retrieve_option_list_soap_get(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
 ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* b;
-ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* c = soap_in_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt(A_0, A_1, a, A_2);
-if (c != null && soap_getindependent(A_0) != 0)
+ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* c = soap_in_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt(soap, tag, a, type);
+if (c != null && soap_getindependent(soap) != 0)
 {
 b = null;
 }
@@ -248,19 +248,19 @@ internal static unsafe void soap_copy_ns1__sdk_USCOREmessages_USCOREretrieve_USC
 AssignVector(&((ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt*)p)->generic_options, &((ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt*)q)->generic_options);
 ((ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt*)p)->soap = ((ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt*)q)->soap;
 }
-internal static unsafe ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* retrieve_option_list_assign(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* a, ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* A_0)
+internal static unsafe ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* retrieve_option_list_assign(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* a, ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* source)
 {
-AssignVector(&a->generic_options, &A_0->generic_options);
-a->soap = A_0->soap;
+AssignVector(&a->generic_options, &source->generic_options);
+a->soap = source->soap;
 return a;
 }
 /// <summary>
 /// mobile_message_id and access_cost start at zero. access_cost is a 64-bit value, so it is cleared
 /// with a long literal.
 /// </summary>
-internal static unsafe void send_response_soap_default(ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* a, soap* A_0)
+internal static unsafe void send_response_soap_default(ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* a, soap* soap)
 {
-a->soap = A_0;
+a->soap = soap;
 a->mobile_message_id = 0;
 StringErase(&a->message_id, 0U);
 a->access_cost = 0L;
@@ -268,22 +268,22 @@ a->access_cost = 0L;
 /// <summary>
 /// No body: mobile_message_id, message_id and access_cost need no marking before output.
 /// </summary>
-internal static unsafe void send_response_soap_serialize(ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* a, soap* A_0)
+internal static unsafe void send_response_soap_serialize(ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* a, soap* soap)
 {
 }
-internal static unsafe int send_response_soap_out(ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* a, soap* A_0, sbyte* A_1, int A_2, sbyte* A_3)
+internal static unsafe int send_response_soap_out(ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* a, soap* soap, sbyte* tag, int id, sbyte* type)
 {
-return soap_out_ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt(A_0, A_1, A_2, a, A_3);
+return soap_out_ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt(soap, tag, id, a, type);
 }
-internal static unsafe void* send_response_soap_in(ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* a, soap* A_0, sbyte* A_1, sbyte* A_2)
+internal static unsafe void* send_response_soap_in(ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-return (void*)soap_in_ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt(A_0, A_1, a, A_2);
+return (void*)soap_in_ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt(soap, tag, a, type);
 }
-internal static unsafe void* send_response_soap_get(ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* a, soap* A_0, sbyte* A_1, sbyte* A_2)
+internal static unsafe void* send_response_soap_get(ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
 ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* b;
-ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* c = soap_in_ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt(A_0, A_1, a, A_2);
-if (c != null && soap_getindependent(A_0) != 0)
+ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* c = soap_in_ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt(soap, tag, a, type);
+if (c != null && soap_getindependent(soap) != 0)
 {
 b = null;
 }
@@ -313,43 +313,43 @@ StringCopyAssign(&((ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt*)p
 ((ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt*)p)->access_cost = ((ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt*)q)->access_cost;
 ((ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt*)p)->soap = ((ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt*)q)->soap;
 }
-internal static unsafe ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* send_response_assign(ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* a, ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* A_0)
+internal static unsafe ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* send_response_assign(ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* a, ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* source)
 {
-a->mobile_message_id = A_0->mobile_message_id;
-StringCopyAssign(&a->message_id, &A_0->message_id);
-a->access_cost = A_0->access_cost;
-a->soap = A_0->soap;
+a->mobile_message_id = source->mobile_message_id;
+StringCopyAssign(&a->message_id, &source->message_id);
+a->access_cost = source->access_cost;
+a->soap = source->soap;
 return a;
 }
 /// <summary>
 /// The destinations vector is reset through Clear, unlike the vector records above that copy a word
 /// directly.
 /// </summary>
-internal static unsafe void destination_list_soap_default(ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* a, soap* A_0)
+internal static unsafe void destination_list_soap_default(ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* a, soap* soap)
 {
-a->soap = A_0;
+a->soap = soap;
 Clear(&a->destinations);
 }
 /// <summary>
 /// Each destination string in the vector is marked before output.
 /// </summary>
-internal static unsafe void destination_list_soap_serialize(ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* a, soap* A_0)
+internal static unsafe void destination_list_soap_serialize(ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* a, soap* soap)
 {
-soap_serialize_std__vectorTemplateOfstd__string(A_0, &a->destinations);
+soap_serialize_std__vectorTemplateOfstd__string(soap, &a->destinations);
 }
-internal static unsafe int destination_list_soap_out(ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* a, soap* A_0, sbyte* A_1, int A_2, sbyte* A_3)
+internal static unsafe int destination_list_soap_out(ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* a, soap* soap, sbyte* tag, int id, sbyte* type)
 {
-return soap_out_ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt(A_0, A_1, A_2, a, A_3);
+return soap_out_ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt(soap, tag, id, a, type);
 }
-internal static unsafe void* destination_list_soap_in(ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* a, soap* A_0, sbyte* A_1, sbyte* A_2)
+internal static unsafe void* destination_list_soap_in(ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-return (void*)soap_in_ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt(A_0, A_1, a, A_2);
+return (void*)soap_in_ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt(soap, tag, a, type);
 }
-internal static unsafe void* destination_list_soap_get(ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* a, soap* A_0, sbyte* A_1, sbyte* A_2)
+internal static unsafe void* destination_list_soap_get(ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
 ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* b;
-ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* c = soap_in_ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt(A_0, A_1, a, A_2);
-if (c != null && soap_getindependent(A_0) != 0)
+ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* c = soap_in_ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt(soap, tag, a, type);
+if (c != null && soap_getindependent(soap) != 0)
 {
 b = null;
 }
@@ -376,40 +376,40 @@ internal static unsafe void soap_copy_ns1__sdk_USCOREmessages_USCOREdestination_
 AssignVector(&((ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt*)p)->destinations, &((ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt*)q)->destinations);
 ((ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt*)p)->soap = ((ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt*)q)->soap;
 }
-internal static unsafe ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* destination_list_assign(ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* a, ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* A_0)
+internal static unsafe ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* destination_list_assign(ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* a, ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* source)
 {
-AssignVector(&a->destinations, &A_0->destinations);
-a->soap = A_0->soap;
+AssignVector(&a->destinations, &source->destinations);
+a->soap = source->soap;
 return a;
 }
 /// <summary>
 /// Both the time stamp and status fields start from StringErase with 0.
 /// </summary>
-internal static unsafe void status_soap_default(ns1__sdk_USCOREstatus_USCOREt* a, soap* A_0)
+internal static unsafe void status_soap_default(ns1__sdk_USCOREstatus_USCOREt* a, soap* soap)
 {
-a->soap = A_0;
+a->soap = soap;
 StringErase(&a->time_stmp, 0U);
 StringErase(&a->status, 0U);
 }
 /// <summary>
 /// No body, because a status record holds no vectors or pointers.
 /// </summary>
-internal static unsafe void status_soap_serialize(ns1__sdk_USCOREstatus_USCOREt* a, soap* A_0)
+internal static unsafe void status_soap_serialize(ns1__sdk_USCOREstatus_USCOREt* a, soap* soap)
 {
 }
-internal static unsafe int status_soap_out(ns1__sdk_USCOREstatus_USCOREt* a, soap* A_0, sbyte* A_1, int A_2, sbyte* A_3)
+internal static unsafe int status_soap_out(ns1__sdk_USCOREstatus_USCOREt* a, soap* soap, sbyte* tag, int id, sbyte* type)
 {
-return soap_out_ns1__sdk_USCOREstatus_USCOREt(A_0, A_1, A_2, a, A_3);
+return soap_out_ns1__sdk_USCOREstatus_USCOREt(soap, tag, id, a, type);
 }
-internal static unsafe void* status_soap_in(ns1__sdk_USCOREstatus_USCOREt* a, soap* A_0, sbyte* A_1, sbyte* A_2)
+internal static unsafe void* status_soap_in(ns1__sdk_USCOREstatus_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-return (void*)soap_in_ns1__sdk_USCOREstatus_USCOREt(A_0, A_1, a, A_2);
+return (void*)soap_in_ns1__sdk_USCOREstatus_USCOREt(soap, tag, a, type);
 }
-internal static unsafe void* status_soap_get(ns1__sdk_USCOREstatus_USCOREt* a, soap* A_0, sbyte* A_1, sbyte* A_2)
+internal static unsafe void* status_soap_get(ns1__sdk_USCOREstatus_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
 ns1__sdk_USCOREstatus_USCOREt* b;
-ns1__sdk_USCOREstatus_USCOREt* c = soap_in_ns1__sdk_USCOREstatus_USCOREt(A_0, A_1, a, A_2);
-if (c != null && soap_getindependent(A_0) != 0)
+ns1__sdk_USCOREstatus_USCOREt* c = soap_in_ns1__sdk_USCOREstatus_USCOREt(soap, tag, a, type);
+if (c != null && soap_getindependent(soap) != 0)
 {
 b = null;
 }
@@ -437,41 +437,41 @@ StringCopyAssign(&((ns1__sdk_USCOREstatus_USCOREt*)p)->time_stmp, &((ns1__sdk_US
 StringCopyAssign(&((ns1__sdk_USCOREstatus_USCOREt*)p)->status, &((ns1__sdk_USCOREstatus_USCOREt*)q)->status);
 ((ns1__sdk_USCOREstatus_USCOREt*)p)->soap = ((ns1__sdk_USCOREstatus_USCOREt*)q)->soap;
 }
-internal static unsafe ns1__sdk_USCOREstatus_USCOREt* status_assign(ns1__sdk_USCOREstatus_USCOREt* a, ns1__sdk_USCOREstatus_USCOREt* A_0)
+internal static unsafe ns1__sdk_USCOREstatus_USCOREt* status_assign(ns1__sdk_USCOREstatus_USCOREt* a, ns1__sdk_USCOREstatus_USCOREt* source)
 {
-StringCopyAssign(&a->time_stmp, &A_0->time_stmp);
-StringCopyAssign(&a->status, &A_0->status);
-a->soap = A_0->soap;
+StringCopyAssign(&a->time_stmp, &source->time_stmp);
+StringCopyAssign(&a->status, &source->status);
+a->soap = source->soap;
 return a;
 }
 /// <summary>
 /// Sets up a status reply with a count of 0 and an empty-looking status vector: its first 32-bit
 /// word is copied into the next one, as in retrieve_response_soap_default.
 /// </summary>
-internal static unsafe void status_get_response_soap_default(ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* a, soap* A_0)
+internal static unsafe void status_get_response_soap_default(ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* a, soap* soap)
 {
-a->soap = A_0;
+a->soap = soap;
 a->count = 0;
 StringErase(&a->more_data, 0U);
 *(int*)((byte*)&a->status + 4) = *(int*)&a->status;
 }
-internal static unsafe void status_get_response_soap_serialize(ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* a, soap* A_0)
+internal static unsafe void status_get_response_soap_serialize(ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* a, soap* soap)
 {
-soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt(A_0, &a->status);
+soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt(soap, &a->status);
 }
-internal static unsafe int status_get_response_soap_out(ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* a, soap* A_0, sbyte* A_1, int A_2, sbyte* A_3)
+internal static unsafe int status_get_response_soap_out(ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* a, soap* soap, sbyte* tag, int id, sbyte* type)
 {
-return soap_out_ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt(A_0, A_1, A_2, a, A_3);
+return soap_out_ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt(soap, tag, id, a, type);
 }
-internal static unsafe void* status_get_response_soap_in(ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* a, soap* A_0, sbyte* A_1, sbyte* A_2)
+internal static unsafe void* status_get_response_soap_in(ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-return (void*)soap_in_ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt(A_0, A_1, a, A_2);
+return (void*)soap_in_ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt(soap, tag, a, type);
 }
-internal static unsafe void* status_get_response_soap_get(ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* a, soap* A_0, sbyte* A_1, sbyte* A_2)
+internal static unsafe void* status_get_response_soap_get(ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
 ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* b;
-ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* c = soap_in_ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt(A_0, A_1, a, A_2);
-if (c != null && soap_getindependent(A_0) != 0)
+ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* c = soap_in_ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt(soap, tag, a, type);
+if (c != null && soap_getindependent(soap) != 0)
 {
 b = null;
 }
@@ -501,40 +501,40 @@ status_get_response_assign((ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOR
 /// As with the retrieve response, count is copied as given and isn't matched to the size of the
 /// status vector.
 /// </summary>
-internal static unsafe ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* status_get_response_assign(ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* a, ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* A_0)
+internal static unsafe ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* status_get_response_assign(ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* a, ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* source)
 {
-a->count = A_0->count;
-StringCopyAssign(&a->more_data, &A_0->more_data);
-AssignVector(&a->status, &A_0->status);
-a->soap = A_0->soap;
+a->count = source->count;
+StringCopyAssign(&a->more_data, &source->more_data);
+AssignVector(&a->status, &source->status);
+a->soap = source->soap;
 return a;
 }
 /// <summary>
 /// Only binds the context and makes the options vector's first two 32-bit words match. No other
 /// member of the status request is touched here.
 /// </summary>
-internal static unsafe void status_request_soap_default(ns1__sdk_USCOREstatus_USCORErequest_USCOREt* a, soap* A_0)
+internal static unsafe void status_request_soap_default(ns1__sdk_USCOREstatus_USCORErequest_USCOREt* a, soap* soap)
 {
-a->soap = A_0;
+a->soap = soap;
 *(int*)((byte*)&a->options + 4) = *(int*)&a->options;
 }
-internal static unsafe void status_request_soap_serialize(ns1__sdk_USCOREstatus_USCORErequest_USCOREt* a, soap* A_0)
+internal static unsafe void status_request_soap_serialize(ns1__sdk_USCOREstatus_USCORErequest_USCOREt* a, soap* soap)
 {
-soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(A_0, &a->options);
+soap_serialize_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap, &a->options);
 }
-internal static unsafe int status_request_soap_out(ns1__sdk_USCOREstatus_USCORErequest_USCOREt* a, soap* A_0, sbyte* A_1, int A_2, sbyte* A_3)
+internal static unsafe int status_request_soap_out(ns1__sdk_USCOREstatus_USCORErequest_USCOREt* a, soap* soap, sbyte* tag, int id, sbyte* type)
 {
-return soap_out_ns1__sdk_USCOREstatus_USCORErequest_USCOREt(A_0, A_1, A_2, a, A_3);
+return soap_out_ns1__sdk_USCOREstatus_USCORErequest_USCOREt(soap, tag, id, a, type);
 }
-internal static unsafe void* status_request_soap_in(ns1__sdk_USCOREstatus_USCORErequest_USCOREt* a, soap* A_0, sbyte* A_1, sbyte* A_2)
+internal static unsafe void* status_request_soap_in(ns1__sdk_USCOREstatus_USCORErequest_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-return (void*)soap_in_ns1__sdk_USCOREstatus_USCORErequest_USCOREt(A_0, A_1, a, A_2);
+return (void*)soap_in_ns1__sdk_USCOREstatus_USCORErequest_USCOREt(soap, tag, a, type);
 }
-internal static unsafe void* status_request_soap_get(ns1__sdk_USCOREstatus_USCORErequest_USCOREt* a, soap* A_0, sbyte* A_1, sbyte* A_2)
+internal static unsafe void* status_request_soap_get(ns1__sdk_USCOREstatus_USCORErequest_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
 ns1__sdk_USCOREstatus_USCORErequest_USCOREt* b;
-ns1__sdk_USCOREstatus_USCORErequest_USCOREt* c = soap_in_ns1__sdk_USCOREstatus_USCORErequest_USCOREt(A_0, A_1, a, A_2);
-if (c != null && soap_getindependent(A_0) != 0)
+ns1__sdk_USCOREstatus_USCORErequest_USCOREt* c = soap_in_ns1__sdk_USCOREstatus_USCORErequest_USCOREt(soap, tag, a, type);
+if (c != null && soap_getindependent(soap) != 0)
 {
 b = null;
 }
@@ -561,19 +561,19 @@ internal static unsafe void soap_copy_ns1__sdk_USCOREstatus_USCORErequest_USCORE
 AssignVector(&((ns1__sdk_USCOREstatus_USCORErequest_USCOREt*)p)->options, &((ns1__sdk_USCOREstatus_USCORErequest_USCOREt*)q)->options);
 ((ns1__sdk_USCOREstatus_USCORErequest_USCOREt*)p)->soap = ((ns1__sdk_USCOREstatus_USCORErequest_USCOREt*)q)->soap;
 }
-internal static unsafe ns1__sdk_USCOREstatus_USCORErequest_USCOREt* status_request_assign(ns1__sdk_USCOREstatus_USCORErequest_USCOREt* a, ns1__sdk_USCOREstatus_USCORErequest_USCOREt* A_0)
+internal static unsafe ns1__sdk_USCOREstatus_USCORErequest_USCOREt* status_request_assign(ns1__sdk_USCOREstatus_USCORErequest_USCOREt* a, ns1__sdk_USCOREstatus_USCORErequest_USCOREt* source)
 {
-AssignVector(&a->options, &A_0->options);
-a->soap = A_0->soap;
+AssignVector(&a->options, &source->options);
+a->soap = source->soap;
 return a;
 }
 /// <summary>
 /// user_type and admin_user start at zero and page_url is reset through StringErase, so an unfilled reply
 /// carries no stale values.
 /// </summary>
-internal static unsafe void user_details_response_soap_default(ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* a, soap* A_0)
+internal static unsafe void user_details_response_soap_default(ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* a, soap* soap)
 {
-a->soap = A_0;
+a->soap = soap;
 a->user_type = 0;
 StringErase(&a->page_url, 0U);
 a->admin_user = 0;
@@ -581,12 +581,12 @@ a->admin_user = 0;
 /// <summary>
 /// The output is written by soap_out for this type. No serialize step exists for this record here.
 /// </summary>
-internal static unsafe int user_details_response_soap_out(ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* a, soap* A_0, sbyte* A_1, int A_2, sbyte* A_3)
+internal static unsafe int user_details_response_soap_out(ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* a, soap* soap, sbyte* tag, int id, sbyte* type)
 {
-return soap_out_ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt(A_0, A_1, A_2, a, A_3);
+return soap_out_ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt(soap, tag, id, a, type);
 }
-internal static unsafe void* user_details_response_soap_in(ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* a, soap* A_0, sbyte* A_1, sbyte* A_2)
+internal static unsafe void* user_details_response_soap_in(ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-return (void*)soap_in_ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt(A_0, A_1, a, A_2);
+return (void*)soap_in_ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt(soap, tag, a, type);
 }
 }

@@ -378,7 +378,7 @@ using System.Runtime.InteropServices;
         /// Returns a unchanged. The two pointer arguments are not read; their types only select
         /// this overload.
         /// </summary>
-        internal unsafe static std._Really_trivial_ptr_iterator_tag* CopyCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt*** A_0, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt*** A_1)
+        internal unsafe static std._Really_trivial_ptr_iterator_tag* CopyCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt*** first, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt*** last)
         {
             return a;
         }
@@ -388,7 +388,7 @@ using System.Runtime.InteropServices;
         /// Same byte-range copy as CopyToUninitialized, selected by the _Trivially_copyable_ptr_iterator_tag
         /// argument, which is not read.
         /// </summary>
-        internal unsafe static ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** CopyRange(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
+        internal unsafe static ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** CopyRange(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -455,7 +455,7 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static std._Really_trivial_ptr_iterator_tag* CopyCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREcontact_USCOREt*** A_0, ns1__sdk_USCOREcontact_USCOREt*** A_1)
+        internal unsafe static std._Really_trivial_ptr_iterator_tag* CopyCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREcontact_USCOREt*** first, ns1__sdk_USCOREcontact_USCOREt*** last)
         {
             return a;
         }
@@ -464,7 +464,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same byte-range copy as CopyToUninitialized, for contact pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREcontact_USCOREt** CopyRange(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
+        internal unsafe static ns1__sdk_USCOREcontact_USCOREt** CopyRange(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -532,7 +532,7 @@ using System.Runtime.InteropServices;
 
 
 
-        internal unsafe static std._Really_trivial_ptr_iterator_tag* IteratorCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt*** A_0, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt*** A_1)
+        internal unsafe static std._Really_trivial_ptr_iterator_tag* IteratorCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt*** first, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt*** last)
         {
             return a;
         }
@@ -541,7 +541,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same byte-range copy as CopyToUninitialized, for task-result pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** CopyRange(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
+        internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** CopyRange(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -607,7 +607,7 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static std._Really_trivial_ptr_iterator_tag* IteratorCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*** A_0, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*** A_1)
+        internal unsafe static std._Really_trivial_ptr_iterator_tag* IteratorCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*** first, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt*** last)
         {
             return a;
         }
@@ -617,7 +617,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same byte-range copy as CopyToUninitialized, for configuration-set result pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
+        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -684,7 +684,7 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static std._Really_trivial_ptr_iterator_tag* IteratorCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREconfiguration_USCOREt*** A_0, ns1__sdk_USCOREconfiguration_USCOREt*** A_1)
+        internal unsafe static std._Really_trivial_ptr_iterator_tag* IteratorCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREconfiguration_USCOREt*** first, ns1__sdk_USCOREconfiguration_USCOREt*** last)
         {
             return a;
         }
@@ -694,7 +694,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same byte-range copy as CopyToUninitialized, for configuration pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
+        internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -761,7 +761,7 @@ using System.Runtime.InteropServices;
         }
 
 
-        internal unsafe static std._Really_trivial_ptr_iterator_tag* CopyCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREuser_USCOREt*** A_0, ns1__sdk_USCOREuser_USCOREt*** A_1)
+        internal unsafe static std._Really_trivial_ptr_iterator_tag* CopyCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREuser_USCOREt*** first, ns1__sdk_USCOREuser_USCOREt*** last)
         {
             return a;
         }
@@ -772,7 +772,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same byte-range copy as CopyToUninitialized, for user pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREuser_USCOREt** CopyRange(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
+        internal unsafe static ns1__sdk_USCOREuser_USCOREt** CopyRange(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -876,7 +876,7 @@ using System.Runtime.InteropServices;
 
 
 
-        internal unsafe static std._Really_trivial_ptr_iterator_tag* CopyCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt*** A_0, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt*** A_1)
+        internal unsafe static std._Really_trivial_ptr_iterator_tag* CopyCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt*** first, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt*** last)
         {
             return a;
         }
@@ -886,7 +886,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Same byte-range copy as CopyToUninitialized, for incoming-message pointers.
         /// </summary>
-        internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** CopyRange(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag __unnamed003)
+        internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** CopyRange(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
         {
             uint num;
             num = (uint)((byte*)_Last - (byte*)_First);
@@ -922,7 +922,7 @@ using System.Runtime.InteropServices;
         /// element goes through its own copy routine. This overload is the one picked by the
         /// _General_ptr_iterator_tag argument, which is never read.
         /// </summary>
-        internal unsafe static std.basic_string* CopyRange(std.basic_string* _First, std.basic_string* _Last, std.basic_string* _Dest, std._General_ptr_iterator_tag __unnamed003)
+        internal unsafe static std.basic_string* CopyRange(std.basic_string* _First, std.basic_string* _Last, std.basic_string* _Dest, std._General_ptr_iterator_tag tag)
         {
             // An empty range copies nothing and returns _Dest unchanged. Without this test the
             // do/while would run once even when _First equals _Last.
@@ -994,7 +994,7 @@ using System.Runtime.InteropServices;
         /// <summary>
         /// Returns a unchanged, like CopyCategory. The status pointer arguments only select this overload.
         /// </summary>
-        internal unsafe static std._Really_trivial_ptr_iterator_tag* IteratorCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREstatus_USCOREt*** A_0, ns1__sdk_USCOREstatus_USCOREt*** A_1)
+        internal unsafe static std._Really_trivial_ptr_iterator_tag* IteratorCategory(std._Really_trivial_ptr_iterator_tag* a, ns1__sdk_USCOREstatus_USCOREt*** first, ns1__sdk_USCOREstatus_USCOREt*** last)
         {
             return a;
         }

@@ -67,7 +67,7 @@ internal partial class Module1
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static std._Wrap_alloc_configuration* SelectAllocator(std._Wrap_alloc_configuration* a, std._Wrap_alloc_configuration* b, std._Nil A_0)
+	internal unsafe static std._Wrap_alloc_configuration* SelectAllocator(std._Wrap_alloc_configuration* a, std._Wrap_alloc_configuration* b, std._Nil nil)
 	{
 		return b;
 	}
@@ -261,7 +261,7 @@ internal partial class Module1
 		Deallocate(_Ptr, _Count, 4U);
 	}
 
-	internal unsafe static std._Wrap_alloc_status* SelectAllocator(std._Wrap_alloc_status* a, std._Wrap_alloc_status* b, std._Nil A_0)
+	internal unsafe static std._Wrap_alloc_status* SelectAllocator(std._Wrap_alloc_status* a, std._Wrap_alloc_status* b, std._Nil nil)
 	{
 		return b;
 	}
