@@ -12,19 +12,19 @@ internal partial class Module1
     /// code may hold a raw pointer to it. As an ordinary static, that address could move.
     /// </summary>
     [FixedAddressValueType]
-    internal static f.Progress InitializedVtables;
+    internal static CrtImplementationDetails.Progress InitializedVtables;
     [FixedAddressValueType]
     internal static int Initialized;
     [FixedAddressValueType]
-    internal static f.Progress InitializedNative;
+    internal static CrtImplementationDetails.Progress InitializedNative;
     [FixedAddressValueType]
     internal static int Uninitialized;
     [FixedAddressValueType]
-    internal static f.Progress InitializedPerProcess;
+    internal static CrtImplementationDetails.Progress InitializedPerProcess;
     [FixedAddressValueType]
     internal static bool IsDefaultDomain;
     [FixedAddressValueType]
-    internal static f.Progress InitializedPerAppDomain;
+    internal static CrtImplementationDetails.Progress InitializedPerAppDomain;
     [FixedAddressValueType]
     internal static unsafe delegate*<void>* __onexitend_app_domain;
     [FixedAddressValueType]

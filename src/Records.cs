@@ -425,7 +425,7 @@ internal struct timeval { internal int tv_sec, tv_usec; }
 internal unsafe struct _EXCEPTION_POINTERS { internal void* ExceptionRecord, ContextRecord; }
 internal unsafe struct __std_exception_data { internal sbyte* _What; internal byte _DoFree; }
 
-namespace f
+namespace CrtImplementationDetails
 {
     /// <summary>The module's start-up progress.</summary>
     internal enum Progress { NotStarted, Started, Finished }
