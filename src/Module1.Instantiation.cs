@@ -4,54 +4,54 @@ internal partial class Module1 {
     /// <summary>
     /// Passes the caller's count n through, with null type names and a null size out-parameter.
     /// </summary>
-    internal static unsafe SOAP_ENV__Code* soap_new_SOAP_ENV__Code(soap* soap, Int32 n) {
-        return soap_instantiate_SOAP_ENV__Code(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
+    internal static unsafe SOAP_ENV__Code* soap_new_SOAP_ENV__Code(soap* soap, int n) {
+        return soap_instantiate_SOAP_ENV__Code(soap, n, null, null, null);
     }
-    internal static unsafe SOAP_ENV__Header* soap_new_SOAP_ENV__Header(soap* soap, Int32 n) {
-        return soap_instantiate_SOAP_ENV__Header(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
+    internal static unsafe SOAP_ENV__Header* soap_new_SOAP_ENV__Header(soap* soap, int n) {
+        return soap_instantiate_SOAP_ENV__Header(soap, n, null, null, null);
     }
     /// <summary>
     /// The vector allocators below all share this form, differing only in the element type they
     /// create.
     /// </summary>
-    internal static unsafe std.vector_restorePoint_data* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap* soap, Int32 n) {
-        return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
+    internal static unsafe std.vector_restorePoint_data* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap* soap, int n) {
+        return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCORErestorePoint_USCOREdata_USCOREt(soap, n, null, null, null);
     }
-    internal static unsafe std.vector_contact* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREcontact_USCOREt(soap* soap, Int32 n) {
-        return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREcontact_USCOREt(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
+    internal static unsafe std.vector_contact* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREcontact_USCOREt(soap* soap, int n) {
+        return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREcontact_USCOREt(soap, n, null, null, null);
     }
-    internal static unsafe std.vector_task_perform_Result* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap* soap, Int32 n) {
-        return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
+    internal static unsafe std.vector_task_perform_Result* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap* soap, int n) {
+        return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt(soap, n, null, null, null);
     }
-    internal static unsafe std.vector_configuration_set_Result* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap* soap, Int32 n) {
-        return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
+    internal static unsafe std.vector_configuration_set_Result* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap* soap, int n) {
+        return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt(soap, n, null, null, null);
     }
-    internal static unsafe std.vector_configuration* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREt(soap* soap, Int32 n) {
-        return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREt(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
+    internal static unsafe std.vector_configuration* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREt(soap* soap, int n) {
+        return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREt(soap, n, null, null, null);
     }
-    internal static unsafe std.vector_user* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(soap* soap, Int32 n) {
-        return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
+    internal static unsafe std.vector_user* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(soap* soap, int n) {
+        return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREuser_USCOREt(soap, n, null, null, null);
     }
-    internal static unsafe std.vector_configuration_setRequst* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap* soap, Int32 n) {
-        return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
+    internal static unsafe std.vector_configuration_setRequst* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap* soap, int n) {
+        return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt(soap, n, null, null, null);
     }
-    internal static unsafe std.vector_messages_incomming* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap* soap, Int32 n) {
-        return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
+    internal static unsafe std.vector_messages_incomming* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap* soap, int n) {
+        return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap, n, null, null, null);
     }
-    internal static unsafe std.vector_string* soap_new_std__vectorTemplateOfstd__string(soap* soap, Int32 n) {
-        return soap_instantiate_std__vectorTemplateOfstd__string(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
+    internal static unsafe std.vector_string* soap_new_std__vectorTemplateOfstd__string(soap* soap, int n) {
+        return soap_instantiate_std__vectorTemplateOfstd__string(soap, n, null, null, null);
     }
-    internal static unsafe std.vector_status* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt(soap* soap, Int32 n) {
-        return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
+    internal static unsafe std.vector_status* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt(soap* soap, int n) {
+        return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREstatus_USCOREt(soap, n, null, null, null);
     }
-    internal static unsafe std.vector_generic_option* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap* soap, Int32 n) {
-        return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
+    internal static unsafe std.vector_generic_option* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap* soap, int n) {
+        return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREgeneric_USCOREoption_USCOREt(soap, n, null, null, null);
     }
-    internal static unsafe std.vector_task_request* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, Int32 n) {
-        return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
+    internal static unsafe std.vector_task_request* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap* soap, int n) {
+        return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREtask_USCORErequest_USCOREt(soap, n, null, null, null);
     }
-    internal static unsafe std.vector_configuration_tagRequest* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, Int32 n) {
-        return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap, n, (SByte*)0, (SByte*)0, (UInt32*)0);
+    internal static unsafe std.vector_configuration_tagRequest* soap_new_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap* soap, int n) {
+        return soap_instantiate_std__vectorTemplateOfPointerTons1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt(soap, n, null, null, null);
     }
     internal static unsafe void soap_serializeheader(soap* soap) {
     }
@@ -59,8 +59,8 @@ internal partial class Module1 {
         // The header is created only on the first call, while the context field at offset 24500 is
         // still zero. Later calls keep the existing header. The pointer is stored in a 32-bit
         // Int32, so this code assumes a 32-bit process.
-        if ((*(Int32*)(((Byte*)soap) + 24500)) == 0) {
-            (*(Int32*)(((Byte*)soap) + 24500)) = (Int32)soap_instantiate_SOAP_ENV__Header(soap, -1, (SByte*)0, (SByte*)0, (UInt32*)0);
+        if ((*(int*)(((byte*)soap) + 24500)) == 0) {
+            (*(int*)(((byte*)soap) + 24500)) = (int)soap_instantiate_SOAP_ENV__Header(soap, -1, null, null, null);
         }
     }
     /// <summary>
@@ -70,10 +70,10 @@ internal partial class Module1 {
     internal static unsafe void soap_serializefault(soap* soap) {
         SOAP_ENV__Fault* fault;
         soap_fault(soap);
-        fault = ((SOAP_ENV__Fault*)(*(Int32*)(((Byte*)soap) + 24504)));
+        fault = ((SOAP_ENV__Fault*)(*(int*)(((byte*)soap) + 24504)));
         // The fault is serialized only when a fault object exists. A zero pointer skips
         // serialization.
-        if (((Int32)fault) != 0) {
+        if (fault != null) {
             soap_serialize_SOAP_ENV__Fault(soap, fault);
         }
     }
@@ -85,7 +85,7 @@ internal partial class Module1 {
     /// not creatable here". Each call requests a single object by passing -1 as the count, and
     /// forwards type, arrayType and n unchanged.
     /// </summary>
-    internal static unsafe void* soap_instantiate(soap* soap, Int32 t, SByte* type, SByte* arrayType, UInt32* n) {
+    internal static unsafe void* soap_instantiate(soap* soap, int t, sbyte* type, sbyte* arrayType, uint* n) {
         switch ((t - 8)) {
         case 0:
             return soap_instantiate_ns1__sdk_USCOREuser_USCOREcredentials_USCOREt(soap, -1, type, arrayType, n);
@@ -423,14 +423,14 @@ internal partial class Module1 {
         }
         // Reached for any id without a constructor, so the result is null rather than an
         // exception.
-        return ((void*)0);
+        return null;
     }
     /// <summary>
     /// The helper DestroyAddNewContact always runs. The 56-byte block is freed only when bit 0 of flags is set, so a
     /// caller that owns the storage can pass 0. The pointer is returned in both cases and must not
     /// be used after a free.
     /// </summary>
-    internal static unsafe void* deleting_destructor_ns1__addNewContact(ns1__addNewContact* obj, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_ns1__addNewContact(ns1__addNewContact* obj, uint flags) {
         DestroyAddNewContact(obj);
         if ((flags & 1) != 0) {
             delete(obj, 56);
@@ -441,7 +441,7 @@ internal partial class Module1 {
     /// Vector destructors follow the same pattern: the helper runs first, then a 12-byte free
     /// happens only when flags bit 0 is set.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_restorePoint_data(std.vector_restorePoint_data* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_restorePoint_data(std.vector_restorePoint_data* vector, uint flags) {
         DestroyVector(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -451,7 +451,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_contact(std.vector_contact* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_contact(std.vector_contact* vector, uint flags) {
         DestroyVector(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -461,7 +461,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_task_perform_Result(std.vector_task_perform_Result* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_task_perform_Result(std.vector_task_perform_Result* vector, uint flags) {
         DestroyVector(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -471,7 +471,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_configuration_set_Result(std.vector_configuration_set_Result* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_configuration_set_Result(std.vector_configuration_set_Result* vector, uint flags) {
         Tidy(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -481,7 +481,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_configuration(std.vector_configuration* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_configuration(std.vector_configuration* vector, uint flags) {
         Tidy(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -491,7 +491,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_user(std.vector_user* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_user(std.vector_user* vector, uint flags) {
         DestroyVector(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -501,7 +501,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_configuration_setRequst(std.vector_configuration_setRequst* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_configuration_setRequst(std.vector_configuration_setRequst* vector, uint flags) {
         Tidy(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -511,7 +511,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_messages_incomming(std.vector_messages_incomming* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_messages_incomming(std.vector_messages_incomming* vector, uint flags) {
         DestroyVector(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -521,7 +521,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_string(std.vector_string* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_string(std.vector_string* vector, uint flags) {
         Tidy(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -531,7 +531,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_status(std.vector_status* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_status(std.vector_status* vector, uint flags) {
         Tidy(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -541,7 +541,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_generic_option(std.vector_generic_option* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_generic_option(std.vector_generic_option* vector, uint flags) {
         Tidy(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -551,7 +551,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_task_request(std.vector_task_request* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_task_request(std.vector_task_request* vector, uint flags) {
         Tidy(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
@@ -561,96 +561,96 @@ internal partial class Module1 {
     /// <summary>
     /// Same rule: free 12 bytes only when flags &amp; 1 is nonzero.
     /// </summary>
-    internal static unsafe void* deleting_destructor_vector_configuration_tagRequest(std.vector_configuration_tagRequest* vector, UInt32 flags) {
+    internal static unsafe void* deleting_destructor_vector_configuration_tagRequest(std.vector_configuration_tagRequest* vector, uint flags) {
         Tidy(vector);
         if ((flags & 1) != 0) {
             delete(vector, 12);
         }
         return vector;
     }
-    internal static unsafe void soap_default_byte(soap* soap, SByte* a) {
-        *(SByte*)a = ((SByte)0);
+    internal static unsafe void soap_default_byte(soap* soap, sbyte* a) {
+        *a = 0;
     }
-    internal static unsafe Int32 soap_out_byte(soap* soap, SByte* tag, Int32 id, SByte* a, SByte* type) {
+    internal static unsafe int soap_out_byte(soap* soap, sbyte* tag, int id, sbyte* a, sbyte* type) {
         return soap_outbyte(soap, tag, id, a, type, 3);
     }
-    internal static unsafe SByte* soap_in_byte(soap* soap, SByte* tag, SByte* a, SByte* type) {
+    internal static unsafe sbyte* soap_in_byte(soap* soap, sbyte* tag, sbyte* a, sbyte* type) {
         return soap_inbyte(soap, tag, a, type, 3);
     }
     /// <summary>
     /// Parses a byte with type id 3, the same id that soap_out_byte writes. Changing one side alone
     /// would break round-tripping.
     /// </summary>
-    internal static unsafe SByte* soap_get_byte(soap* soap, SByte* p, SByte* tag, SByte* type) {
-        SByte* result;
+    internal static unsafe sbyte* soap_get_byte(soap* soap, sbyte* p, sbyte* tag, sbyte* type) {
+        sbyte* result;
         result = soap_inbyte(soap, tag, p, type, 3);
         // A successful parse still yields null when soap_getindependent reports nonzero. A null
         // result therefore does not always mean the element was absent.
-        if (((Int32)result) != 0 && soap_getindependent(soap) != 0) {
-            return ((SByte*)0);
+        if (result != null && soap_getindependent(soap) != 0) {
+            return null;
         }
         return result;
     }
-    internal static unsafe void soap_default_int(soap* soap, Int32* a) {
-        *(Int32*)a = ((Int32)0);
+    internal static unsafe void soap_default_int(soap* soap, int* a) {
+        *a = 0;
     }
-    internal static unsafe Int32 soap_out_int(soap* soap, SByte* tag, Int32 id, Int32* a, SByte* type) {
+    internal static unsafe int soap_out_int(soap* soap, sbyte* tag, int id, int* a, sbyte* type) {
         return soap_outint(soap, tag, id, a, type, 1);
     }
-    internal static unsafe Int32* soap_in_int(soap* soap, SByte* tag, Int32* a, SByte* type) {
+    internal static unsafe int* soap_in_int(soap* soap, sbyte* tag, int* a, sbyte* type) {
         return soap_inint(soap, tag, a, type, 1);
     }
     /// <summary>
     /// Uses type id 1 on both the in and out paths for int. The ids must stay paired.
     /// </summary>
-    internal static unsafe Int32* soap_get_int(soap* soap, Int32* p, SByte* tag, SByte* type) {
-        Int32* result;
+    internal static unsafe int* soap_get_int(soap* soap, int* p, sbyte* tag, sbyte* type) {
+        int* result;
         result = soap_inint(soap, tag, p, type, 1);
         // Same rule as the byte reader: a parsed value is discarded when soap_getindependent
         // returns nonzero.
-        if (((Int32)result) != 0 && soap_getindependent(soap) != 0) {
-            return ((Int32*)0);
+        if (result != null && soap_getindependent(soap) != 0) {
+            return null;
         }
         return result;
     }
     /// <summary>
-    /// Clears the full 8 bytes through an Int64 view. Zero has the same bits signed or unsigned.
+    /// Clears the full 8 bytes.
     /// </summary>
-    internal static unsafe void soap_default_unsignedLONG64(soap* soap, UInt64* a) {
-        *(Int64*)a = ((Int64)0);
+    internal static unsafe void soap_default_unsignedLONG64(soap* soap, ulong* a) {
+        *a = 0;
     }
-    internal static unsafe Int32 soap_out_unsignedLONG64(soap* soap, SByte* tag, Int32 id, UInt64* a, SByte* type) {
+    internal static unsafe int soap_out_unsignedLONG64(soap* soap, sbyte* tag, int id, ulong* a, sbyte* type) {
         return soap_outULONG64(soap, tag, id, a, type, 57);
     }
-    internal static unsafe UInt64* soap_in_unsignedLONG64(soap* soap, SByte* tag, UInt64* a, SByte* type) {
+    internal static unsafe ulong* soap_in_unsignedLONG64(soap* soap, sbyte* tag, ulong* a, sbyte* type) {
         return soap_inULONG64(soap, tag, a, type, 57);
     }
     /// <summary>
     /// Type id 57 must match the id used by soap_out_unsignedLONG64.
     /// </summary>
-    internal static unsafe UInt64* soap_get_unsignedLONG64(soap* soap, UInt64* p, SByte* tag, SByte* type) {
-        UInt64* result;
+    internal static unsafe ulong* soap_get_unsignedLONG64(soap* soap, ulong* p, sbyte* tag, sbyte* type) {
+        ulong* result;
         result = soap_inULONG64(soap, tag, p, type, 57);
-        if (((Int32)result) != 0 && soap_getindependent(soap) != 0) {
-            return ((UInt64*)0);
+        if (result != null && soap_getindependent(soap) != 0) {
+            return null;
         }
         return result;
     }
     /// <summary>
-    /// The Boolean is cleared as a single byte. Only that one byte is written.
+    /// The bool is cleared as a single byte. Only that one byte is written.
     /// </summary>
-    internal static unsafe void soap_default_bool(soap* soap, Boolean* a) {
-        *(SByte*)a = ((SByte)0);
+    internal static unsafe void soap_default_bool(soap* soap, bool* a) {
+        *a = false;
     }
     /// <summary>
     /// Delegates to soap_in_bool, then applies the same soap_getindependent check as the other
     /// getters.
     /// </summary>
-    internal static unsafe Boolean* soap_get_bool(soap* soap, Boolean* p, SByte* tag, SByte* type) {
-        Boolean* result;
+    internal static unsafe bool* soap_get_bool(soap* soap, bool* p, sbyte* tag, sbyte* type) {
+        bool* result;
         result = soap_in_bool(soap, tag, p, type);
-        if (((Int32)result) != 0 && soap_getindependent(soap) != 0) {
-            return ((Boolean*)0);
+        if (result != null && soap_getindependent(soap) != 0) {
+            return null;
         }
         return result;
     }
@@ -663,12 +663,12 @@ internal partial class Module1 {
     }
     internal static unsafe void soap_serialize_std__string(soap* soap, std.basic_string* a) {
     }
-    internal static unsafe Int32 soap_out_std__string(soap* soap, SByte* tag, Int32 id, std.basic_string* s, SByte* type) {
-        SByte* text;
-        // Writes a nil element instead of text when bit 27 (value 134217728) of the context flags
+    internal static unsafe int soap_out_std__string(soap* soap, sbyte* tag, int id, std.basic_string* s, sbyte* type) {
+        sbyte* text;
+        // Writes a nil element instead of text when bit 27 (SOAP_XML_NIL) of the context flags
         // at offset 8 is set and the string length at offset 16 is zero. With that bit clear, an
         // empty string is written as an empty element.
-        if ((((*(Int32*)(((Byte*)soap) + 8)) & 134217728) != 0) && (((*(Int32*)(((Byte*)s) + 16)) == 0) ? 1 : 0) != 0) {
+        if ((((*(int*)(((byte*)soap) + 8)) & SOAP_XML_NIL) != 0) && (((*(int*)(((byte*)s) + 16)) == 0) ? 1 : 0) != 0) {
             return soap_element_null(soap, tag, id, type);
         }
         if (soap_element_begin_out(soap, tag, soap_embedded_id(soap, id, s, 45), type) == 0) {
@@ -676,10 +676,10 @@ internal partial class Module1 {
             // the first word holds a pointer to heap text. Below 16, the characters sit inline at
             // the start of the object. For example, a 5-character string with capacity 15 is read
             // in place.
-            if (16 <= (UInt32)(*(Int32*)(((Byte*)s) + 20))) {
-                text = ((SByte*)(*(Int32*)s));
+            if (16 <= (uint)(*(int*)(((byte*)s) + 20))) {
+                text = ((sbyte*)(*(int*)s));
             } else {
-                text = ((SByte*)s);
+                text = ((sbyte*)s);
             }
             // Returns 0 only when both the text and the closing tag were written. Any earlier
             // failure drops through to the error code.
@@ -689,16 +689,16 @@ internal partial class Module1 {
         }
         // On failure, returns the error code kept in the context at offset 102832 rather than a
         // fixed value.
-        return *(Int32*)(((Byte*)soap) + 102832);
+        return *(int*)(((byte*)soap) + 102832);
     }
     /// <summary>
     /// Returns null when soap_getindependent reports nonzero, even if the string itself was read.
     /// </summary>
-    internal static unsafe std.basic_string* soap_get_std__string(soap* soap, std.basic_string* p, SByte* tag, SByte* type) {
+    internal static unsafe std.basic_string* soap_get_std__string(soap* soap, std.basic_string* p, sbyte* tag, sbyte* type) {
         std.basic_string* result;
         result = soap_in_std__string(soap, tag, p, type);
-        if (((Int32)result) != 0 && soap_getindependent(soap) != 0) {
-            return ((std.basic_string*)0);
+        if (result != null && soap_getindependent(soap) != 0) {
+            return null;
         }
         return result;
     }
@@ -706,7 +706,7 @@ internal partial class Module1 {
     /// Only p and q are used. The type ids, length and count arguments are ignored, and the string
     /// contents are copied with StringCopyAssign.
     /// </summary>
-    internal static unsafe void soap_copy_std__string(soap* soap, Int32 st, Int32 tt, void* p, UInt32 len, void* q, UInt32 n) {
+    internal static unsafe void soap_copy_std__string(soap* soap, int st, int tt, void* p, uint len, void* q, uint n) {
         StringCopyAssign(((std.basic_string*)p), ((std.basic_string*)q));
     }
     /// <summary>
@@ -714,36 +714,36 @@ internal partial class Module1 {
     /// Int32 fields at offsets 4 and 32 are zeroed, and the string at offset 8 is reset.
     /// </summary>
     internal static unsafe void performTaskResponse_soap_default(_ns1__performTaskResponse* response, soap* soap) {
-        (*(Int32*)(((Byte*)response) + 36)) = (Int32)soap;
-        (*(Int32*)(((Byte*)response) + 4)) = 0;
-        StringErase(((std.basic_string*)(((Byte*)response) + 8)), 0);
-        (*(Int32*)(((Byte*)response) + 32)) = 0;
+        (*(int*)(((byte*)response) + 36)) = (int)soap;
+        (*(int*)(((byte*)response) + 4)) = 0;
+        StringErase(((std.basic_string*)(((byte*)response) + 8)), 0);
+        (*(int*)(((byte*)response) + 32)) = 0;
     }
-    internal static unsafe Int32 performTaskResponse_soap_out(_ns1__performTaskResponse* response, soap* soap, SByte* tag, Int32 id, SByte* type) {
+    internal static unsafe int performTaskResponse_soap_out(_ns1__performTaskResponse* response, soap* soap, sbyte* tag, int id, sbyte* type) {
         return soap_out__ns1__performTaskResponse(soap, tag, id, response, type);
     }
-    internal static unsafe void* performTaskResponse_soap_in(_ns1__performTaskResponse* response, soap* soap, SByte* tag, SByte* type) {
+    internal static unsafe void* performTaskResponse_soap_in(_ns1__performTaskResponse* response, soap* soap, sbyte* tag, sbyte* type) {
         return soap_in__ns1__performTaskResponse(soap, tag, response, type);
     }
     /// <summary>
     /// Behaves like soap_get__ns1__performTaskResponse but is called with the response first. A
     /// parse result is replaced by null when soap_getindependent reports nonzero.
     /// </summary>
-    internal static unsafe void* performTaskResponse_soap_get(_ns1__performTaskResponse* response, soap* soap, SByte* tag, SByte* type) {
+    internal static unsafe void* performTaskResponse_soap_get(_ns1__performTaskResponse* response, soap* soap, sbyte* tag, sbyte* type) {
         _ns1__performTaskResponse* result;
         _ns1__performTaskResponse* parsed = soap_in__ns1__performTaskResponse(soap, tag, response, type);
-        if (((Int32)parsed) != 0 && soap_getindependent(soap) != 0) {
-            result = ((_ns1__performTaskResponse*)0);
+        if (parsed != null && soap_getindependent(soap) != 0) {
+            result = (null);
         } else {
             result = parsed;
         }
         return result;
     }
-    internal static unsafe _ns1__performTaskResponse* soap_get__ns1__performTaskResponse(soap* soap, _ns1__performTaskResponse* p, SByte* tag, SByte* type) {
+    internal static unsafe _ns1__performTaskResponse* soap_get__ns1__performTaskResponse(soap* soap, _ns1__performTaskResponse* p, sbyte* tag, sbyte* type) {
         _ns1__performTaskResponse* result;
         result = soap_in__ns1__performTaskResponse(soap, tag, p, type);
-        if (((Int32)result) != 0 && soap_getindependent(soap) != 0) {
-            return ((_ns1__performTaskResponse*)0);
+        if (result != null && soap_getindependent(soap) != 0) {
+            return null;
         }
         return result;
     }
@@ -752,21 +752,21 @@ internal partial class Module1 {
     /// copy. The context pointer at offset 36 is copied too, so the copy stays bound to the
     /// source's context.
     /// </summary>
-    internal static unsafe void soap_copy__ns1__performTaskResponse(soap* soap, Int32 st, Int32 tt, void* p, UInt32 len, void* q, UInt32 n) {
-        (*(Int32*)(((Byte*)p) + 4)) = (*(Int32*)(((Byte*)q) + 4));
-        StringCopyAssign(((std.basic_string*)(((Byte*)p) + 8)), ((std.basic_string*)(((Byte*)q) + 8)));
-        (*(Int32*)(((Byte*)p) + 32)) = (*(Int32*)(((Byte*)q) + 32));
-        (*(Int32*)(((Byte*)p) + 36)) = (*(Int32*)(((Byte*)q) + 36));
+    internal static unsafe void soap_copy__ns1__performTaskResponse(soap* soap, int st, int tt, void* p, uint len, void* q, uint n) {
+        (*(int*)(((byte*)p) + 4)) = (*(int*)(((byte*)q) + 4));
+        StringCopyAssign(((std.basic_string*)(((byte*)p) + 8)), ((std.basic_string*)(((byte*)q) + 8)));
+        (*(int*)(((byte*)p) + 32)) = (*(int*)(((byte*)q) + 32));
+        (*(int*)(((byte*)p) + 36)) = (*(int*)(((byte*)q) + 36));
     }
     /// <summary>
     /// Same field order and rules as soap_copy__ns1__performTaskResponse. Returns target to allow
     /// chained assignment.
     /// </summary>
     internal static unsafe _ns1__performTaskResponse* performTaskResponse_assign(_ns1__performTaskResponse* target, _ns1__performTaskResponse* source) {
-        (*(Int32*)(((Byte*)target) + 4)) = (*(Int32*)(((Byte*)source) + 4));
-        StringCopyAssign(((std.basic_string*)(((Byte*)target) + 8)), ((std.basic_string*)(((Byte*)source) + 8)));
-        (*(Int32*)(((Byte*)target) + 32)) = (*(Int32*)(((Byte*)source) + 32));
-        (*(Int32*)(((Byte*)target) + 36)) = (*(Int32*)(((Byte*)source) + 36));
+        (*(int*)(((byte*)target) + 4)) = (*(int*)(((byte*)source) + 4));
+        StringCopyAssign(((std.basic_string*)(((byte*)target) + 8)), ((std.basic_string*)(((byte*)source) + 8)));
+        (*(int*)(((byte*)target) + 32)) = (*(int*)(((byte*)source) + 32));
+        (*(int*)(((byte*)target) + 36)) = (*(int*)(((byte*)source) + 36));
         return target;
     }
     /// <summary>
@@ -774,27 +774,27 @@ internal partial class Module1 {
     /// context is stored at offset 52.
     /// </summary>
     internal static unsafe void version_soap_default(ns1__sdk_USCOREversion_USCOREt* version, soap* soap) {
-        (*(Int32*)(((Byte*)version) + 52)) = (Int32)soap;
-        StringErase(((std.basic_string*)(((Byte*)version) + 4)), 0);
-        StringErase(((std.basic_string*)(((Byte*)version) + 28)), 0);
+        (*(int*)(((byte*)version) + 52)) = (int)soap;
+        StringErase(((std.basic_string*)(((byte*)version) + 4)), 0);
+        StringErase(((std.basic_string*)(((byte*)version) + 28)), 0);
     }
     internal static unsafe void version_soap_serialize(ns1__sdk_USCOREversion_USCOREt* version, soap* soap) {
     }
-    internal static unsafe Int32 version_soap_out(ns1__sdk_USCOREversion_USCOREt* version, soap* soap, SByte* tag, Int32 id, SByte* type) {
+    internal static unsafe int version_soap_out(ns1__sdk_USCOREversion_USCOREt* version, soap* soap, sbyte* tag, int id, sbyte* type) {
         return soap_out_ns1__sdk_USCOREversion_USCOREt(soap, tag, id, version, type);
     }
-    internal static unsafe void* version_soap_in(ns1__sdk_USCOREversion_USCOREt* version, soap* soap, SByte* tag, SByte* type) {
+    internal static unsafe void* version_soap_in(ns1__sdk_USCOREversion_USCOREt* version, soap* soap, sbyte* tag, sbyte* type) {
         return soap_in_ns1__sdk_USCOREversion_USCOREt(soap, tag, version, type);
     }
     /// <summary>
     /// A successful parse becomes null when soap_getindependent is nonzero. Callers see this the
     /// same as a parse failure.
     /// </summary>
-    internal static unsafe void* version_soap_get(ns1__sdk_USCOREversion_USCOREt* version, soap* soap, SByte* tag, SByte* type) {
+    internal static unsafe void* version_soap_get(ns1__sdk_USCOREversion_USCOREt* version, soap* soap, sbyte* tag, sbyte* type) {
         ns1__sdk_USCOREversion_USCOREt* result;
         ns1__sdk_USCOREversion_USCOREt* parsed = soap_in_ns1__sdk_USCOREversion_USCOREt(soap, tag, version, type);
-        if (((Int32)parsed) != 0 && soap_getindependent(soap) != 0) {
-            result = ((ns1__sdk_USCOREversion_USCOREt*)0);
+        if (parsed != null && soap_getindependent(soap) != 0) {
+            result = (null);
         } else {
             result = parsed;
         }
