@@ -1,6 +1,3 @@
-#pragma warning disable CS0105
-using System;
-
 internal partial class Module1
 {
     internal static unsafe void Construct(std.allocator_status* allocator, ns1__sdk_USCOREstatus_USCOREt** _Ptr, ns1__sdk_USCOREstatus_USCOREt** value)
@@ -25,10 +22,10 @@ internal partial class Module1
     {
         // The count is a byte distance, not an element count. With 32-bit pointers, a range of 3
         // entries gives 12, and the result is _Dest plus 12, one past the last copied slot.
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
         // memmove is used instead of memcpy so the copy stays correct when the source and
         // destination ranges overlap, as they do when entries shift inside one buffer.
-        memmove((void*)_Dest, (void*)_First, _Count);
+        memmove(_Dest, _First, _Count);
         // The return value is the first free slot after the copied entries. An empty range (_First
         // == _Last) copies nothing and returns _Dest unchanged.
         return (ns1__sdk_USCOREstatus_USCOREt**)((int)_Count + (nint)_Dest);
@@ -36,10 +33,10 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREstatus_USCOREt** CopyRange(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std._Wrap_alloc_status* _Al)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
         // Same bytewise copy as CopyMemmove. The allocator is ignored because moving raw pointers needs no
         // construction.
-        memmove((void*)_Dest, (void*)_First, _Count);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREstatus_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
@@ -117,8 +114,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** MoveRange(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std._Wrap_alloc_restorePoint_data* _Al)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
@@ -127,43 +124,43 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREcontact_USCOREt** MoveRange(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std._Wrap_alloc_contact* _Al)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREcontact_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
     internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** CopyRange(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std._Wrap_alloc_task_perform_Result* _Al)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std._Wrap_alloc_configuration_set_Result* _Al)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std._Wrap_alloc_configuration* _Al)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREconfiguration_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
     internal static unsafe ns1__sdk_USCOREuser_USCOREt** MoveRange(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std._Wrap_alloc_user* _Al)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREuser_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest, std._Wrap_alloc_configuration_setRequst* _Al)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
@@ -173,8 +170,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** MoveRange(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std._Wrap_alloc_messages_incomming* _Al)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREmessages_USCOREincomming_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
@@ -189,29 +186,29 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREstatus_USCOREt** UninitializedMove(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std._Wrap_alloc_status* _Al)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREstatus_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
     internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** CopyRange(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest, std._Wrap_alloc_generic_option* _Al)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
     internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** CopyRange(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest, std._Wrap_alloc_task_request* _Al)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest, std._Wrap_alloc_configuration_tagRequest* _Al)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
@@ -221,8 +218,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** MoveRangeUnchecked(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std._Wrap_alloc_restorePoint_data* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
@@ -236,50 +233,50 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREcontact_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std._Wrap_alloc_contact* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREcontact_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
     internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std._Wrap_alloc_task_perform_Result* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std._Wrap_alloc_configuration_set_Result* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std._Wrap_alloc_configuration* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREconfiguration_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
     internal static unsafe ns1__sdk_USCOREuser_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std._Wrap_alloc_user* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREuser_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
     internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** MoveRangeUnchecked(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std._Wrap_alloc_messages_incomming* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREmessages_USCOREincomming_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
     internal static unsafe ns1__sdk_USCOREstatus_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std._Wrap_alloc_status* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREstatus_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
@@ -294,8 +291,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** CopyRangeUnchecked(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std._Wrap_alloc_restorePoint_data* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
@@ -306,8 +303,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREcontact_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std._Wrap_alloc_contact* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREcontact_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
@@ -318,8 +315,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** UninitializedMoveUnchecked(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std._Wrap_alloc_task_perform_Result* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
@@ -330,8 +327,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** UninitializedMoveUnchecked(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std._Wrap_alloc_configuration_set_Result* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
@@ -342,8 +339,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREt** UninitializedMoveUnchecked(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std._Wrap_alloc_configuration* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREconfiguration_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
@@ -354,8 +351,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREuser_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std._Wrap_alloc_user* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREuser_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
@@ -366,8 +363,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest, std._Wrap_alloc_configuration_setRequst* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
@@ -378,8 +375,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std._Wrap_alloc_messages_incomming* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREmessages_USCOREincomming_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
@@ -406,8 +403,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREstatus_USCOREt** UninitializedMoveUnchecked(ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Dest, std._Wrap_alloc_status* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREstatus_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
@@ -418,8 +415,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest, std._Wrap_alloc_generic_option* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
@@ -430,8 +427,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest, std._Wrap_alloc_task_request* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)((int)_Count + (nint)_Dest);
     }
 
@@ -442,8 +439,8 @@ internal partial class Module1
 
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** CopyRangeUnchecked(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest, std._Wrap_alloc_configuration_tagRequest* allocator, std._Really_trivial_ptr_iterator_tag iteratorCategory, std.ay moveCategory)
     {
-        uint _Count = (uint)(int)((nint)_Last - (nint)_First);
-        memmove((void*)_Dest, (void*)_First, _Count);
+        uint _Count = (uint)((nint)_Last - (nint)_First);
+        memmove(_Dest, _First, _Count);
         return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)((int)_Count + (nint)_Dest);
     }
 

@@ -2,7 +2,7 @@ internal unsafe partial class Module1
 {
 internal static unsafe void* setRequst_list_soap_in(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-return (void*)soap_in_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt(soap, tag, a, type);
+return soap_in_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt(soap, tag, a, type);
 }
 /// <summary>
 /// Parses through soap_in, then still returns null if soap_getindependent fails. So a record that
@@ -11,19 +11,14 @@ return (void*)soap_in_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_US
 /// </summary>
 internal static unsafe void* setRequst_list_soap_get(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* b;
 ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt* c = soap_in_ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCORElist_USCOREt(soap, tag, a, type);
 // A null from soap_in skips soap_getindependent entirely, so a failed parse comes back as null
 // without a second error check.
 if (c != null && soap_getindependent(soap) != 0)
 {
-b = null;
+return null;
 }
-else
-{
-b = c;
-}
-return (void*)b;
+return c;
 }
 /// <summary>
 /// Typed twin of setRequst_list_soap_get with the same null rules. p is reassigned, so a
@@ -80,21 +75,16 @@ return soap_out_ns1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap, tag, id, a
 }
 internal static unsafe void* messages_incomming_soap_in(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-return (void*)soap_in_ns1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap, tag, a, type);
+return soap_in_ns1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap, tag, a, type);
 }
 internal static unsafe void* messages_incomming_soap_get(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* b;
 ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* c = soap_in_ns1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap, tag, a, type);
 if (c != null && soap_getindependent(soap) != 0)
 {
-b = null;
+return null;
 }
-else
-{
-b = c;
-}
-return (void*)b;
+return c;
 }
 internal static unsafe ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* soap_get_ns1__sdk_USCOREmessages_USCOREincomming_USCOREt(soap* soap, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt* p, sbyte* tag, sbyte* type)
 {
@@ -151,21 +141,16 @@ return soap_out_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt(so
 }
 internal static unsafe void* retrieve_response_soap_in(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-return (void*)soap_in_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt(soap, tag, a, type);
+return soap_in_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt(soap, tag, a, type);
 }
 internal static unsafe void* retrieve_response_soap_get(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* b;
 ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* c = soap_in_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt(soap, tag, a, type);
 if (c != null && soap_getindependent(soap) != 0)
 {
-b = null;
+return null;
 }
-else
-{
-b = c;
-}
-return (void*)b;
+return c;
 }
 internal static unsafe ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* soap_get_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt(soap* soap, ns1__sdk_USCOREmessages_USCOREretrieve_USCOREresponse_USCOREt* p, sbyte* tag, sbyte* type)
 {
@@ -215,21 +200,16 @@ return soap_out_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_U
 }
 internal static unsafe void* retrieve_option_list_soap_in(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-return (void*)soap_in_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt(soap, tag, a, type);
+return soap_in_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt(soap, tag, a, type);
 }
 internal static unsafe void* retrieve_option_list_soap_get(ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* b;
 ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* c = soap_in_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt(soap, tag, a, type);
 if (c != null && soap_getindependent(soap) != 0)
 {
-b = null;
+return null;
 }
-else
-{
-b = c;
-}
-return (void*)b;
+return c;
 }
 internal static unsafe ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* soap_get_ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt(soap* soap, ns1__sdk_USCOREmessages_USCOREretrieve_USCOREoption_USCORElist_USCOREt* p, sbyte* tag, sbyte* type)
 {
@@ -277,21 +257,16 @@ return soap_out_ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt(soap, 
 }
 internal static unsafe void* send_response_soap_in(ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-return (void*)soap_in_ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt(soap, tag, a, type);
+return soap_in_ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt(soap, tag, a, type);
 }
 internal static unsafe void* send_response_soap_get(ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* b;
 ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* c = soap_in_ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt(soap, tag, a, type);
 if (c != null && soap_getindependent(soap) != 0)
 {
-b = null;
+return null;
 }
-else
-{
-b = c;
-}
-return (void*)b;
+return c;
 }
 internal static unsafe ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* soap_get_ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt(soap* soap, ns1__sdk_USCOREmessages_USCOREsend_USCOREresponse_USCOREt* p, sbyte* tag, sbyte* type)
 {
@@ -343,21 +318,16 @@ return soap_out_ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt(soa
 }
 internal static unsafe void* destination_list_soap_in(ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-return (void*)soap_in_ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt(soap, tag, a, type);
+return soap_in_ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt(soap, tag, a, type);
 }
 internal static unsafe void* destination_list_soap_get(ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* b;
 ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* c = soap_in_ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt(soap, tag, a, type);
 if (c != null && soap_getindependent(soap) != 0)
 {
-b = null;
+return null;
 }
-else
-{
-b = c;
-}
-return (void*)b;
+return c;
 }
 internal static unsafe ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* soap_get_ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt(soap* soap, ns1__sdk_USCOREmessages_USCOREdestination_USCORElist_USCOREt* p, sbyte* tag, sbyte* type)
 {
@@ -403,21 +373,16 @@ return soap_out_ns1__sdk_USCOREstatus_USCOREt(soap, tag, id, a, type);
 }
 internal static unsafe void* status_soap_in(ns1__sdk_USCOREstatus_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-return (void*)soap_in_ns1__sdk_USCOREstatus_USCOREt(soap, tag, a, type);
+return soap_in_ns1__sdk_USCOREstatus_USCOREt(soap, tag, a, type);
 }
 internal static unsafe void* status_soap_get(ns1__sdk_USCOREstatus_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-ns1__sdk_USCOREstatus_USCOREt* b;
 ns1__sdk_USCOREstatus_USCOREt* c = soap_in_ns1__sdk_USCOREstatus_USCOREt(soap, tag, a, type);
 if (c != null && soap_getindependent(soap) != 0)
 {
-b = null;
+return null;
 }
-else
-{
-b = c;
-}
-return (void*)b;
+return c;
 }
 internal static unsafe ns1__sdk_USCOREstatus_USCOREt* soap_get_ns1__sdk_USCOREstatus_USCOREt(soap* soap, ns1__sdk_USCOREstatus_USCOREt* p, sbyte* tag, sbyte* type)
 {
@@ -465,21 +430,16 @@ return soap_out_ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt(soap, tag
 }
 internal static unsafe void* status_get_response_soap_in(ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-return (void*)soap_in_ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt(soap, tag, a, type);
+return soap_in_ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt(soap, tag, a, type);
 }
 internal static unsafe void* status_get_response_soap_get(ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* b;
 ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* c = soap_in_ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt(soap, tag, a, type);
 if (c != null && soap_getindependent(soap) != 0)
 {
-b = null;
+return null;
 }
-else
-{
-b = c;
-}
-return (void*)b;
+return c;
 }
 internal static unsafe ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* soap_get_ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt(soap* soap, ns1__sdk_USCOREstatus_USCOREget_USCOREresponse_USCOREt* p, sbyte* tag, sbyte* type)
 {
@@ -528,21 +488,16 @@ return soap_out_ns1__sdk_USCOREstatus_USCORErequest_USCOREt(soap, tag, id, a, ty
 }
 internal static unsafe void* status_request_soap_in(ns1__sdk_USCOREstatus_USCORErequest_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-return (void*)soap_in_ns1__sdk_USCOREstatus_USCORErequest_USCOREt(soap, tag, a, type);
+return soap_in_ns1__sdk_USCOREstatus_USCORErequest_USCOREt(soap, tag, a, type);
 }
 internal static unsafe void* status_request_soap_get(ns1__sdk_USCOREstatus_USCORErequest_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-ns1__sdk_USCOREstatus_USCORErequest_USCOREt* b;
 ns1__sdk_USCOREstatus_USCORErequest_USCOREt* c = soap_in_ns1__sdk_USCOREstatus_USCORErequest_USCOREt(soap, tag, a, type);
 if (c != null && soap_getindependent(soap) != 0)
 {
-b = null;
+return null;
 }
-else
-{
-b = c;
-}
-return (void*)b;
+return c;
 }
 internal static unsafe ns1__sdk_USCOREstatus_USCORErequest_USCOREt* soap_get_ns1__sdk_USCOREstatus_USCORErequest_USCOREt(soap* soap, ns1__sdk_USCOREstatus_USCORErequest_USCOREt* p, sbyte* tag, sbyte* type)
 {
@@ -587,6 +542,6 @@ return soap_out_ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt(soap, t
 }
 internal static unsafe void* user_details_response_soap_in(ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt* a, soap* soap, sbyte* tag, sbyte* type)
 {
-return (void*)soap_in_ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt(soap, tag, a, type);
+return soap_in_ns1__sdk_USCOREuser_USCOREdetails_USCOREresponse_USCOREt(soap, tag, a, type);
 }
 }

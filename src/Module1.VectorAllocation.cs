@@ -382,7 +382,7 @@ internal partial class Module1
         // This is a byte count, not an element count, because both pointers are cast to byte*
         // first.
         uint num = (uint)((byte*)_Last - (byte*)_First);
-        Module1.memmove(_Dest, _First, num);
+        memmove(_Dest, _First, num);
         return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)((byte*)_Dest + num);
     }
 
@@ -392,7 +392,7 @@ internal partial class Module1
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** CopyToUninitialized(std.vector_configuration_setRequst* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
-        Module1.memmove(_Ptr, _First, num);
+        memmove(_Ptr, _First, num);
         return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)((byte*)_Ptr + num);
     }
 
@@ -416,14 +416,14 @@ internal partial class Module1
     internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** CopyMemmove(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
-        Module1.memmove(_Dest, _First, num);
+        memmove(_Dest, _First, num);
         return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)((byte*)_Dest + num);
     }
 
     internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** CopyToUninitialized(std.vector_generic_option* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
-        Module1.memmove(_Ptr, _First, num);
+        memmove(_Ptr, _First, num);
         return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)((byte*)_Ptr + num);
     }
 
@@ -439,14 +439,14 @@ internal partial class Module1
     internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** CopyMemmove(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
-        Module1.memmove(_Dest, _First, num);
+        memmove(_Dest, _First, num);
         return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)((byte*)_Dest + num);
     }
 
     internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** CopyToUninitialized(std.vector_task_request* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
-        Module1.memmove(_Ptr, _First, num);
+        memmove(_Ptr, _First, num);
         return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)((byte*)_Ptr + num);
     }
 
@@ -462,14 +462,14 @@ internal partial class Module1
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** CopyMemmove(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
-        Module1.memmove(_Dest, _First, num);
+        memmove(_Dest, _First, num);
         return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)((byte*)_Dest + num);
     }
 
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** CopyToUninitialized(std.vector_configuration_tagRequest* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
-        Module1.memmove(_Ptr, _First, num);
+        memmove(_Ptr, _First, num);
         return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)((byte*)_Ptr + num);
     }
 
@@ -713,7 +713,7 @@ internal partial class Module1
         {
             num = 0u;
         }
-        return Module1.StringInsert(a, _Off, _Ptr, num);
+        return StringInsert(a, _Off, _Ptr, num);
     }
 
     /// <summary>
@@ -722,7 +722,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.basic_string* StringInsert(std.basic_string* a, uint _Off, std.basic_string* _Right)
     {
-        return Module1.StringInsert(a, _Off, _Right, 0u, uint.MaxValue);
+        return StringInsert(a, _Off, _Right, 0u, uint.MaxValue);
     }
 
     /// <summary>
@@ -747,7 +747,7 @@ internal partial class Module1
             while (*ptr != 0);
             num = (uint)(ptr - _Ptr);
         }
-        return Module1.StringAssign(a, _Ptr, num);
+        return StringAssign(a, _Ptr, num);
     }
 
     internal static unsafe std.allocator_configuration_setRequst* ConstructAllocator(std.allocator_configuration_setRequst* a)
@@ -882,7 +882,7 @@ internal partial class Module1
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
-        Module1.memmove(_Dest, _First, num);
+        memmove(_Dest, _First, num);
         return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)((byte*)_Dest + num);
     }
 
@@ -892,7 +892,7 @@ internal partial class Module1
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** UninitializedMove(ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Dest, std._Wrap_alloc_configuration_setRequst* _Al)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
-        Module1.memmove(_Dest, _First, num);
+        memmove(_Dest, _First, num);
         return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)((byte*)_Dest + num);
     }
 
@@ -923,14 +923,14 @@ internal partial class Module1
     internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** CopyRange(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
-        Module1.memmove(_Dest, _First, num);
+        memmove(_Dest, _First, num);
         return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)((byte*)_Dest + num);
     }
 
     internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** UninitializedMove(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest, std._Wrap_alloc_generic_option* _Al)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
-        Module1.memmove(_Dest, _First, num);
+        memmove(_Dest, _First, num);
         return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)((byte*)_Dest + num);
     }
 
@@ -948,14 +948,14 @@ internal partial class Module1
     internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** CopyRange(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
-        Module1.memmove(_Dest, _First, num);
+        memmove(_Dest, _First, num);
         return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)((byte*)_Dest + num);
     }
 
     internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** UninitializedMove(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest, std._Wrap_alloc_task_request* _Al)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
-        Module1.memmove(_Dest, _First, num);
+        memmove(_Dest, _First, num);
         return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)((byte*)_Dest + num);
     }
 
@@ -973,14 +973,14 @@ internal partial class Module1
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
-        Module1.memmove(_Dest, _First, num);
+        memmove(_Dest, _First, num);
         return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)((byte*)_Dest + num);
     }
 
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** UninitializedMove(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest, std._Wrap_alloc_configuration_tagRequest* _Al)
     {
         uint num = (uint)((byte*)_Last - (byte*)_First);
-        Module1.memmove(_Dest, _First, num);
+        memmove(_Dest, _First, num);
         return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)((byte*)_Dest + num);
     }
 

@@ -1,4 +1,6 @@
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using System.Security;
 
     internal partial class Module1
     {
@@ -7,9 +9,9 @@ using System.Runtime.InteropServices;
         /// within their own buffer. The third argument is a byte count, not an element count, and
         /// Cdecl matches the C runtime's calling convention.
         /// </summary>
-        [DllImport("msvcrt.dll", EntryPoint = "memmove", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-        [System.Security.SuppressUnmanagedCodeSecurity]
+        [DllImport("msvcrt.dll", EntryPoint = "memmove", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [MethodImpl(MethodImplOptions.Unmanaged)]
+        [SuppressUnmanagedCodeSecurity]
         internal static extern unsafe void* memmove(void* p0, void* p1, uint p2);
 
         /// <summary>

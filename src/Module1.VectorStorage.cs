@@ -235,7 +235,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool Empty(std.vector_configuration_setRequst* a)
 	{
-		return unchecked((byte)(*(int*)a == *(int*)((byte*)a + 4) ? 1 : 0) != 0);
+		return *(int*)a == *(int*)((byte*)a + 4);
 	}
 
 	/// <summary>
@@ -413,7 +413,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool Empty(std.vector_generic_option* a)
 	{
-		return unchecked((byte)(*(int*)a == *(int*)((byte*)a + 4) ? 1 : 0) != 0);
+		return *(int*)a == *(int*)((byte*)a + 4);
 	}
 
 	internal unsafe static uint Size(std.vector_generic_option* a)
@@ -506,7 +506,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool Empty(std.vector_task_request* a)
 	{
-		return unchecked((byte)(*(int*)a == *(int*)((byte*)a + 4) ? 1 : 0) != 0);
+		return *(int*)a == *(int*)((byte*)a + 4);
 	}
 
 	internal unsafe static uint Size(std.vector_task_request* a)
@@ -599,7 +599,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool Empty(std.vector_configuration_tagRequest* a)
 	{
-		return unchecked((byte)(*(int*)a == *(int*)((byte*)a + 4) ? 1 : 0) != 0);
+		return *(int*)a == *(int*)((byte*)a + 4);
 	}
 
 	internal unsafe static uint Size(std.vector_configuration_tagRequest* a)
