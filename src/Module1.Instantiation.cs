@@ -582,8 +582,7 @@ internal partial class Module1 {
     /// would break round-tripping.
     /// </summary>
     internal static unsafe sbyte* soap_get_byte(soap* soap, sbyte* p, sbyte* tag, sbyte* type) {
-        sbyte* result;
-        result = soap_inbyte(soap, tag, p, type, 3);
+        sbyte* result = soap_inbyte(soap, tag, p, type, 3);
         // A successful parse still yields null when soap_getindependent reports nonzero. A null
         // result therefore does not always mean the element was absent.
         if (result != null && soap_getindependent(soap) != 0) {
@@ -604,8 +603,7 @@ internal partial class Module1 {
     /// Uses type id 1 on both the in and out paths for int. The ids must stay paired.
     /// </summary>
     internal static unsafe int* soap_get_int(soap* soap, int* p, sbyte* tag, sbyte* type) {
-        int* result;
-        result = soap_inint(soap, tag, p, type, 1);
+        int* result = soap_inint(soap, tag, p, type, 1);
         // Same rule as the byte reader: a parsed value is discarded when soap_getindependent
         // returns nonzero.
         if (result != null && soap_getindependent(soap) != 0) {
@@ -629,8 +627,7 @@ internal partial class Module1 {
     /// Type id 57 must match the id used by soap_out_unsignedLONG64.
     /// </summary>
     internal static unsafe ulong* soap_get_unsignedLONG64(soap* soap, ulong* p, sbyte* tag, sbyte* type) {
-        ulong* result;
-        result = soap_inULONG64(soap, tag, p, type, 57);
+        ulong* result = soap_inULONG64(soap, tag, p, type, 57);
         if (result != null && soap_getindependent(soap) != 0) {
             return null;
         }
@@ -647,8 +644,7 @@ internal partial class Module1 {
     /// getters.
     /// </summary>
     internal static unsafe bool* soap_get_bool(soap* soap, bool* p, sbyte* tag, sbyte* type) {
-        bool* result;
-        result = soap_in_bool(soap, tag, p, type);
+        bool* result = soap_in_bool(soap, tag, p, type);
         if (result != null && soap_getindependent(soap) != 0) {
             return null;
         }
@@ -695,8 +691,7 @@ internal partial class Module1 {
     /// Returns null when soap_getindependent reports nonzero, even if the string itself was read.
     /// </summary>
     internal static unsafe std.basic_string* soap_get_std__string(soap* soap, std.basic_string* p, sbyte* tag, sbyte* type) {
-        std.basic_string* result;
-        result = soap_in_std__string(soap, tag, p, type);
+        std.basic_string* result = soap_in_std__string(soap, tag, p, type);
         if (result != null && soap_getindependent(soap) != 0) {
             return null;
         }
@@ -740,8 +735,7 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe _ns1__performTaskResponse* soap_get__ns1__performTaskResponse(soap* soap, _ns1__performTaskResponse* p, sbyte* tag, sbyte* type) {
-        _ns1__performTaskResponse* result;
-        result = soap_in__ns1__performTaskResponse(soap, tag, p, type);
+        _ns1__performTaskResponse* result = soap_in__ns1__performTaskResponse(soap, tag, p, type);
         if (result != null && soap_getindependent(soap) != 0) {
             return null;
         }

@@ -40,8 +40,7 @@ using System.Security;
         /// </summary>
         internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** CopyToUninitialized(std.vector_configuration_set_Result* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr)
         {
-            uint num;
-            num = (uint)((byte*)_Last - (byte*)_First);
+            uint num = (uint)((byte*)_Last - (byte*)_First);
             memmove(_Ptr, _First, num);
             return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)((int)num + (byte*)_Ptr);
         }
@@ -52,8 +51,7 @@ using System.Security;
         /// </summary>
         internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** CopyToUninitialized(std.vector_configuration* a, ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr)
         {
-            uint num;
-            num = (uint)((byte*)_Last - (byte*)_First);
+            uint num = (uint)((byte*)_Last - (byte*)_First);
             memmove(_Ptr, _First, num);
             return (ns1__sdk_USCOREconfiguration_USCOREt**)((int)num + (byte*)_Ptr);
         }
@@ -64,8 +62,7 @@ using System.Security;
         /// </summary>
         internal unsafe static ns1__sdk_USCOREuser_USCOREt** CopyToUninitialized(std.vector_user* a, ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Ptr)
         {
-            uint num;
-            num = (uint)((byte*)_Last - (byte*)_First);
+            uint num = (uint)((byte*)_Last - (byte*)_First);
             memmove(_Ptr, _First, num);
             return (ns1__sdk_USCOREuser_USCOREt**)((int)num + (byte*)_Ptr);
         }
@@ -76,8 +73,7 @@ using System.Security;
         /// </summary>
         internal unsafe static ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** MoveToUninitialized(std.vector_configuration_setRequst* a, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr)
         {
-            uint num;
-            num = (uint)((byte*)_Last - (byte*)_First);
+            uint num = (uint)((byte*)_Last - (byte*)_First);
             memmove(_Ptr, _First, num);
             return (ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt**)((int)num + (byte*)_Ptr);
         }
@@ -88,8 +84,7 @@ using System.Security;
         /// </summary>
         internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** CopyToUninitialized(std.vector_messages_incomming* a, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Ptr)
         {
-            uint num;
-            num = (uint)((byte*)_Last - (byte*)_First);
+            uint num = (uint)((byte*)_Last - (byte*)_First);
             memmove(_Ptr, _First, num);
             return (ns1__sdk_USCOREmessages_USCOREincomming_USCOREt**)((int)num + (byte*)_Ptr);
         }
@@ -111,8 +106,7 @@ using System.Security;
         /// </summary>
         internal unsafe static ns1__sdk_USCOREstatus_USCOREt** CopyToUninitialized(std.vector_status* a, ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Ptr)
         {
-            uint num;
-            num = (uint)((byte*)_Last - (byte*)_First);
+            uint num = (uint)((byte*)_Last - (byte*)_First);
             memmove(_Ptr, _First, num);
             return (ns1__sdk_USCOREstatus_USCOREt**)((int)num + (byte*)_Ptr);
         }
@@ -123,8 +117,7 @@ using System.Security;
         /// </summary>
         internal unsafe static ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** MoveToUninitialized(std.vector_generic_option* a, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Ptr)
         {
-            uint num;
-            num = (uint)((byte*)_Last - (byte*)_First);
+            uint num = (uint)((byte*)_Last - (byte*)_First);
             memmove(_Ptr, _First, num);
             return (ns1__sdk_USCOREgeneric_USCOREoption_USCOREt**)((int)num + (byte*)_Ptr);
         }
@@ -135,8 +128,7 @@ using System.Security;
         /// </summary>
         internal unsafe static ns1__sdk_USCOREtask_USCORErequest_USCOREt** MoveToUninitialized(std.vector_task_request* a, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Ptr)
         {
-            uint num;
-            num = (uint)((byte*)_Last - (byte*)_First);
+            uint num = (uint)((byte*)_Last - (byte*)_First);
             memmove(_Ptr, _First, num);
             return (ns1__sdk_USCOREtask_USCORErequest_USCOREt**)((int)num + (byte*)_Ptr);
         }
@@ -147,8 +139,7 @@ using System.Security;
         /// </summary>
         internal unsafe static ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** MoveToUninitialized(std.vector_configuration_tagRequest* a, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Ptr)
         {
-            uint num;
-            num = (uint)((byte*)_Last - (byte*)_First);
+            uint num = (uint)((byte*)_Last - (byte*)_First);
             memmove(_Ptr, _First, num);
             return (ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt**)((int)num + (byte*)_Ptr);
         }
@@ -392,8 +383,7 @@ using System.Security;
         /// </summary>
         internal unsafe static ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** CopyRange(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
         {
-            uint num;
-            num = (uint)((byte*)_Last - (byte*)_First);
+            uint num = (uint)((byte*)_Last - (byte*)_First);
             memmove(_Dest, _First, num);
             return (ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt**)((int)num + (byte*)_Dest);
         }
@@ -404,8 +394,7 @@ using System.Security;
         /// </summary>
         internal unsafe static ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** CopyRange(ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _First, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Last, ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt** _Dest, std._Wrap_alloc_restorePoint_data* _Al)
         {
-            uint num;
-            num = (uint)((byte*)_Last - (byte*)_First);
+            uint num = (uint)((byte*)_Last - (byte*)_First);
             memmove(_Dest, _First, num);
             return (ns1__sdk_USCORErestorePoint_USCOREdata_USCOREt**)((int)num + (byte*)_Dest);
         }
@@ -468,8 +457,7 @@ using System.Security;
         /// </summary>
         internal unsafe static ns1__sdk_USCOREcontact_USCOREt** CopyRange(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
         {
-            uint num;
-            num = (uint)((byte*)_Last - (byte*)_First);
+            uint num = (uint)((byte*)_Last - (byte*)_First);
             memmove(_Dest, _First, num);
             return (ns1__sdk_USCOREcontact_USCOREt**)((int)num + (byte*)_Dest);
         }
@@ -480,8 +468,7 @@ using System.Security;
         /// </summary>
         internal unsafe static ns1__sdk_USCOREcontact_USCOREt** CopyRange(ns1__sdk_USCOREcontact_USCOREt** _First, ns1__sdk_USCOREcontact_USCOREt** _Last, ns1__sdk_USCOREcontact_USCOREt** _Dest, std._Wrap_alloc_contact* _Al)
         {
-            uint num;
-            num = (uint)((byte*)_Last - (byte*)_First);
+            uint num = (uint)((byte*)_Last - (byte*)_First);
             memmove(_Dest, _First, num);
             return (ns1__sdk_USCOREcontact_USCOREt**)((int)num + (byte*)_Dest);
         }
@@ -545,8 +532,7 @@ using System.Security;
         /// </summary>
         internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** CopyRange(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
         {
-            uint num;
-            num = (uint)((byte*)_Last - (byte*)_First);
+            uint num = (uint)((byte*)_Last - (byte*)_First);
             memmove(_Dest, _First, num);
             return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)((int)num + (byte*)_Dest);
         }
@@ -556,8 +542,7 @@ using System.Security;
         /// </summary>
         internal unsafe static ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** UninitializedMove(ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _First, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Dest, std._Wrap_alloc_task_perform_Result* _Al)
         {
-            uint num;
-            num = (uint)((byte*)_Last - (byte*)_First);
+            uint num = (uint)((byte*)_Last - (byte*)_First);
             memmove(_Dest, _First, num);
             return (ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt**)((int)num + (byte*)_Dest);
         }
@@ -621,8 +606,7 @@ using System.Security;
         /// </summary>
         internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
         {
-            uint num;
-            num = (uint)((byte*)_Last - (byte*)_First);
+            uint num = (uint)((byte*)_Last - (byte*)_First);
             memmove(_Dest, _First, num);
             return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)((int)num + (byte*)_Dest);
         }
@@ -633,8 +617,7 @@ using System.Security;
         /// </summary>
         internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** UninitializedMove(ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Dest, std._Wrap_alloc_configuration_set_Result* _Al)
         {
-            uint num;
-            num = (uint)((byte*)_Last - (byte*)_First);
+            uint num = (uint)((byte*)_Last - (byte*)_First);
             memmove(_Dest, _First, num);
             return (ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt**)((int)num + (byte*)_Dest);
         }
@@ -698,8 +681,7 @@ using System.Security;
         /// </summary>
         internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** CopyRange(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
         {
-            uint num;
-            num = (uint)((byte*)_Last - (byte*)_First);
+            uint num = (uint)((byte*)_Last - (byte*)_First);
             memmove(_Dest, _First, num);
             return (ns1__sdk_USCOREconfiguration_USCOREt**)((int)num + (byte*)_Dest);
         }
@@ -710,8 +692,7 @@ using System.Security;
         /// </summary>
         internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** UninitializedMove(ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Dest, std._Wrap_alloc_configuration* _Al)
         {
-            uint num;
-            num = (uint)((byte*)_Last - (byte*)_First);
+            uint num = (uint)((byte*)_Last - (byte*)_First);
             memmove(_Dest, _First, num);
             return (ns1__sdk_USCOREconfiguration_USCOREt**)((int)num + (byte*)_Dest);
         }
@@ -776,8 +757,7 @@ using System.Security;
         /// </summary>
         internal unsafe static ns1__sdk_USCOREuser_USCOREt** CopyRange(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
         {
-            uint num;
-            num = (uint)((byte*)_Last - (byte*)_First);
+            uint num = (uint)((byte*)_Last - (byte*)_First);
             memmove(_Dest, _First, num);
             return (ns1__sdk_USCOREuser_USCOREt**)((int)num + (byte*)_Dest);
         }
@@ -788,8 +768,7 @@ using System.Security;
         /// </summary>
         internal unsafe static ns1__sdk_USCOREuser_USCOREt** CopyRange(ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Dest, std._Wrap_alloc_user* _Al)
         {
-            uint num;
-            num = (uint)((byte*)_Last - (byte*)_First);
+            uint num = (uint)((byte*)_Last - (byte*)_First);
             memmove(_Dest, _First, num);
             return (ns1__sdk_USCOREuser_USCOREt**)((int)num + (byte*)_Dest);
         }
@@ -890,8 +869,7 @@ using System.Security;
         /// </summary>
         internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** CopyRange(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std._Trivially_copyable_ptr_iterator_tag tag)
         {
-            uint num;
-            num = (uint)((byte*)_Last - (byte*)_First);
+            uint num = (uint)((byte*)_Last - (byte*)_First);
             memmove(_Dest, _First, num);
             return (ns1__sdk_USCOREmessages_USCOREincomming_USCOREt**)((int)num + (byte*)_Dest);
         }
@@ -902,8 +880,7 @@ using System.Security;
         /// </summary>
         internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** CopyRange(ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Dest, std._Wrap_alloc_messages_incomming* _Al)
         {
-            uint num;
-            num = (uint)((byte*)_Last - (byte*)_First);
+            uint num = (uint)((byte*)_Last - (byte*)_First);
             memmove(_Dest, _First, num);
             return (ns1__sdk_USCOREmessages_USCOREincomming_USCOREt**)((int)num + (byte*)_Dest);
         }
