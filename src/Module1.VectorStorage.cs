@@ -29,7 +29,7 @@ internal partial class Module1
 			// The count comes from end of storage, not from last, so the whole allocated block
 			// goes back even when the list is partly filled. For example, first 0x1000 and end
 			// 0x1010 give 16 bytes >> 2 = 4 slots of 4 bytes.
-			Deallocate((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
+			Deallocate((void*)first, ((uint)*(int*)((byte*)a + 8) - first) >> 2, 4U);
 			*(int*)a = 0;
 			*(int*)((byte*)a + 4) = 0;
 			*(int*)((byte*)a + 8) = 0;
@@ -120,7 +120,7 @@ internal partial class Module1
 		uint first = (uint)(*(int*)a);
 		if (first != 0U)
 		{
-			Deallocate((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
+			Deallocate((void*)first, ((uint)*(int*)((byte*)a + 8) - first) >> 2, 4U);
 			*(int*)a = 0;
 			*(int*)((byte*)a + 4) = 0;
 			*(int*)((byte*)a + 8) = 0;
@@ -208,7 +208,7 @@ internal partial class Module1
 		uint first = (uint)(*(int*)a);
 		if (first != 0U)
 		{
-			Deallocate((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
+			Deallocate((void*)first, ((uint)*(int*)((byte*)a + 8) - first) >> 2, 4U);
 			*(int*)a = 0;
 			*(int*)((byte*)a + 4) = 0;
 			*(int*)((byte*)a + 8) = 0;
@@ -310,7 +310,7 @@ internal partial class Module1
 		uint first = (uint)(*(int*)a);
 		if (first != 0U)
 		{
-			Deallocate((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
+			Deallocate((void*)first, ((uint)*(int*)((byte*)a + 8) - first) >> 2, 4U);
 			*(int*)a = 0;
 			*(int*)((byte*)a + 4) = 0;
 			*(int*)((byte*)a + 8) = 0;
@@ -394,7 +394,7 @@ internal partial class Module1
 		uint first = (uint)(*(int*)a);
 		if (first != 0U)
 		{
-			Deallocate((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
+			Deallocate((void*)first, ((uint)*(int*)((byte*)a + 8) - first) >> 2, 4U);
 			*(int*)a = 0;
 			*(int*)((byte*)a + 4) = 0;
 			*(int*)((byte*)a + 8) = 0;
@@ -487,7 +487,7 @@ internal partial class Module1
 		uint first = (uint)(*(int*)a);
 		if (first != 0U)
 		{
-			Deallocate((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
+			Deallocate((void*)first, ((uint)*(int*)((byte*)a + 8) - first) >> 2, 4U);
 			*(int*)a = 0;
 			*(int*)((byte*)a + 4) = 0;
 			*(int*)((byte*)a + 8) = 0;
@@ -580,7 +580,7 @@ internal partial class Module1
 		uint first = (uint)(*(int*)a);
 		if (first != 0U)
 		{
-			Deallocate((void*)first, (uint)((int)((uint)(*(int*)((byte*)a + 8)) - first) >> 2), 4U);
+			Deallocate((void*)first, ((uint)*(int*)((byte*)a + 8) - first) >> 2, 4U);
 			*(int*)a = 0;
 			*(int*)((byte*)a + 4) = 0;
 			*(int*)((byte*)a + 8) = 0;
