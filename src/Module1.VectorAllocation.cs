@@ -411,7 +411,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same byte-wise copy as CopyMemmove, for option records.
+    /// Same byte-wise copy as the other CopyMemmove overloads, for option records.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** CopyMemmove(ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _First, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Last, ns1__sdk_USCOREgeneric_USCOREoption_USCOREt** _Dest)
     {
@@ -434,7 +434,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same byte-wise copy as CopyMemmove, for task request records.
+    /// Same byte-wise copy as the other CopyMemmove overloads, for task request records.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREtask_USCORErequest_USCOREt** CopyMemmove(ns1__sdk_USCOREtask_USCORErequest_USCOREt** _First, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Last, ns1__sdk_USCOREtask_USCORErequest_USCOREt** _Dest)
     {
@@ -457,7 +457,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same byte-wise copy as CopyMemmove, for tag request records.
+    /// Same byte-wise copy as the other CopyMemmove overloads, for tag request records.
     /// </summary>
     internal static unsafe ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** CopyMemmove(ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREtagRequest_USCOREt** _Dest)
     {
@@ -517,7 +517,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Clears the same three 4-byte words as ConstructEmpty. The tag only selects this overload.
+    /// Clears the same three 4-byte words as the other ConstructEmpty overloads. The tag only selects this overload.
     /// </summary>
     internal static unsafe std._Compressed_pair_configuration_setRequst* ConstructEmpty(std._Compressed_pair_configuration_setRequst* a, std._Zero_then_variadic_args_t tag)
     {
@@ -788,7 +788,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same subtraction as IteratorDifference, with the left side given as another iterator type.
+    /// Same subtraction as the other IteratorDifference overloads, with the left side given as another iterator type.
     /// </summary>
     internal static unsafe int IteratorDifference(std._String_iterator* a, std._String_const_iterator* _Right)
     {
@@ -823,7 +823,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Clears the same three 4-byte words as ConstructEmpty. The tag and _Val1 are not read.
+    /// Clears the same three 4-byte words as the other ConstructEmpty overloads. The tag and _Val1 are not read.
     /// </summary>
     internal static unsafe std._Compressed_pair_task_perform_Result* ConstructEmpty(std._Compressed_pair_task_perform_Result* a, std._One_then_variadic_args_t tag, std._Wrap_alloc_task_perform_Result* _Val1)
     {

@@ -35,7 +35,7 @@ using System.Security;
 
 
         /// <summary>
-        /// Same byte-range copy as CopyToUninitialized, for configuration-set result pointers. The first argument
+        /// Same byte-range copy as the other CopyToUninitialized overloads, for configuration-set result pointers. The first argument
         /// is not read.
         /// </summary>
         internal unsafe static ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** CopyToUninitialized(std.vector_configuration_set_Result* a, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr)
@@ -47,7 +47,7 @@ using System.Security;
 
 
         /// <summary>
-        /// Same byte-range copy as CopyToUninitialized, for configuration pointers.
+        /// Same byte-range copy as the other CopyToUninitialized overloads, for configuration pointers.
         /// </summary>
         internal unsafe static ns1__sdk_USCOREconfiguration_USCOREt** CopyToUninitialized(std.vector_configuration* a, ns1__sdk_USCOREconfiguration_USCOREt** _First, ns1__sdk_USCOREconfiguration_USCOREt** _Last, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr)
         {
@@ -58,7 +58,7 @@ using System.Security;
 
 
         /// <summary>
-        /// Same byte-range copy as CopyToUninitialized, for user pointers.
+        /// Same byte-range copy as the other CopyToUninitialized overloads, for user pointers.
         /// </summary>
         internal unsafe static ns1__sdk_USCOREuser_USCOREt** CopyToUninitialized(std.vector_user* a, ns1__sdk_USCOREuser_USCOREt** _First, ns1__sdk_USCOREuser_USCOREt** _Last, ns1__sdk_USCOREuser_USCOREt** _Ptr)
         {
@@ -80,7 +80,7 @@ using System.Security;
 
 
         /// <summary>
-        /// Same byte-range copy as CopyToUninitialized, for incoming-message pointers.
+        /// Same byte-range copy as the other CopyToUninitialized overloads, for incoming-message pointers.
         /// </summary>
         internal unsafe static ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** CopyToUninitialized(std.vector_messages_incomming* a, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _First, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Last, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Ptr)
         {
@@ -102,7 +102,7 @@ using System.Security;
 
 
         /// <summary>
-        /// Same byte-range copy as CopyToUninitialized, for status pointers.
+        /// Same byte-range copy as the other CopyToUninitialized overloads, for status pointers.
         /// </summary>
         internal unsafe static ns1__sdk_USCOREstatus_USCOREt** CopyToUninitialized(std.vector_status* a, ns1__sdk_USCOREstatus_USCOREt** _First, ns1__sdk_USCOREstatus_USCOREt** _Last, ns1__sdk_USCOREstatus_USCOREt** _Ptr)
         {
@@ -169,7 +169,7 @@ using System.Security;
 
 
         /// <summary>
-        /// Same 12-byte zeroing as ConstructEmpty, for std._Vector_val_contact.
+        /// Same 12-byte zeroing as the other ConstructEmpty overloads, for std._Vector_val_contact.
         /// </summary>
         internal unsafe static std._Vector_val_contact* ConstructEmpty(std._Vector_val_contact* a)
         {
@@ -204,7 +204,7 @@ using System.Security;
         }
 
         /// <summary>
-        /// Same 12-byte zeroing as ConstructEmpty, for std._Vector_val_user.
+        /// Same 12-byte zeroing as the other ConstructEmpty overloads, for std._Vector_val_user.
         /// </summary>
         internal unsafe static std._Vector_val_user* ConstructEmpty(std._Vector_val_user* a)
         {
@@ -222,7 +222,7 @@ using System.Security;
 
 
         /// <summary>
-        /// Same 12-byte zeroing as ConstructEmpty, for std._Vector_val_messages_incomming.
+        /// Same 12-byte zeroing as the other ConstructEmpty overloads, for std._Vector_val_messages_incomming.
         /// </summary>
         internal unsafe static std._Vector_val_messages_incomming* ConstructEmpty(std._Vector_val_messages_incomming* a)
         {
@@ -240,7 +240,7 @@ using System.Security;
 
 
         /// <summary>
-        /// Same 12-byte zeroing as ConstructEmpty, for std._Vector_val_string.
+        /// Same 12-byte zeroing as the other ConstructEmpty overloads, for std._Vector_val_string.
         /// </summary>
         internal unsafe static std._Vector_val_string* ConstructEmpty(std._Vector_val_string* a)
         {
@@ -407,7 +407,7 @@ using System.Security;
 
 
         /// <summary>
-        /// Same 4-byte store as Construct, for contact pointers; a null _Ptr writes nothing.
+        /// Same 4-byte store as the other Construct overloads, for contact pointers; a null _Ptr writes nothing.
         /// </summary>
         internal unsafe static void Construct(std.allocator_contact* _Al, ns1__sdk_USCOREcontact_USCOREt** _Ptr, ns1__sdk_USCOREcontact_USCOREt** a)
         {
@@ -437,7 +437,7 @@ using System.Security;
 
 
         /// <summary>
-        /// Always true, like AllocatorsEqual; neither argument is read.
+        /// Always true, like the other AllocatorsEqual overloads; neither argument is read.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         internal unsafe static bool AllocatorsEqual(std._Wrap_alloc_contact* _Left, std._Wrap_alloc_contact* _Right)
@@ -481,7 +481,7 @@ using System.Security;
 
 
         /// <summary>
-        /// Same 4-byte store as Construct, for task-result pointers.
+        /// Same 4-byte store as the other Construct overloads, for task-result pointers.
         /// </summary>
         internal unsafe static void Construct(std.allocator_task_perform_Result* _Al, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREtask_USCOREperform_USCOREResult_USCOREt** a)
         {
@@ -511,7 +511,7 @@ using System.Security;
 
 
         /// <summary>
-        /// Always true, like AllocatorsEqual.
+        /// Always true, like the other AllocatorsEqual overloads.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         internal unsafe static bool AllocatorsEqual(std._Wrap_alloc_task_perform_Result* _Left, std._Wrap_alloc_task_perform_Result* _Right)
@@ -555,7 +555,7 @@ using System.Security;
 
 
         /// <summary>
-        /// Same 4-byte store as Construct, for configuration-set result pointers.
+        /// Same 4-byte store as the other Construct overloads, for configuration-set result pointers.
         /// </summary>
         internal unsafe static void Construct(std.allocator_configuration_set_Result* _Al, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREset_USCOREResult_USCOREt** a)
         {
@@ -585,7 +585,7 @@ using System.Security;
 
 
         /// <summary>
-        /// Always true, like AllocatorsEqual.
+        /// Always true, like the other AllocatorsEqual overloads.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         internal unsafe static bool AllocatorsEqual(std._Wrap_alloc_configuration_set_Result* _Left, std._Wrap_alloc_configuration_set_Result* _Right)
@@ -630,7 +630,7 @@ using System.Security;
 
 
         /// <summary>
-        /// Same 4-byte store as Construct, for configuration pointers.
+        /// Same 4-byte store as the other Construct overloads, for configuration pointers.
         /// </summary>
         internal unsafe static void Construct(std.allocator_configuration* _Al, ns1__sdk_USCOREconfiguration_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREt** a)
         {
@@ -660,7 +660,7 @@ using System.Security;
 
 
         /// <summary>
-        /// Always true, like AllocatorsEqual.
+        /// Always true, like the other AllocatorsEqual overloads.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         internal unsafe static bool AllocatorsEqual(std._Wrap_alloc_configuration* _Left, std._Wrap_alloc_configuration* _Right)
@@ -705,7 +705,7 @@ using System.Security;
 
 
         /// <summary>
-        /// Same 4-byte store as Construct, for user pointers.
+        /// Same 4-byte store as the other Construct overloads, for user pointers.
         /// </summary>
         internal unsafe static void Construct(std.allocator_user* _Al, ns1__sdk_USCOREuser_USCOREt** _Ptr, ns1__sdk_USCOREuser_USCOREt** a)
         {
@@ -735,7 +735,7 @@ using System.Security;
 
 
         /// <summary>
-        /// Always true, like AllocatorsEqual.
+        /// Always true, like the other AllocatorsEqual overloads.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         internal unsafe static bool AllocatorsEqual(std._Wrap_alloc_user* _Left, std._Wrap_alloc_user* _Right)
@@ -781,7 +781,7 @@ using System.Security;
 
 
         /// <summary>
-        /// Same 4-byte store as Construct, for configuration set-request pointers.
+        /// Same 4-byte store as the other Construct overloads, for configuration set-request pointers.
         /// </summary>
         internal unsafe static void Construct(std.allocator_configuration_setRequst* _Al, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** _Ptr, ns1__sdk_USCOREconfiguration_USCOREsetRequst_USCOREt** a)
         {
@@ -817,7 +817,7 @@ using System.Security;
 
 
         /// <summary>
-        /// Same 4-byte store as Construct, for incoming-message pointers.
+        /// Same 4-byte store as the other Construct overloads, for incoming-message pointers.
         /// </summary>
         internal unsafe static void Construct(std.allocator_messages_incomming* _Al, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** _Ptr, ns1__sdk_USCOREmessages_USCOREincomming_USCOREt** a)
         {
@@ -847,7 +847,7 @@ using System.Security;
 
 
         /// <summary>
-        /// Always true, like AllocatorsEqual.
+        /// Always true, like the other AllocatorsEqual overloads.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         internal unsafe static bool AllocatorsEqual(std._Wrap_alloc_messages_incomming* _Left, std._Wrap_alloc_messages_incomming* _Right)
@@ -887,7 +887,7 @@ using System.Security;
 
 
         /// <summary>
-        /// Always true, like AllocatorsEqual. Nothing from the two std._Wrap_alloc_string arguments is compared.
+        /// Always true, like the other AllocatorsEqual overloads. Nothing from the two std._Wrap_alloc_string arguments is compared.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         internal unsafe static bool AllocatorsEqual(std._Wrap_alloc_string* _Left, std._Wrap_alloc_string* _Right)
@@ -962,7 +962,7 @@ using System.Security;
 
 
         /// <summary>
-        /// Always true, like AllocatorsEqual.
+        /// Always true, like the other AllocatorsEqual overloads.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         internal unsafe static bool AllocatorsEqual(std._Wrap_alloc_status* _Left, std._Wrap_alloc_status* _Right)
